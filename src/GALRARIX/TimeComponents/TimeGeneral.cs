@@ -1,0 +1,48 @@
+using System;
+
+namespace GALRARIX.TimeComponents
+{
+    internal static class TimeGeneral
+    {
+        public static TimeSpan GetTimeSpanHour()
+        {
+            TimeSpan output = new TimeSpan(1, 0, 0);
+            return output;
+        }
+
+        public static TimeSpan GetTimeSpanMinute()
+        {
+            TimeSpan output = new TimeSpan(0, 1, 0);
+            return output;
+        }
+
+        public static TimeSpan GetTimeSpanSecond()
+        {
+            TimeSpan output = new TimeSpan(0, 0, 1);
+            return output;
+        }
+
+        /// <summary>
+        /// Decimals is clamped to the range 0 to 7. For example, Decimals = 2 gives 10,000,000 /
+        /// 100 = 100,000 ticks, which is 10 ms. Decimals = 7 gives one tick, and Decimals = 0 gives
+        /// one second.
+        /// </summary>
+        public static TimeSpan GetTimeSpanSecondDecimals(int Decimals)
+        {
+            if (Decimals <= 0)
+            {
+                Decimals = 0;
+            }
+            if (Decimals >= 7)
+            {
+                Decimals = 7;
+            }
+
+            // Math.Round guards against Math.Pow returning a value just below the power of ten,
+            // which the cast to long would otherwise truncate.
+            long l = 10000000L / (long)Math.Round(Math.Pow(10, Decimals));
+            TimeSpan output = new TimeSpan(l);
+            return output;
+        }
+    }
+}
