@@ -1,4 +1,4 @@
-using MD.OptionsModular;
+using GALRARIX.OptionsModular;
 
 namespace Basketball_Scoreboard_Pro
 {

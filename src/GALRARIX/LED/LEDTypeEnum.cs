@@ -1,0 +1,11 @@
+namespace GALRARIX.LED
+{
+    /// <summary>
+    /// How LED digits are drawn.
+    /// </summary>
+    internal enum LEDTypeEnum
+    {
+        Segments = 0,
+        SegmentsThicker = 1
+    }
+}

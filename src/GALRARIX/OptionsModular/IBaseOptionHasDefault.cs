@@ -1,0 +1,7 @@
+namespace GALRARIX.OptionsModular
+{
+    internal interface IBaseOptionHasDefault
+    {
+        void SetValueToDefault();
+    }
+}

@@ -1,0 +1,13 @@
+namespace GALRARIX.OptionsModular
+{
+    internal class MediaOption : FileOption
+    {
+        public MediaOption()
+        {
+        }
+
+        public MediaOption(string DefaultValue) : base(DefaultValue)
+        {
+        }
+    }
+}

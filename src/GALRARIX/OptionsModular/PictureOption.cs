@@ -1,0 +1,9 @@
+namespace GALRARIX.OptionsModular
+{
+    internal class PictureOption : FileOption
+    {
+        public PictureOption()
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace GALRARIX.OptionsModular
+{
+    internal class SoundOption : MediaOption
+    {
+        public SoundOption(string DefaultValue) : base(DefaultValue)
+        {
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace GALRARIX.OptionsModular
+{
+    internal class VideoPlayerOptionVideo : BaseOptionObject
+    {
+        public MediaOption VideoFile = new MediaOption();
+    }
+}
