@@ -9,7 +9,7 @@ using static Microsoft.VisualBasic.CompilerServices.ProjectData;
 
 namespace GALRARIX.NetworkCommon;
 
-	[Designer(typeof(ConnectionOptions.NonResizeableDesigner))]
+	[Designer(typeof(GALRARIX.General.NonResizeableDesigner))]
 	[DesignerGenerated()]
 	internal partial class ConnectionOptions : UserControl
 	{
