@@ -1,0 +1,234 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using GALRARIX.HttpRemote2;
+using Xunit;
+
+namespace Basketball_Scoreboard_Pro.Tests
+{
+    public class WebRemoteTests
+    {
+        private class FixedContent : ITokenContent
+        {
+            public string GetContent()
+            {
+                return "[\"</script>\"]";
+            }
+        }
+
+        private static int FreePort()
+        {
+            TcpListener Probe = new TcpListener(IPAddress.Loopback, 0);
+            Probe.Start();
+            int ThePort = ((IPEndPoint)Probe.LocalEndpoint).Port;
+            Probe.Stop();
+            return ThePort;
+        }
+
+        private static HttpRemoteServer StartServer()
+        {
+            HttpRemoteServer Server = new HttpRemoteServer();
+            Server.Address = IPAddress.Loopback;
+            Server.Start(FreePort());
+            return Server;
+        }
+
+        private static HttpStatusCode Send(HttpRemoteServer Server, string Path, string Body, string Credentials, out string ResponseBody)
+        {
+            HttpWebRequest Request = (HttpWebRequest)WebRequest.Create("http://127.0.0.1:" + Server.Port + Path);
+            Request.Proxy = null;
+            Request.Timeout = 10000;
+            if (Credentials != null)
+            {
+                Request.Headers["Authorization"] = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(Credentials));
+            }
+            if (Body != null)
+            {
+                byte[] BodyBytes = Encoding.UTF8.GetBytes(Body);
+                Request.Method = "POST";
+                Request.ContentType = "application/json";
+                using (Stream RequestStream = Request.GetRequestStream())
+                {
+                    RequestStream.Write(BodyBytes, 0, BodyBytes.Length);
+                }
+            }
+            HttpWebResponse Response;
+            try
+            {
+                Response = (HttpWebResponse)Request.GetResponse();
+            }
+            catch (WebException ex) when (ex.Response != null)
+            {
+                Response = (HttpWebResponse)ex.Response;
+            }
+            using (Response)
+            using (StreamReader Reader = new StreamReader(Response.GetResponseStream(), Encoding.UTF8))
+            {
+                ResponseBody = Reader.ReadToEnd();
+                return Response.StatusCode;
+            }
+        }
+
+        [Fact]
+        public void CommandRunsTheActionAndOnlyWhileMessagesAreProcessed()
+        {
+            HttpRemoteServer Server = StartServer();
+            try
+            {
+                int Runs = 0;
+                new CommandReceiverActionExecute(Server, "new-game", () => Runs++);
+                string ResponseBody;
+
+                Assert.Equal(HttpStatusCode.NoContent, Send(Server, "/command/new-game", "{\"Action\":\"Execute\"}", null, out ResponseBody));
+                Assert.Equal(1, Runs);
+                Assert.Equal(HttpStatusCode.BadRequest, Send(Server, "/command/new-game", "{\"Action\":\"Set\"}", null, out ResponseBody));
+                Assert.Equal("Invalid Action.", ResponseBody);
+                Assert.Equal(HttpStatusCode.BadRequest, Send(Server, "/command/new-game", null, null, out ResponseBody));
+                Assert.Equal(HttpStatusCode.NotFound, Send(Server, "/command/old-game", "{\"Action\":\"Execute\"}", null, out ResponseBody));
+
+                Server.ProcessMessages = false;
+                Assert.Equal(HttpStatusCode.OK, Send(Server, "/command/new-game", "{\"Action\":\"Execute\"}", null, out ResponseBody));
+                Assert.Contains("\"GeneralMessage\":", ResponseBody);
+                Assert.Equal(1, Runs);
+            }
+            finally
+            {
+                Server.Stop();
+            }
+        }
+
+        [Fact]
+        public void WrongPasswordGets401AndTheRightOneGetsIn()
+        {
+            HttpRemoteServer Server = StartServer();
+            try
+            {
+                Server.Username = "bench";
+                Server.Password = "secret";
+                string ResponseBody;
+
+                Assert.Equal(HttpStatusCode.Unauthorized, Send(Server, "/", null, "bench:wrong", out ResponseBody));
+                Assert.Equal(HttpStatusCode.Unauthorized, Send(Server, "/", null, null, out ResponseBody));
+                Assert.Equal(HttpStatusCode.OK, Send(Server, "/", null, "bench:secret", out ResponseBody));
+            }
+            finally
+            {
+                Server.Stop();
+            }
+        }
+
+        [Fact]
+        public void PageComesWithItsTokensFilled()
+        {
+            HttpRemoteServer Server = StartServer();
+            try
+            {
+                ContentTokenHandler Tokens = new ContentTokenHandler(Server);
+                Tokens.TokenContentRequested += (string Token, ref string Content) =>
+                {
+                    if (Token == "team-name-team-1")
+                    {
+                        Content = "Lakers &amp; Co";
+                    }
+                };
+                Tokens.AddTokenContent("team-1-players-json", new FixedContent());
+                string Page;
+
+                Assert.Equal(HttpStatusCode.OK, Send(Server, "/", null, null, out Page));
+                Assert.Contains("<legend id=\"team-1-name\">Lakers &amp; Co</legend>", Page);
+                Assert.Contains("id=\"team-1-players\">[\"<\\/script>\"]</script>", Page);
+                Assert.DoesNotContain("{{", Page);
+            }
+            finally
+            {
+                Server.Stop();
+            }
+        }
+
+        [Fact]
+        public void TheScoreboardClaimsRequestsOnItsUIThread()
+        {
+            HttpRemoteServer Server = null;
+            SynchronizationContext UIContext = null;
+            int UIThreadId = 0;
+            int HandlerThreadId = 0;
+            ManualResetEvent Started = new ManualResetEvent(false);
+            Thread UIThread = new Thread(() =>
+            {
+                UIContext = new WindowsFormsSynchronizationContext();
+                SynchronizationContext.SetSynchronizationContext(UIContext);
+                UIThreadId = Thread.CurrentThread.ManagedThreadId;
+                Server = StartServer();
+                Server.RequestReceived += (GALRARIX.HttpConnection.HttpServerContext Context, ref bool Handled) =>
+                {
+                    HandlerThreadId = Thread.CurrentThread.ManagedThreadId;
+                    Handled = Context.Request.Url.AbsolutePath == "/get-can-reset-main-clock";
+                    if (Handled)
+                    {
+                        Context.Response.Headers["content-type"] = "application/json";
+                        Context.Response.Body = Context.Request.Body;
+                        Context.Response.Send();
+                    }
+                };
+                Started.Set();
+                Application.Run();
+                Server.Stop();
+            });
+            UIThread.SetApartmentState(ApartmentState.STA);
+            UIThread.Start();
+            Started.WaitOne();
+            try
+            {
+                string ResponseBody;
+
+                Assert.Equal(HttpStatusCode.OK, Send(Server, "/get-can-reset-main-clock", "{\"A\":\"\u00e9\"}", null, out ResponseBody));
+                Assert.Equal("{\"A\":\"\u00e9\"}", ResponseBody);
+                Assert.Equal(UIThreadId, HandlerThreadId);
+                Assert.Equal(HttpStatusCode.NotFound, Send(Server, "/choose-player-initial", "{}", null, out ResponseBody));
+            }
+            finally
+            {
+                UIContext.Post(State => Application.ExitThread(), null);
+                UIThread.Join(10000);
+            }
+        }
+
+        [Fact]
+        public void ManagerStepsPastABusyPreferredPortAndStopsTheServer()
+        {
+            HttpRemoteServer Server = new HttpRemoteServer();
+            Server.Address = IPAddress.Loopback;
+            HttpRemoteServerOption Options = new HttpRemoteServerOption();
+            HttpRemoteServerManager Manager = new HttpRemoteServerManager(Server, Options);
+            int Saves = 0;
+            Manager.SaveOptions += sender => Saves++;
+            TcpListener Busy = new TcpListener(IPAddress.Loopback, 0);
+            Busy.Start();
+            try
+            {
+                int BusyPort = ((IPEndPoint)Busy.LocalEndpoint).Port;
+                Options.PortAutoPreferred.Value = BusyPort;
+                Options.Running.Value = true;
+
+                Manager.MakeServerUseOptions();
+                Assert.True(Server.Running);
+                Assert.NotEqual(BusyPort, Server.Port);
+                Assert.Equal(Server.Port, Options.Port.Value);
+                Assert.Equal(1, Saves);
+
+                Options.Running.Value = false;
+                Manager.MakeServerUseOptions();
+                Assert.False(Server.Running);
+            }
+            finally
+            {
+                Busy.Stop();
+                Server.Stop();
+            }
+        }
+    }
+}
