@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using MD.HttpRemote2;
+using GALRARIX.HttpRemote2;
 
 using Newtonsoft.Json;
 

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -149,17 +150,43 @@ namespace Basketball_Scoreboard_Pro.Tests
             }
         }
 
+        /// <summary>
+        /// Stands for the UI thread's context: what is posted runs, in order, on the thread that
+        /// calls Run.
+        /// </summary>
+        private class QueueContext : SynchronizationContext
+        {
+            private readonly System.Collections.Concurrent.BlockingCollection<Action> m_oQueue = new System.Collections.Concurrent.BlockingCollection<Action>();
+
+            public override void Post(SendOrPostCallback d, object state)
+            {
+                m_oQueue.Add(() => d(state));
+            }
+
+            public void Run()
+            {
+                foreach (Action TheWork in m_oQueue.GetConsumingEnumerable())
+                {
+                    TheWork();
+                }
+            }
+
+            public void Finish()
+            {
+                m_oQueue.CompleteAdding();
+            }
+        }
+
         [Fact]
         public void TheScoreboardClaimsRequestsOnItsUIThread()
         {
             HttpRemoteServer Server = null;
-            SynchronizationContext UIContext = null;
+            QueueContext UIContext = new QueueContext();
             int UIThreadId = 0;
             int HandlerThreadId = 0;
             ManualResetEvent Started = new ManualResetEvent(false);
             Thread UIThread = new Thread(() =>
             {
-                UIContext = new WindowsFormsSynchronizationContext();
                 SynchronizationContext.SetSynchronizationContext(UIContext);
                 UIThreadId = Thread.CurrentThread.ManagedThreadId;
                 Server = StartServer();
@@ -175,10 +202,9 @@ namespace Basketball_Scoreboard_Pro.Tests
                     }
                 };
                 Started.Set();
-                Application.Run();
+                UIContext.Run();
                 Server.Stop();
             });
-            UIThread.SetApartmentState(ApartmentState.STA);
             UIThread.Start();
             Started.WaitOne();
             try
@@ -192,7 +218,7 @@ namespace Basketball_Scoreboard_Pro.Tests
             }
             finally
             {
-                UIContext.Post(State => Application.ExitThread(), null);
+                UIContext.Finish();
                 UIThread.Join(10000);
             }
         }
@@ -228,6 +254,48 @@ namespace Basketball_Scoreboard_Pro.Tests
             {
                 Busy.Stop();
                 Server.Stop();
+            }
+        }
+    
+
+        [Fact]
+        public void TurningTheRemoteOnInTheOptionsAsksTheLicenceFirst()
+        {
+            HttpRemoteServer Server = new HttpRemoteServer();
+            Server.Address = IPAddress.Loopback;
+            HttpRemoteServerOption Options = new HttpRemoteServerOption();
+            Options.PortAutoPreferred.Value = FreePort();
+            HttpRemoteServerManager Manager = new HttpRemoteServerManager(Server, Options);
+            bool Licensed = false;
+            // Creating a control installs a WinForms context on this thread; the other tests'
+            // servers must not pick it up.
+            SynchronizationContext TestContext = SynchronizationContext.Current;
+            using (HttpRemoteServerSelect Select = new HttpRemoteServerSelect())
+            {
+                new HttpRemoteServerSelectManager(Select, Manager, () => Licensed);
+                Control RunningBox = Select.Controls["chkRunning"];
+                Action ClickRunning = () => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(RunningBox, new object[] { EventArgs.Empty });
+                try
+                {
+                    ClickRunning();
+                    Assert.False(Options.Running.Value);
+                    Assert.False(Server.Running);
+
+                    Licensed = true;
+                    ClickRunning();
+                    Assert.True(Server.Running);
+                    Assert.True(((CheckBox)RunningBox).Checked);
+                    Assert.Equal(new IPEndPoint(IPAddress.Loopback, Server.Port), Select.LocalEndPoint);
+
+                    ClickRunning();
+                    Assert.False(Server.Running);
+                    Assert.Null(Select.LocalEndPoint);
+                }
+                finally
+                {
+                    Server.Stop();
+                    SynchronizationContext.SetSynchronizationContext(TestContext);
+                }
             }
         }
     }
