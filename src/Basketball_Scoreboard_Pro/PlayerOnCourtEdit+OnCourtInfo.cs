@@ -1,5 +1,5 @@
 using Microsoft.VisualBasic.CompilerServices;
-using MD.OptionsModular;
+using GALRARIX.OptionsModular;
 
 
 namespace Basketball_Scoreboard_Pro
