@@ -219,6 +219,11 @@ namespace GALRARIX.Options
             base.SetBoundsCore(x, y, m_oCurrentSize.Width, m_oCurrentSize.Height, specified);
         }
 
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            return m_oCurrentSize;
+        }
+
         protected override void OnFontChanged(EventArgs e)
         {
             base.OnFontChanged(e);

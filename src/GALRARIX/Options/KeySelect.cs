@@ -49,6 +49,8 @@ namespace GALRARIX.Options
             txtKey.Cursor = Cursors.Arrow;
             btnRemove = new Button();
             btnRemove.Text = "X";
+            // A small font, so the X still shows on a button as small as the box.
+            btnRemove.Font = new Font(FontFamily.GenericSansSerif, 7f, FontStyle.Bold);
             btnRemove.Margin = new Padding(0);
             btnRemove.Padding = new Padding(0);
             btnRemove.TabStop = false;
@@ -270,6 +272,11 @@ namespace GALRARIX.Options
         protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
         {
             base.SetBoundsCore(x, y, m_oCurrentSize.Width, m_oCurrentSize.Height, specified);
+        }
+
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            return m_oCurrentSize;
         }
 
         protected override void OnFontChanged(EventArgs e)

@@ -59,6 +59,8 @@ namespace GALRARIX.Options
             btnClear.Text = "X";
             foreach (Button TheButton in new Button[] { btnMinus, btnPlus, btnClear })
             {
+                // A small font, so the sign still shows on a button as small as the box.
+                TheButton.Font = new Font(FontFamily.GenericSansSerif, 7f, FontStyle.Bold);
                 TheButton.Margin = new Padding(0);
                 TheButton.Padding = new Padding(0);
                 TheButton.TabStop = false;
@@ -496,6 +498,11 @@ namespace GALRARIX.Options
         protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
         {
             base.SetBoundsCore(x, y, m_oCurrentSize.Width, m_oCurrentSize.Height, specified);
+        }
+
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            return m_oCurrentSize;
         }
 
         protected override void OnFontChanged(EventArgs e)

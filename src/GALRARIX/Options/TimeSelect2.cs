@@ -64,6 +64,7 @@ namespace GALRARIX.Options
             lblSeparator2.AutoSize = true;
             btnClear = new Button();
             btnClear.Text = "X";
+            btnClear.Font = new Font(FontFamily.GenericSansSerif, 7f, FontStyle.Bold);
             btnClear.TabStop = false;
             btnClear.UseVisualStyleBackColor = true;
             Controls.Add(lblTime);
@@ -431,6 +432,11 @@ namespace GALRARIX.Options
         protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
         {
             base.SetBoundsCore(x, y, m_oCurrentSize.Width, m_oCurrentSize.Height, specified);
+        }
+
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            return m_oCurrentSize;
         }
 
         protected override void OnFontChanged(EventArgs e)
