@@ -5,7 +5,7 @@ namespace Basketball_Scoreboard_Pro
     /// <summary>
     /// Reads an earlier version's settings into this version's.
     /// </summary>
-    internal interface IOptionsUpgrader
+    internal interface IOptionsUpgrader : GALRARIX.Common.IOptionsUpgraderBase
     {
         string PreviousVersionProgramName { get; }
         bool CanUpgradeFromPreviousVersion();

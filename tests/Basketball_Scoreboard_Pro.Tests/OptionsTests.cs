@@ -46,7 +46,7 @@ namespace Basketball_Scoreboard_Pro.Tests
             }
             finally
             {
-                Registry.CurrentUser.DeleteSubKeyTree("Software\\Basketball_Scoreboard_Pro.Tests", false);
+                Registry.CurrentUser.DeleteSubKeyTree(KeyPath, false);
             }
         }
 

@@ -1,0 +1,186 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace GALRARIX.Scoreboard
+{
+    /// <summary>
+    /// Base of the scoreboard's screens. The framework places the window from its FormState and
+    /// sets IsClosing when it closes the window itself; CodeResizing is true while code moves or
+    /// sizes the window.
+    /// </summary>
+    public class BaseScoreboardForm : Form
+    {
+        public delegate void CodeResizingChangedEventHandler(BaseScoreboardForm sender, bool IsCodeResizing);
+        public event CodeResizingChangedEventHandler CodeResizingChanged;
+
+        private bool m_CodeResizing;
+        private FormState m_oFormState = new FormState();
+        private bool m_IsFullScreen;
+        private bool m_HaveInteractiveBorderStyle;
+        private FormBorderStyle m_lInteractiveBorderStyle;
+        private FormBorderStyle m_lBorderStyleBeforeFullScreen;
+        private Rectangle m_oBoundsBeforeFullScreen;
+        private bool m_WasMaximizedBeforeFullScreen;
+
+        /// <summary>
+        /// True while the scoreboard closes this window itself, so the window does not ask to
+        /// close the scoreboard.
+        /// </summary>
+        public bool IsClosing { get; internal set; }
+
+        /// <summary>
+        /// Raises CodeResizingChanged only when the value really changes.
+        /// </summary>
+        public bool CodeResizing
+        {
+            get
+            {
+                return m_CodeResizing;
+            }
+            internal set
+            {
+                if (value == m_CodeResizing)
+                {
+                    return;
+                }
+                m_CodeResizing = value;
+                CodeResizingChanged?.Invoke(this, m_CodeResizing);
+            }
+        }
+
+        /// <summary>
+        /// The window state this form keeps up to date for its profile screen.
+        /// </summary>
+        internal FormState FormState
+        {
+            get
+            {
+                return m_oFormState;
+            }
+        }
+
+        /// <summary>
+        /// Switches between borderless full screen on the window's screen and the window as it
+        /// was before.
+        /// </summary>
+        public void FlipFullScreen()
+        {
+            CodeResizing = true;
+            try
+            {
+                if (m_IsFullScreen)
+                {
+                    LeaveFullScreen();
+                }
+                else
+                {
+                    EnterFullScreen(Screen.FromControl(this).Bounds);
+                }
+            }
+            finally
+            {
+                CodeResizing = false;
+            }
+            m_oFormState.IsFullScreen = m_IsFullScreen;
+        }
+
+        /// <summary>
+        /// Places the window as TheFormState says and keeps that state for later recording.
+        /// </summary>
+        internal void ApplyFormState(FormState TheFormState)
+        {
+            m_oFormState = TheFormState;
+            if (!m_HaveInteractiveBorderStyle)
+            {
+                m_lInteractiveBorderStyle = FormBorderStyle;
+                m_HaveInteractiveBorderStyle = true;
+            }
+            CodeResizing = true;
+            try
+            {
+                if (m_IsFullScreen)
+                {
+                    LeaveFullScreen();
+                }
+                WindowState = FormWindowState.Normal;
+                if (TheFormState.Mode == FormState.FormStateModeEnum.Coordinates)
+                {
+                    FormBorderStyle = FormBorderStyle.None;
+                    StartPosition = FormStartPosition.Manual;
+                    Bounds = TheFormState.Bounds;
+                    return;
+                }
+                FormBorderStyle = m_lInteractiveBorderStyle;
+                if (!TheFormState.Bounds.IsEmpty)
+                {
+                    StartPosition = FormStartPosition.Manual;
+                    Bounds = TheFormState.Bounds;
+                }
+                if (TheFormState.IsFullScreen)
+                {
+                    EnterFullScreen(TheFormState.Bounds.IsEmpty ? Screen.PrimaryScreen.Bounds : Screen.FromRectangle(TheFormState.Bounds).Bounds);
+                    m_WasMaximizedBeforeFullScreen = TheFormState.IsMaximized;
+                }
+                else if (TheFormState.IsMaximized)
+                {
+                    WindowState = FormWindowState.Maximized;
+                }
+            }
+            finally
+            {
+                CodeResizing = false;
+            }
+        }
+
+        /// <summary>
+        /// Copies the window's place into its FormState. A window placed by coordinates keeps its
+        /// coordinates; a full-screen window records the place it returns to.
+        /// </summary>
+        internal void RecordFormState()
+        {
+            if (m_oFormState.Mode != FormState.FormStateModeEnum.Interactive)
+            {
+                return;
+            }
+            if (m_IsFullScreen)
+            {
+                m_oFormState.Bounds = m_oBoundsBeforeFullScreen;
+                m_oFormState.IsMaximized = m_WasMaximizedBeforeFullScreen;
+            }
+            else
+            {
+                m_oFormState.Bounds = WindowState == FormWindowState.Normal ? Bounds : RestoreBounds;
+                m_oFormState.IsMaximized = WindowState == FormWindowState.Maximized;
+            }
+            m_oFormState.IsFullScreen = m_IsFullScreen;
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            RecordFormState();
+            base.OnFormClosed(e);
+        }
+
+        private void EnterFullScreen(Rectangle ScreenBounds)
+        {
+            m_WasMaximizedBeforeFullScreen = WindowState == FormWindowState.Maximized;
+            m_oBoundsBeforeFullScreen = WindowState == FormWindowState.Normal ? Bounds : RestoreBounds;
+            m_lBorderStyleBeforeFullScreen = FormBorderStyle;
+            WindowState = FormWindowState.Normal;
+            FormBorderStyle = FormBorderStyle.None;
+            Bounds = ScreenBounds;
+            m_IsFullScreen = true;
+        }
+
+        private void LeaveFullScreen()
+        {
+            FormBorderStyle = m_lBorderStyleBeforeFullScreen;
+            Bounds = m_oBoundsBeforeFullScreen;
+            if (m_WasMaximizedBeforeFullScreen)
+            {
+                WindowState = FormWindowState.Maximized;
+            }
+            m_IsFullScreen = false;
+        }
+    }
+}
