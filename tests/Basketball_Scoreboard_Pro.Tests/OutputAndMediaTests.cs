@@ -1,0 +1,98 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Windows.Forms;
+using GALRARIX.Common;
+using GALRARIX.OptionsModular;
+using Xunit;
+
+namespace Basketball_Scoreboard_Pro.Tests
+{
+    public class OutputAndMediaTests
+    {
+        private static VideoPlayerOptionVideoQueue AddQueue(VideoPlayerOption Options, Keys TriggerKey, params string[] Files)
+        {
+            VideoPlayerOptionVideoQueue TheQueue = new VideoPlayerOptionVideoQueue();
+            TheQueue.Name.Value = "Queue " + TriggerKey;
+            TheQueue.TriggerKey.Value = TriggerKey;
+            foreach (string TheFile in Files)
+            {
+                VideoPlayerOptionVideo TheVideo = new VideoPlayerOptionVideo();
+                TheVideo.VideoFile.Value = TheFile;
+                TheQueue.Videos.Add(TheVideo);
+            }
+            Options.VideoQueues.Add(TheQueue);
+            return TheQueue;
+        }
+
+        [Fact]
+        public void TriggerKeyPlaysTheQueuesTwoVideosInOrderThenEndsPlayback()
+        {
+            VideoPlayer Player = new VideoPlayer();
+            Player.Options = new VideoPlayerOption(new KeyGroup(new DisallowedKeys()));
+            AddQueue(Player.Options, Keys.F9, "intro.mp4", "ad.mp4");
+            MediaPlayer Renderer = new MediaPlayer();
+            Player.GetExternalController().MediaPlayer = Renderer;
+            List<string> Played = new List<string>();
+            int Started = 0, Ended = 0;
+            VideoPlayer.ExternalController Controller = Player.GetExternalController();
+            Controller.PlaybackStarted += sender => Started++;
+            Controller.PlaybackEnded += sender => Ended++;
+
+            Assert.False(Player.GetExternalController().TriggerKeyPressed(Keys.F8));
+            Assert.True(Player.GetExternalController().TriggerKeyPressed(Keys.F9));
+            Assert.True(Player.IsPlaying);
+            Stopwatch Waited = Stopwatch.StartNew();
+            while (Player.IsPlaying && Waited.Elapsed.TotalSeconds < 10)
+            {
+                if (Renderer.IsPlaying && (Played.Count == 0 || Played[Played.Count - 1] != Renderer.URL))
+                {
+                    Played.Add(Renderer.URL);
+                }
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+
+            Assert.Equal(new[] { "intro.mp4", "ad.mp4" }, Played);
+            Assert.False(Player.IsPlaying);
+            Assert.Equal(1, Started);
+            Assert.Equal(1, Ended);
+        }
+
+        [Fact]
+        public void OneVideoFromTheNextVideoPlaysTheFollowingVideoEachTime()
+        {
+            VideoPlayer Player = new VideoPlayer();
+            Player.Options = new VideoPlayerOption(new KeyGroup(new DisallowedKeys()));
+            VideoPlayerOptionVideoQueue TheQueue = AddQueue(Player.Options, Keys.F9, "a.mp4", "b.mp4");
+            TheQueue.NumberOfVideosToPlay.Value = VideoPlayerOptionVideoQueue.NumberOfVideosToPlayEnum.OneVideo;
+            TheQueue.WhereToStart.Value = VideoPlayerOptionVideoQueue.WhereToStartEnum.NextVideo;
+            MediaPlayer Renderer = new MediaPlayer();
+            VideoPlayer.ExternalController Controller = Player.GetExternalController();
+            Controller.MediaPlayer = Renderer;
+
+            List<string> Played = new List<string>();
+            for (int TheTime = 0; TheTime < 3; TheTime++)
+            {
+                Controller.TriggerQueue(TheQueue);
+                Played.Add(Renderer.URL);
+                Player.StopPlayback();
+            }
+
+            Assert.Equal(new[] { "a.mp4", "b.mp4", "a.mp4" }, Played);
+        }
+
+        [Fact]
+        public void ACancelledTriggerPlaysNothingButTheKeyIsTaken()
+        {
+            VideoPlayer Player = new VideoPlayer();
+            Player.Options = new VideoPlayerOption(new KeyGroup(new DisallowedKeys()));
+            AddQueue(Player.Options, Keys.F9, "a.mp4");
+            Player.GetExternalController().MediaPlayer = new MediaPlayer();
+            Player.ExternalTriggerQueue += (VideoPlayer sender, VideoPlayerOptionVideoQueue TheQueue, ref bool Cancel) => Cancel = true;
+
+            Assert.True(Player.GetExternalController().TriggerKeyPressed(Keys.F9));
+            Assert.False(Player.IsPlaying);
+        }
+    }
+}
