@@ -1,5 +1,5 @@
 using GALRARIX.Common;
-using GALRARIX.Common.VideoPlayer;
+using static GALRARIX.Common.VideoPlayer;
 using MD.LED;
 using GALRARIX.NumberComponents;
 using GALRARIX.OptionsModularUI;

@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.Windows.Forms;
 using GALRARIX.Common;
 using GALRARIX.OptionsModular;
+using GALRARIX.Sportzcast;
 using Xunit;
 
 namespace Basketball_Scoreboard_Pro.Tests
@@ -93,6 +94,23 @@ namespace Basketball_Scoreboard_Pro.Tests
 
             Assert.True(Player.GetExternalController().TriggerKeyPressed(Keys.F9));
             Assert.False(Player.IsPlaying);
+        }
+
+        [Fact]
+        public void BasketballRecordKeepsATenthsClockAndALongNameInTheirFields()
+        {
+            SportzcastScoreboardDataBasketball TheData = new SportzcastScoreboardDataBasketball();
+            TheData.SetHomeTeamName("WILDCATS UNITED");
+            TheData.SetGuestTeamName("BEARS");
+            TheData.SetClock("9.5", false);
+            TheData.SetHomeDoubleBonus(true);
+
+            string TheRecord = TheData.Clone().Data;
+            Assert.Equal(150, TheRecord.Length);
+            Assert.Equal("03 95 B ", TheRecord.Substring(0, 8));
+            Assert.Equal('.', TheRecord[117]);
+            Assert.Equal(' ', TheRecord[116]);
+            Assert.Equal("WILDCATSBEARS   ", TheRecord.Substring(31, 16));
         }
     }
 }
