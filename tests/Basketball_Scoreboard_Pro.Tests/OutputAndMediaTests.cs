@@ -1,6 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using GALRARIX.Common;
 using GALRARIX.OptionsModular;
@@ -111,6 +116,61 @@ namespace Basketball_Scoreboard_Pro.Tests
             Assert.Equal('.', TheRecord[117]);
             Assert.Equal(' ', TheRecord[116]);
             Assert.Equal("WILDCATSBEARS   ", TheRecord.Substring(31, 16));
+        }
+
+        [Fact]
+        public void SenderDeliversTheBasketballRecordToTheReceiverOnLocalhost()
+        {
+            TcpListener Receiver = new TcpListener(IPAddress.Loopback, 0);
+            Receiver.Start();
+            SynchronizationContext OldContext = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            try
+            {
+                Task<string> Received = Task.Run(() =>
+                {
+                    using (TcpClient TheClient = Receiver.AcceptTcpClient())
+                    {
+                        return new StreamReader(TheClient.GetStream()).ReadLine();
+                    }
+                });
+                SportzcastLocalDataSender Sender = new SportzcastLocalDataSender();
+                Sender.ServerAddress = "127.0.0.1";
+                Sender.ServerPort = ((IPEndPoint)Receiver.LocalEndpoint).Port;
+                SportzcastScoreboardDataBasketball TheData = new SportzcastScoreboardDataBasketball();
+                TheData.SetHomeScore("102");
+                TheData.SetGuestScore("98");
+                TheData.SetClock("04:37", true);
+                TheData.SetShotClock("14", false);
+                TheData.SetPeriod("4");
+                TheData.SetHomeTimeouts("2");
+                Sender.SendData(TheData);
+
+                Stopwatch Waited = Stopwatch.StartNew();
+                while (!Received.IsCompleted && Waited.Elapsed.TotalSeconds < 10)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(10);
+                }
+                Sender.Disconnect();
+
+                string TheRecord = Received.Result;
+                Assert.Equal(150, TheRecord.Length);
+                Assert.Equal("03", TheRecord.Substring(0, 2));
+                Assert.Equal("102", TheRecord.Substring(11, 3));
+                Assert.Equal(" 98", TheRecord.Substring(14, 3));
+                Assert.Equal("0437", TheRecord.Substring(2, 4));
+                Assert.Equal("R: ", TheRecord.Substring(116, 3));
+                Assert.Equal("14", TheRecord.Substring(8, 2));
+                Assert.Equal("2", TheRecord.Substring(18, 1));
+                Assert.Equal("4", TheRecord.Substring(29, 1));
+                Assert.Matches("^[0-9A-F]{12}$", TheRecord.Substring(138, 12));
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(OldContext);
+                Receiver.Stop();
+            }
         }
     }
 }
