@@ -1,6 +1,6 @@
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using GALRARIX.NumberComponents.NumberGeneral;
+using static GALRARIX.NumberComponents.NumberGeneral;
 using MD.OptionsModular;
 using GALRARIX.OptionsModularUI;
 using System;

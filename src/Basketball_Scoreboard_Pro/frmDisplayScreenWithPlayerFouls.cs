@@ -5,7 +5,7 @@ using GALRARIX.NumberComponents;
 using GALRARIX.OptionsModularUI;
 using MD.Scoreboard;
 using GALRARIX.ScoreboardComponentsGeneric;
-using MD.StringComponents;
+using GALRARIX.StringComponents;
 using GALRARIX.TimeComponents;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;

@@ -6,7 +6,7 @@ namespace GALRARIX.OptionsModular
     /// <summary>
     /// One value with its default. ValueChanged is raised only when the value really changes.
     /// </summary>
-    internal abstract class BaseOptionValue<TheValueType> : IBaseOptionStructure, IBaseOptionHasDefault
+    public abstract class BaseOptionValue<TheValueType> : IBaseOptionStructure, IBaseOptionHasDefault
     {
         public delegate void ValueChangedEventHandler(BaseOptionValue<TheValueType> sender, TheValueType NewValue);
         public event ValueChangedEventHandler ValueChanged;

@@ -6,7 +6,7 @@ namespace GALRARIX.OptionsModular
     /// <summary>
     /// Stored by name; read back by name or number. A value the enum does not define is refused.
     /// </summary>
-    internal class EnumOption<TheEnumType> : BaseOptionValue<TheEnumType> where TheEnumType : struct, Enum
+    public class EnumOption<TheEnumType> : BaseOptionValue<TheEnumType> where TheEnumType : struct, Enum
     {
         public EnumOption(TheEnumType DefaultValue) : base(DefaultValue)
         {

@@ -1,7 +1,7 @@
 using System;
 using Microsoft.VisualBasic;
 using GALRARIX.Scoreboard;
-using GALRARIX.Timing.TimeKeeper;
+using static GALRARIX.Timing.TimeKeeper;
 using GALRARIX.OptionsModular;
 using System.Runtime.CompilerServices;
 

@@ -1,0 +1,7 @@
+namespace GALRARIX.NumberComponents
+{
+    internal interface INumberFormatter
+    {
+        string Format(long TheValue, bool IsEmpty);
+    }
+}
