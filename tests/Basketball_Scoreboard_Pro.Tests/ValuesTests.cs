@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Threading;
 using System.Windows.Forms;
 using GALRARIX.NetworkScoreboardComponents;
 using GALRARIX.NumberComponents;
@@ -16,13 +17,12 @@ using Newtonsoft.Json.Linq;
 using Xunit;
 using static GALRARIX.Timing.TimeKeeper;
 
+// WinForms under Mono does not bear message loops on several threads at once (the clock's
+// timer and the framework's screens): the tests run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Basketball_Scoreboard_Pro.Tests
 {
-    /// <summary>
-    /// Not run beside other classes: a registry test elsewhere deletes the whole test key.
-    /// </summary>
-    [CollectionDefinition("ValuesTests", DisableParallelization = true)]
-    [Collection("ValuesTests")]
     public class ValuesTests
     {
         [Fact]
@@ -42,7 +42,7 @@ namespace Basketball_Scoreboard_Pro.Tests
             while (Waited.ElapsedMilliseconds < 8000 && (Reached.Count == 0 || Waited.ElapsedMilliseconds < 5600))
             {
                 Application.DoEvents();
-                System.Threading.Thread.Sleep(5);
+                Thread.Sleep(5);
             }
             TheTimer.Stop();
 
