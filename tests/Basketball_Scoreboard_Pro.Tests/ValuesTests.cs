@@ -178,9 +178,69 @@ namespace Basketball_Scoreboard_Pro.Tests
             }
         }
 
+        [Fact]
+        public void TimeTypedOnTheClockFieldSetsAndChangesTheClock()
+        {
+            Clock TheClock = new Clock(new TimeSpan(0, 12, 0), CountDirectionEnum.Down);
+            TimeHandler TheHandler = new TimeHandler(TimeHandler.TimeModeEnum.MinutesSeconds, TimeHandler.TimeChangeUnitEnum.Seconds, TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
+            TheHandler.Controller = TheClock.GetExternalController();
+            TheHandler.Source = new TimeFormatter(new TimeFormatterMinutesSecondsDecimals(2, 1), TheClock.AsReadOnly()).AsReadOnly();
+            GALRARIX.LED.LEDTime TheField = new GALRARIX.LED.LEDTime();
+            TheHandler.AddLEDTime(ref TheField);
+            List<TimeSpan> Entered = new List<TimeSpan>();
+            TheHandler.TimeEntered += (sender, NewTime) => Entered.Add(NewTime);
+
+            PressKeys(TheField, Keys.D1, Keys.D0, Keys.D0, Keys.D0, Keys.Enter);
+            Assert.Equal(new TimeSpan(0, 10, 0), TheClock.CurrentTime);
+            Assert.Equal("10:00", TheField.Text);
+            PressKeys(TheField, Keys.OemMinus, Keys.D1, Keys.OemPeriod, Keys.D3, Keys.D0, Keys.Enter, Keys.Up);
+            Assert.Equal(new TimeSpan(0, 8, 31), TheClock.CurrentTime);
+            PressKeys(TheField, Keys.D1, Keys.OemPeriod, Keys.D2, Keys.OemPeriod, Keys.D3, Keys.Enter, Keys.Enter);
+            Assert.Equal(new[] { new TimeSpan(0, 10, 0) }, Entered.ToArray());
+
+            TimeHandler TheShotClockHandler = new TimeHandler(TimeHandler.TimeModeEnum.SecondsDecimals);
+            TheShotClockHandler.Controller = TheClock.GetExternalController();
+            TheShotClockHandler.AddLEDTime(ref TheField);
+            TheHandler.RemoveLEDTime(ref TheField);
+            PressKeys(TheField, Keys.D5, Keys.Decimal, Keys.D3, Keys.Enter);
+            Assert.Equal(TimeSpan.FromMilliseconds(5300), TheClock.CurrentTime);
+        }
+
+        [Fact]
+        public void NumberTypedOnANumberFieldGoesToItsControllerWithinTheLimits()
+        {
+            NumberContainer Period = new NumberContainer(1, 5, false);
+            NumberHandler TheHandler = new NumberHandler(NumberHandler.ChangeEntryModeEnum.SingleDigit);
+            TheHandler.Controller = Period.GetExternalController();
+            TheHandler.Source = new NumberFormatter(new NumberFormatterPeriodWithOvertime(4, "OT"), Period.AsReadOnly()).AsReadOnly();
+            TheHandler.ClearKey = Keys.Back;
+            GALRARIX.LED.LEDNumber TheField = new GALRARIX.LED.LEDNumber();
+            TheHandler.AddLEDNumber(ref TheField);
+            List<string> Events = new List<string>();
+            TheHandler.ValueSet += (sender, NewValue) => Events.Add("set " + NewValue);
+            TheHandler.ValueChange += (sender, ChangeAmount) => Events.Add("change " + ChangeAmount);
+            TheHandler.ValueCleared += sender => Events.Add("cleared");
+
+            PressKeys(TheField, Keys.D4, Keys.Enter, Keys.Add, Keys.D1, Keys.D9, Keys.Enter, Keys.Back, Keys.Subtract, Keys.D2);
+            Assert.Equal(new[] { "set 4", "change 1", "set 9", "cleared", "change -2" }, Events.ToArray());
+            Assert.Equal(3, Period.Value);
+            Assert.Equal("3", TheField.Text);
+            PressKeys(TheField, Keys.Up, Keys.Up);
+            Assert.Equal("OT", TheField.Text);
+        }
+
+        private static void PressKeys(Control TheControl, params Keys[] TheKeys)
+        {
+            System.Reflection.MethodInfo OnKeyDown = typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            foreach (Keys TheKey in TheKeys)
+            {
+                OnKeyDown.Invoke(TheControl, new object[] { new KeyEventArgs(TheKey) });
+            }
+        }
+
         [Theory]
         [InlineData(59.91, CountDirectionEnum.Down, 1, " 1:00")]
-        [InlineData(45.33, CountDirectionEnum.Down, 1, "45.4")]
+        [InlineData(45.33, CountDirectionEnum.Down, 1, "45.4 ")]
         [InlineData(599.9, CountDirectionEnum.Up, 0, " 9:59")]
         public void MainClockTextRoundsUpCountingDownAndShowsTenthsUnderAMinute(double Seconds, CountDirectionEnum Direction, int Decimals, string Expected)
         {

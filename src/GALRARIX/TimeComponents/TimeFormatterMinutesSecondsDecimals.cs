@@ -7,7 +7,7 @@ namespace GALRARIX.TimeComponents
     /// <summary>
     /// Shows a time as minutes and seconds, "12:00" or " 9:59", the minutes padded with spaces to
     /// MinuteDigits. Under one minute, with Decimals above 0, it shows seconds and Decimals places
-    /// instead, such as "45.3" or " 5.3".
+    /// instead, such as "45.3 " or " 5.3 ".
     /// </summary>
     internal class TimeFormatterMinutesSecondsDecimals : ITimeFormatter
     {
@@ -37,7 +37,9 @@ namespace GALRARIX.TimeComponents
                 if (TheShownTime < TimeGeneral.GetTimeSpanMinute())
                 {
                     long TheFraction = (TheShownTime.Ticks % TimeSpan.TicksPerSecond) / TheUnit.Ticks;
-                    return TheShownTime.Seconds.ToString(CultureInfo.InvariantCulture).PadLeft(m_iMinuteDigits) + "." + TheFraction.ToString(CultureInfo.InvariantCulture).PadLeft(m_iDecimals, '0');
+                    // The places are padded to the seconds' two cells, so the text keeps the
+                    // layout of "MM:SS".
+                    return TheShownTime.Seconds.ToString(CultureInfo.InvariantCulture).PadLeft(m_iMinuteDigits) + "." + TheFraction.ToString(CultureInfo.InvariantCulture).PadLeft(m_iDecimals, '0').PadRight(2);
                 }
             }
             TimeSpan TheSeconds = TimeFormatterSeconds.RoundToUnit(TheTime, TimeGeneral.GetTimeSpanSecond(), TheCountDirection);
