@@ -17,10 +17,6 @@ using Newtonsoft.Json.Linq;
 using Xunit;
 using static GALRARIX.Timing.TimeKeeper;
 
-// WinForms under Mono does not bear message loops on several threads at once (the clock's
-// timer and the framework's screens): the tests run one after another.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Basketball_Scoreboard_Pro.Tests
 {
     public class ValuesTests
