@@ -172,5 +172,64 @@ namespace Basketball_Scoreboard_Pro.Tests
                 Receiver.Stop();
             }
         }
+
+        private class StateItem : GALRARIX.Scoreboard.IScoreboardItem, GALRARIX.DataOutput.IScoreboardDataOutputItem
+        {
+            public event GALRARIX.DataOutput.IScoreboardDataOutputItem.StateChangedEventHandler StateChanged;
+
+            public string Name
+            {
+                get { return "Team1Score"; }
+            }
+
+            public BaseOptionObject State
+            {
+                get { return null; }
+            }
+
+            public void Change()
+            {
+                StateChanged?.Invoke(this);
+            }
+        }
+
+        private static void PumpFor(int Milliseconds)
+        {
+            Stopwatch Waited = Stopwatch.StartNew();
+            while (Waited.ElapsedMilliseconds < Milliseconds)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        [Fact]
+        public void DataOutputAsksForSportzcastDataOnlyWhileOnAndOnceForABurstOfChanges()
+        {
+            GALRARIX.Scoreboard.ScoreboardItemContainer Items = new GALRARIX.Scoreboard.ScoreboardItemContainer();
+            StateItem Item = new StateItem();
+            Items.AddScoreboardItem(Item);
+            GALRARIX.DataOutput.DataOutput Output = new GALRARIX.DataOutput.DataOutput(Items);
+            int Asked = 0;
+            Output.SportzcastDataNeeded += (sender, EventInfo) => Asked++;
+            DataOutputOption Options = new DataOutputOption();
+            Output.Options = Options;
+
+            Item.Change();
+            PumpFor(300);
+            Assert.Equal(0, Asked);
+
+            Options.DataOutputEnabled.Value = true;
+            Output.Options = Options;
+            PumpFor(300);
+            Assert.Equal(1, Asked);
+
+            Item.Change();
+            Item.Change();
+            Item.Change();
+            PumpFor(300);
+            Assert.Equal(2, Asked);
+            Output.Dispose();
+        }
     }
 }
