@@ -1,11 +1,11 @@
 using GALRARIX.Common;
-using GALRARIX.Common.VideoPlayer;
+using static GALRARIX.Common.VideoPlayer;
 using MD.LED;
 using GALRARIX.NumberComponents;
 using GALRARIX.OptionsModularUI;
 using MD.Scoreboard;
 using GALRARIX.ScoreboardComponentsGeneric;
-using MD.StringComponents;
+using GALRARIX.StringComponents;
 using GALRARIX.TimeComponents;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
