@@ -257,7 +257,7 @@ namespace Basketball_Scoreboard_Pro {
                 return (new NumberGeneral.PushIntoLimitsResult(PointsPushResult.PushedNumber - oPlayerStatistics.Points, PointsPushResult.LimitReached, PointsPushResult.LimitNumber));
             }
 
-            return null;
+            return default(NumberGeneral.PushIntoLimitsResult);
         }
 
         public NumberGeneral.PushIntoLimitsResult PushFoulsIntoLimits(long Fouls) {
@@ -273,7 +273,7 @@ namespace Basketball_Scoreboard_Pro {
                 return (new NumberGeneral.PushIntoLimitsResult(FoulsPushResult.PushedNumber - oPlayerStatistics.Fouls, FoulsPushResult.LimitReached, FoulsPushResult.LimitNumber));
             }
 
-            return null;
+            return default(NumberGeneral.PushIntoLimitsResult);
         }
 
         #region "Saving / Loading"

@@ -6,21 +6,17 @@ using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
+using GALRARIX.Common;
 using GALRARIX.HttpRemote2;
+using GALRARIX.NumberComponents;
+using GALRARIX.OptionsModular;
+using GALRARIX.TimeComponents;
 using Xunit;
 
 namespace Basketball_Scoreboard_Pro.Tests
 {
     public class WebRemoteTests
     {
-        private class FixedContent : ITokenContent
-        {
-            public string GetContent()
-            {
-                return "[\"</script>\"]";
-            }
-        }
-
         private static int FreePort()
         {
             TcpListener Probe = new TcpListener(IPAddress.Loopback, 0);
@@ -75,26 +71,87 @@ namespace Basketball_Scoreboard_Pro.Tests
         }
 
         [Fact]
-        public void CommandRunsTheActionAndOnlyWhileMessagesAreProcessed()
+        public void NumberCommandsChangeTheNumberOnlyWhileMessagesAreProcessed()
         {
             HttpRemoteServer Server = StartServer();
             try
             {
-                int Runs = 0;
-                new CommandReceiverActionExecute(Server, "new-game", () => Runs++);
+                NumberContainer Score = new NumberContainer(0, 199, false);
+                new CommandReceiverNumber(Server, "team-1-score", Score.GetExternalController());
                 string ResponseBody;
 
-                Assert.Equal(HttpStatusCode.NoContent, Send(Server, "/command/new-game", "{\"Action\":\"Execute\"}", null, out ResponseBody));
-                Assert.Equal(1, Runs);
-                Assert.Equal(HttpStatusCode.BadRequest, Send(Server, "/command/new-game", "{\"Action\":\"Set\"}", null, out ResponseBody));
-                Assert.Equal("Invalid Action.", ResponseBody);
-                Assert.Equal(HttpStatusCode.BadRequest, Send(Server, "/command/new-game", null, null, out ResponseBody));
-                Assert.Equal(HttpStatusCode.NotFound, Send(Server, "/command/old-game", "{\"Action\":\"Execute\"}", null, out ResponseBody));
+                Assert.Equal(HttpStatusCode.NoContent, Send(Server, "/command/team-1-score", "{\"Action\":\"Change\",\"Value\":3}", null, out ResponseBody));
+                Assert.Equal(3, Score.Value);
+                Assert.Equal(HttpStatusCode.NoContent, Send(Server, "/command/team-1-score", "{\"Action\":\"Set\",\"Value\":\"42\"}", null, out ResponseBody));
+                Assert.Equal(42, Score.Value);
+                Assert.Equal(HttpStatusCode.BadRequest, Send(Server, "/command/team-1-score", "{\"Action\":\"Set\",\"Value\":\"4x\"}", null, out ResponseBody));
+                Assert.Equal("Invalid Value.", ResponseBody);
+                Assert.Equal(HttpStatusCode.BadRequest, Send(Server, "/command/team-1-score", null, null, out ResponseBody));
+                Assert.Equal("Empty JSON request.", ResponseBody);
+                Assert.Equal(HttpStatusCode.NotFound, Send(Server, "/command/team-3-score", "{\"Action\":\"Change\",\"Value\":1}", null, out ResponseBody));
 
                 Server.ProcessMessages = false;
-                Assert.Equal(HttpStatusCode.OK, Send(Server, "/command/new-game", "{\"Action\":\"Execute\"}", null, out ResponseBody));
+                Assert.Equal(HttpStatusCode.OK, Send(Server, "/command/team-1-score", "{\"Action\":\"Change\",\"Value\":1}", null, out ResponseBody));
                 Assert.Contains("\"GeneralMessage\":", ResponseBody);
-                Assert.Equal(1, Runs);
+                Assert.Equal(42, Score.Value);
+            }
+            finally
+            {
+                Server.Stop();
+            }
+        }
+
+        [Fact]
+        public void TimeCommandsReadMinutesSecondsAndSignedSeconds()
+        {
+            HttpRemoteServer Server = StartServer();
+            try
+            {
+                Clock PeriodTime = new Clock(new TimeSpan(0, 10, 0), GALRARIX.Timing.TimeKeeper.CountDirectionEnum.Down);
+                new CommandReceiverTime(Server, "period-time", PeriodTime.GetExternalController());
+                string ResponseBody;
+
+                Assert.Equal(HttpStatusCode.NoContent, Send(Server, "/command/period-time", "{\"Action\":\"Set\",\"Value\":\"1:30.5\"}", null, out ResponseBody));
+                Assert.Equal(TimeSpan.FromSeconds(90.5), PeriodTime.CurrentTime);
+                Assert.Equal(HttpStatusCode.NoContent, Send(Server, "/command/period-time", "{\"Action\":\"Change\",\"Value\":\"-0.5\"}", null, out ResponseBody));
+                Assert.Equal(TimeSpan.FromSeconds(90), PeriodTime.CurrentTime);
+                Assert.Equal(HttpStatusCode.NoContent, Send(Server, "/command/period-time", "{\"Action\":\"Set\",\"Value\":\"24\"}", null, out ResponseBody));
+                Assert.Equal(TimeSpan.FromSeconds(24), PeriodTime.CurrentTime);
+                Assert.Equal(HttpStatusCode.BadRequest, Send(Server, "/command/period-time", "{\"Action\":\"Set\",\"Value\":\"1:2:3\"}", null, out ResponseBody));
+                Assert.Equal(HttpStatusCode.BadRequest, Send(Server, "/command/period-time", "{\"Action\":\"Set\",\"Value\":\"-5\"}", null, out ResponseBody));
+                Assert.Equal(TimeSpan.FromSeconds(24), PeriodTime.CurrentTime);
+            }
+            finally
+            {
+                Server.Stop();
+            }
+        }
+
+        [Fact]
+        public void VideoCommandTriggersTheQueueAtTheListedPosition()
+        {
+            HttpRemoteServer Server = StartServer();
+            try
+            {
+                VideoPlayer Player = new VideoPlayer();
+                Player.Options = new VideoPlayerOption(new KeyGroup(new DisallowedKeys()));
+                foreach (string QueueName in new[] { "Intro", "Ads" })
+                {
+                    VideoPlayerOptionVideoQueue Queue = new VideoPlayerOptionVideoQueue();
+                    Queue.Name.Value = QueueName;
+                    Player.Options.VideoQueues.Add(Queue);
+                }
+                string Triggered = null;
+                Player.ExternalTriggerQueue += (VideoPlayer sender, VideoPlayerOptionVideoQueue TheQueue, ref bool Cancel) => Triggered = TheQueue.Name.Value;
+                new CommandReceiverVideoPlayer(Server, "video-player", Player.GetExternalController());
+                TokenContentVideoPlayer QueueList = new TokenContentVideoPlayer();
+                QueueList.VideoPlayerOptions = Player.Options;
+                string ResponseBody;
+
+                Assert.Equal("[\"Intro\",\"Ads\"]", QueueList.GetContent());
+                Assert.Equal(HttpStatusCode.NoContent, Send(Server, "/command/video-player", "{\"Action\":\"Trigger\",\"Value\":1}", null, out ResponseBody));
+                Assert.Equal("Ads", Triggered);
+                Assert.Equal(HttpStatusCode.BadRequest, Send(Server, "/command/video-player", "{\"Action\":\"Trigger\",\"Value\":2}", null, out ResponseBody));
             }
             finally
             {
@@ -136,12 +193,18 @@ namespace Basketball_Scoreboard_Pro.Tests
                         Content = "Lakers &amp; Co";
                     }
                 };
-                Tokens.AddTokenContent("team-1-players-json", new FixedContent());
+                TeamPlayerStatistics Team1 = new TeamPlayerStatistics(null, "Team1Statistics", 99, 5);
+                Team1.Roster = new Roster();
+                RosterPlayer Player = new RosterPlayer();
+                Player.PlayerName.Value = "</script>";
+                Player.PlayerNumber.Value = "7";
+                Team1.Roster.Players.Add(Player);
+                Tokens.AddTokenContent("team-1-players-json", new TokenContentTeamPlayerStatistics(Team1).ContentPlayersWithStatisticsJson);
                 string Page;
 
                 Assert.Equal(HttpStatusCode.OK, Send(Server, "/", null, null, out Page));
                 Assert.Contains("<legend id=\"team-1-name\">Lakers &amp; Co</legend>", Page);
-                Assert.Contains("id=\"team-1-players\">[\"<\\/script>\"]</script>", Page);
+                Assert.Contains("id=\"team-1-players\">[{\"Id\":\"" + Player.Id.Value + "\",\"PlayerName\":\"<\\/script>\",\"PlayerNumber\":\"7\",\"Fouls\":0,\"OnCourt\":false}]</script>", Page);
                 Assert.DoesNotContain("{{", Page);
             }
             finally
