@@ -79,12 +79,16 @@ namespace GALRARIX.Common
 
         private void Play(bool Looping)
         {
-            if (m_sSoundFile == "")
+            // Under Mono, Play and PlayLooping read the file on another thread, where a failure
+            // would end the program, and a failed read leaves a thread behind. So a missing file
+            // is not played, and the file is loaded here, where a failure can be caught.
+            if (!File.Exists(m_oPlayer.SoundLocation))
             {
                 return;
             }
             try
             {
+                m_oPlayer.Load();
                 if (Looping)
                 {
                     m_oPlayer.PlayLooping();
@@ -96,7 +100,7 @@ namespace GALRARIX.Common
             }
             catch (Exception)
             {
-                // A missing or bad file, or no sound device: play nothing.
+                // An unreadable file, or no sound device: play nothing.
             }
         }
     }
