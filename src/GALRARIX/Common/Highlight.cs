@@ -21,6 +21,7 @@ namespace GALRARIX.Common
         {
             SetStyle(ControlStyles.Selectable, false);
             TabStop = false;
+            Visible = false;
             for (int i = 0; i < m_oBars.Length; i++)
             {
                 m_oBars[i] = new Control();
