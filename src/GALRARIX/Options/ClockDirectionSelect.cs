@@ -11,7 +11,7 @@ namespace GALRARIX.Options
     /// follows every change of ClockDirectionSetting, picked or set in code.
     /// </summary>
     [Designer(typeof(GALRARIX.General.NonResizeableDesigner))]
-    internal class ClockDirectionSelect : UserControl, GALRARIX.CommonInterfaces.ISkipChildControls
+    internal class ClockDirectionSelect : SelfSizingSelect
     {
         public delegate void ClockDirectionSettingChangedEventHandler(ClockDirectionSelect sender, TimeKeeper.CountDirectionEnum NewSetting);
         public event ClockDirectionSettingChangedEventHandler ClockDirectionSettingChanged;
@@ -23,7 +23,6 @@ namespace GALRARIX.Options
         private long m_lLabelWidth;
         private long m_lBoxWidth;
         private bool m_ShowingSetting;
-        private Size m_oCurrentSize;
 
         public ClockDirectionSelect()
         {
@@ -120,7 +119,7 @@ namespace GALRARIX.Options
 
         #region Layout
 
-        private void UpdateLayout()
+        protected override void UpdateLayout()
         {
             int TheHeight = cboClockDirection.Height;
             lblClockDirection.SetBounds(0, 0, (int)m_lLabelWidth, TheHeight);
@@ -131,36 +130,10 @@ namespace GALRARIX.Options
             Size = m_oCurrentSize;
         }
 
-        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
-        {
-            base.SetBoundsCore(x, y, m_oCurrentSize.Width, m_oCurrentSize.Height, specified);
-        }
-
-        public override Size GetPreferredSize(Size proposedSize)
-        {
-            return m_oCurrentSize;
-        }
-
-        protected override void OnFontChanged(EventArgs e)
-        {
-            base.OnFontChanged(e);
-            UpdateLayout();
-        }
-
-        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        protected override void ScaleSizes(SizeF factor)
         {
             m_lLabelWidth = (long)Math.Round(m_lLabelWidth * factor.Width);
             m_lBoxWidth = (long)Math.Round(m_lBoxWidth * factor.Width);
-            base.ScaleControl(factor, specified & BoundsSpecified.Location);
-            UpdateLayout();
-        }
-
-        protected override bool ScaleChildren
-        {
-            get
-            {
-                return false;
-            }
         }
 
         #endregion

@@ -10,7 +10,7 @@ namespace GALRARIX.Options
     /// SelectedColorChanged follows every change of SelectedColor, also one made in code.
     /// </summary>
     [Designer(typeof(GALRARIX.General.NonResizeableDesigner))]
-    internal class ColorSelect : UserControl, GALRARIX.CommonInterfaces.ISkipChildControls
+    internal class ColorSelect : SelfSizingSelect
     {
         public delegate void SelectedColorChangedEventHandler(ref ColorSelect sender, Color NewColor);
         public event SelectedColorChangedEventHandler SelectedColorChanged;
@@ -20,7 +20,6 @@ namespace GALRARIX.Options
         private readonly Button btnChange;
 
         private Color m_oSelectedColor;
-        private Size m_oCurrentSize;
 
         public ColorSelect()
         {
@@ -116,7 +115,7 @@ namespace GALRARIX.Options
 
         #region Layout
 
-        private void UpdateLayout()
+        protected override void UpdateLayout()
         {
             int TheButtonHeight = btnChange.PreferredSize.Height;
             int TheTop = lblColor.Text.Length > 0 ? lblColor.PreferredHeight + 3 : 0;
@@ -130,34 +129,9 @@ namespace GALRARIX.Options
             Size = m_oCurrentSize;
         }
 
-        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        protected override void ScaleSizes(SizeF factor)
         {
-            base.SetBoundsCore(x, y, m_oCurrentSize.Width, m_oCurrentSize.Height, specified);
-        }
 
-        public override Size GetPreferredSize(Size proposedSize)
-        {
-            return m_oCurrentSize;
-        }
-
-        protected override void OnFontChanged(EventArgs e)
-        {
-            base.OnFontChanged(e);
-            UpdateLayout();
-        }
-
-        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
-        {
-            base.ScaleControl(factor, specified & BoundsSpecified.Location);
-            UpdateLayout();
-        }
-
-        protected override bool ScaleChildren
-        {
-            get
-            {
-                return false;
-            }
         }
 
         #endregion

@@ -12,7 +12,7 @@ namespace GALRARIX.Options
     /// DigitTypeSetting, picked or set in code.
     /// </summary>
     [Designer(typeof(GALRARIX.General.NonResizeableDesigner))]
-    internal class DigitTypeSelect : UserControl, GALRARIX.CommonInterfaces.ISkipChildControls
+    internal class DigitTypeSelect : SelfSizingSelect
     {
         public delegate void DigitTypeSettingChangedEventHandler(DigitTypeSelect sender, LEDTypeEnum NewSetting);
         public event DigitTypeSettingChangedEventHandler DigitTypeSettingChanged;
@@ -26,7 +26,6 @@ namespace GALRARIX.Options
         private long m_lBoxWidth;
         private long m_lDigitSize;
         private bool m_ShowingSetting;
-        private Size m_oCurrentSize;
 
         public DigitTypeSelect()
         {
@@ -198,7 +197,7 @@ namespace GALRARIX.Options
 
         #region Layout
 
-        private void UpdateLayout()
+        protected override void UpdateLayout()
         {
             bool ShowLabel = lblDigitType.Text.Length > 0;
             int TheTop = ShowLabel ? lblDigitType.PreferredHeight + 3 : 0;
@@ -214,36 +213,10 @@ namespace GALRARIX.Options
             Size = m_oCurrentSize;
         }
 
-        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
-        {
-            base.SetBoundsCore(x, y, m_oCurrentSize.Width, m_oCurrentSize.Height, specified);
-        }
-
-        public override Size GetPreferredSize(Size proposedSize)
-        {
-            return m_oCurrentSize;
-        }
-
-        protected override void OnFontChanged(EventArgs e)
-        {
-            base.OnFontChanged(e);
-            UpdateLayout();
-        }
-
-        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        protected override void ScaleSizes(SizeF factor)
         {
             m_lBoxWidth = (long)Math.Round(m_lBoxWidth * factor.Width);
             m_lDigitSize = (long)Math.Round(m_lDigitSize * factor.Height);
-            base.ScaleControl(factor, specified & BoundsSpecified.Location);
-            UpdateLayout();
-        }
-
-        protected override bool ScaleChildren
-        {
-            get
-            {
-                return false;
-            }
         }
 
         #endregion

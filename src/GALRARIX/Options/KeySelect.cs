@@ -12,7 +12,7 @@ namespace GALRARIX.Options
     /// made in code.
     /// </summary>
     [Designer(typeof(GALRARIX.General.NonResizeableDesigner))]
-    internal class KeySelect : UserControl, GALRARIX.CommonInterfaces.ISkipChildControls
+    internal class KeySelect : SelfSizingSelect
     {
         public delegate void KeyChangingEventHandler(ref KeySelect sender, Keys NewKey, ref bool Cancel);
         public event KeyChangingEventHandler KeyChanging;
@@ -30,7 +30,6 @@ namespace GALRARIX.Options
         private long m_lLabelWidth;
         private long m_lBoxWidth;
         private bool m_RemoveButtonVisible;
-        private Size m_oCurrentSize;
 
         public KeySelect()
         {
@@ -254,7 +253,7 @@ namespace GALRARIX.Options
 
         #region Layout
 
-        private void UpdateLayout()
+        protected override void UpdateLayout()
         {
             int TheHeight = txtKey.Height;
             int TheLabelWidth = (int)m_lLabelWidth;
@@ -269,36 +268,10 @@ namespace GALRARIX.Options
             Size = m_oCurrentSize;
         }
 
-        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
-        {
-            base.SetBoundsCore(x, y, m_oCurrentSize.Width, m_oCurrentSize.Height, specified);
-        }
-
-        public override Size GetPreferredSize(Size proposedSize)
-        {
-            return m_oCurrentSize;
-        }
-
-        protected override void OnFontChanged(EventArgs e)
-        {
-            base.OnFontChanged(e);
-            UpdateLayout();
-        }
-
-        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        protected override void ScaleSizes(SizeF factor)
         {
             m_lLabelWidth = (long)Math.Round(m_lLabelWidth * factor.Width);
             m_lBoxWidth = (long)Math.Round(m_lBoxWidth * factor.Width);
-            base.ScaleControl(factor, specified & BoundsSpecified.Location);
-            UpdateLayout();
-        }
-
-        protected override bool ScaleChildren
-        {
-            get
-            {
-                return false;
-            }
         }
 
         #endregion

@@ -13,7 +13,7 @@ namespace GALRARIX.Options
     /// DefaultButtonText is not empty.
     /// </summary>
     [Designer(typeof(GALRARIX.General.NonResizeableDesigner))]
-    internal class MediaSelect : UserControl, GALRARIX.CommonInterfaces.ISkipChildControls
+    internal class MediaSelect : SelfSizingSelect
     {
         public delegate void MediaChangedEventHandler(ref MediaSelect sender, string NewMedia);
         public event MediaChangedEventHandler MediaChanged;
@@ -30,7 +30,6 @@ namespace GALRARIX.Options
 
         private string m_sMedia;
         private long m_lFileNameWidth;
-        private Size m_oCurrentSize;
 
         public MediaSelect()
         {
@@ -204,7 +203,7 @@ namespace GALRARIX.Options
         /// <summary>
         /// The label (left out when empty) sits over one row: the file name box, then the buttons.
         /// </summary>
-        private void UpdateLayout()
+        protected override void UpdateLayout()
         {
             bool ShowLabel = lblMedia.Text.Length > 0;
             int TheTop = ShowLabel ? lblMedia.PreferredHeight + 3 : 0;
@@ -229,35 +228,9 @@ namespace GALRARIX.Options
             Size = m_oCurrentSize;
         }
 
-        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
-        {
-            base.SetBoundsCore(x, y, m_oCurrentSize.Width, m_oCurrentSize.Height, specified);
-        }
-
-        public override Size GetPreferredSize(Size proposedSize)
-        {
-            return m_oCurrentSize;
-        }
-
-        protected override void OnFontChanged(EventArgs e)
-        {
-            base.OnFontChanged(e);
-            UpdateLayout();
-        }
-
-        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        protected override void ScaleSizes(SizeF factor)
         {
             m_lFileNameWidth = (long)Math.Round(m_lFileNameWidth * factor.Width);
-            base.ScaleControl(factor, specified & BoundsSpecified.Location);
-            UpdateLayout();
-        }
-
-        protected override bool ScaleChildren
-        {
-            get
-            {
-                return false;
-            }
         }
 
         #endregion

@@ -13,7 +13,7 @@ namespace GALRARIX.Options
     /// is settled at EndInit and no ValueChanged is raised before then.
     /// </summary>
     [Designer(typeof(GALRARIX.General.NonResizeableDesigner))]
-    internal class NumberSelect : UserControl, ISupportInitialize, GALRARIX.CommonInterfaces.ISkipChildControls
+    internal class NumberSelect : SelfSizingSelect, ISupportInitialize
     {
         public delegate void ValueChangedEventHandler(NumberSelect sender, decimal NewValue);
         public event ValueChangedEventHandler ValueChanged;
@@ -38,7 +38,6 @@ namespace GALRARIX.Options
 
         private long m_lInit;
         private bool m_SettingText;
-        private Size m_oCurrentSize;
 
         public NumberSelect()
         {
@@ -474,7 +473,7 @@ namespace GALRARIX.Options
 
         #region Layout
 
-        private void UpdateLayout()
+        protected override void UpdateLayout()
         {
             if (IsInitializing)
             {
@@ -495,40 +494,10 @@ namespace GALRARIX.Options
         /// <summary>
         /// The size always follows the layout; only the location can be set from outside.
         /// </summary>
-        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
-        {
-            base.SetBoundsCore(x, y, m_oCurrentSize.Width, m_oCurrentSize.Height, specified);
-        }
-
-        public override Size GetPreferredSize(Size proposedSize)
-        {
-            return m_oCurrentSize;
-        }
-
-        protected override void OnFontChanged(EventArgs e)
-        {
-            base.OnFontChanged(e);
-            UpdateLayout();
-        }
-
-        /// <summary>
-        /// The widths are scaled here by hand and the layout redone, so the children are not
-        /// scaled a second time by the base class.
-        /// </summary>
-        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        protected override void ScaleSizes(SizeF factor)
         {
             m_iBoxWidth = (int)Math.Round(m_iBoxWidth * factor.Width);
             m_iButtonWidth = (int)Math.Round(m_iButtonWidth * factor.Width);
-            base.ScaleControl(factor, specified & BoundsSpecified.Location);
-            UpdateLayout();
-        }
-
-        protected override bool ScaleChildren
-        {
-            get
-            {
-                return false;
-            }
         }
 
         #endregion

@@ -12,7 +12,7 @@ namespace GALRARIX.Options
     /// file is read into memory, so it is never kept locked.
     /// </summary>
     [Designer(typeof(GALRARIX.General.NonResizeableDesigner))]
-    internal class PictureSelect : UserControl, GALRARIX.CommonInterfaces.ISkipChildControls
+    internal class PictureSelect : SelfSizingSelect
     {
         public delegate void PictureChangedEventHandler(ref PictureSelect sender, string NewPicture);
         public event PictureChangedEventHandler PictureChanged;
@@ -26,7 +26,6 @@ namespace GALRARIX.Options
 
         private string m_sPicture;
         private Size m_oPictureSize;
-        private Size m_oCurrentSize;
 
         public PictureSelect()
         {
@@ -197,7 +196,7 @@ namespace GALRARIX.Options
         /// The label (left out when empty) sits over the thumbnail; Change and Clear stand to the
         /// right of the thumbnail, one over the other.
         /// </summary>
-        private void UpdateLayout()
+        protected override void UpdateLayout()
         {
             bool ShowLabel = lblPicture.Text.Length > 0;
             int TheTop = ShowLabel ? lblPicture.PreferredHeight + 3 : 0;
@@ -213,35 +212,9 @@ namespace GALRARIX.Options
             Size = m_oCurrentSize;
         }
 
-        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
-        {
-            base.SetBoundsCore(x, y, m_oCurrentSize.Width, m_oCurrentSize.Height, specified);
-        }
-
-        public override Size GetPreferredSize(Size proposedSize)
-        {
-            return m_oCurrentSize;
-        }
-
-        protected override void OnFontChanged(EventArgs e)
-        {
-            base.OnFontChanged(e);
-            UpdateLayout();
-        }
-
-        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        protected override void ScaleSizes(SizeF factor)
         {
             m_oPictureSize = new Size((int)Math.Round(m_oPictureSize.Width * factor.Width), (int)Math.Round(m_oPictureSize.Height * factor.Height));
-            base.ScaleControl(factor, specified & BoundsSpecified.Location);
-            UpdateLayout();
-        }
-
-        protected override bool ScaleChildren
-        {
-            get
-            {
-                return false;
-            }
         }
 
         #endregion

@@ -10,14 +10,13 @@ namespace GALRARIX.Options
     /// follows every change of it, typed or set in code. A LabelWidth of 0 hides the label.
     /// </summary>
     [Designer(typeof(GALRARIX.General.NonResizeableDesigner))]
-    internal class TextSelect : UserControl, GALRARIX.CommonInterfaces.ISkipChildControls
+    internal class TextSelect : SelfSizingSelect
     {
         private readonly Label lblText;
         private readonly TextBox txtText;
 
         private long m_lLabelWidth;
         private long m_lBoxWidth;
-        private Size m_oCurrentSize;
 
         public TextSelect()
         {
@@ -144,7 +143,7 @@ namespace GALRARIX.Options
 
         #region Layout
 
-        private void UpdateLayout()
+        protected override void UpdateLayout()
         {
             int TheHeight = txtText.Height;
             int TheLabelWidth = (int)m_lLabelWidth;
@@ -156,36 +155,10 @@ namespace GALRARIX.Options
             Size = m_oCurrentSize;
         }
 
-        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
-        {
-            base.SetBoundsCore(x, y, m_oCurrentSize.Width, m_oCurrentSize.Height, specified);
-        }
-
-        public override Size GetPreferredSize(Size proposedSize)
-        {
-            return m_oCurrentSize;
-        }
-
-        protected override void OnFontChanged(EventArgs e)
-        {
-            base.OnFontChanged(e);
-            UpdateLayout();
-        }
-
-        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        protected override void ScaleSizes(SizeF factor)
         {
             m_lLabelWidth = (long)Math.Round(m_lLabelWidth * factor.Width);
             m_lBoxWidth = (long)Math.Round(m_lBoxWidth * factor.Width);
-            base.ScaleControl(factor, specified & BoundsSpecified.Location);
-            UpdateLayout();
-        }
-
-        protected override bool ScaleChildren
-        {
-            get
-            {
-                return false;
-            }
         }
 
         #endregion

@@ -12,7 +12,7 @@ namespace GALRARIX.Options
     /// SecondsDecimals. TimeChanged follows every change of Time, typed or set in code.
     /// </summary>
     [Designer(typeof(GALRARIX.General.NonResizeableDesigner))]
-    internal class TimeSelect2 : UserControl, ISupportInitialize, GALRARIX.CommonInterfaces.ISkipChildControls
+    internal class TimeSelect2 : SelfSizingSelect, ISupportInitialize
     {
         public delegate void TimeChangedEventHandler(TimeSelect2 sender, TimeSpan NewTime);
         public event TimeChangedEventHandler TimeChanged;
@@ -37,7 +37,6 @@ namespace GALRARIX.Options
         private bool m_ButtonWidthAutoSize;
         private long m_lInit;
         private bool m_ShowingTime;
-        private Size m_oCurrentSize;
 
         public TimeSelect2()
         {
@@ -373,7 +372,7 @@ namespace GALRARIX.Options
 
         #region Layout
 
-        private void UpdateLayout()
+        protected override void UpdateLayout()
         {
             if (IsInitializing)
             {
@@ -429,39 +428,13 @@ namespace GALRARIX.Options
             Size = m_oCurrentSize;
         }
 
-        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
-        {
-            base.SetBoundsCore(x, y, m_oCurrentSize.Width, m_oCurrentSize.Height, specified);
-        }
-
-        public override Size GetPreferredSize(Size proposedSize)
-        {
-            return m_oCurrentSize;
-        }
-
-        protected override void OnFontChanged(EventArgs e)
-        {
-            base.OnFontChanged(e);
-            UpdateLayout();
-        }
-
-        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        protected override void ScaleSizes(SizeF factor)
         {
             m_lLabelWidth = (long)Math.Round(m_lLabelWidth * factor.Width);
             m_lBoxWidthHours = (long)Math.Round(m_lBoxWidthHours * factor.Width);
             m_lBoxWidthMinutes = (long)Math.Round(m_lBoxWidthMinutes * factor.Width);
             m_lBoxWidthSeconds = (long)Math.Round(m_lBoxWidthSeconds * factor.Width);
             m_iButtonWidth = (int)Math.Round(m_iButtonWidth * factor.Width);
-            base.ScaleControl(factor, specified & BoundsSpecified.Location);
-            UpdateLayout();
-        }
-
-        protected override bool ScaleChildren
-        {
-            get
-            {
-                return false;
-            }
         }
 
         #endregion

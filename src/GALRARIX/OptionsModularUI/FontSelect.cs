@@ -12,7 +12,7 @@ namespace GALRARIX.OptionsModularUI
     /// and a Change button that opens a font dialog. The box follows the option's changes.
     /// </summary>
     [Designer(typeof(GALRARIX.General.NonResizeableDesigner))]
-    internal class FontSelect : UserControl, GALRARIX.CommonInterfaces.ISkipChildControls
+    internal class FontSelect : GALRARIX.Options.SelfSizingSelect
     {
         private readonly Label lblFont;
         private readonly TextBox txtFont;
@@ -20,7 +20,6 @@ namespace GALRARIX.OptionsModularUI
 
         private FontOption _m_oOptions;
         private long m_lBoxWidth;
-        private Size m_oCurrentSize;
 
         public FontSelect()
         {
@@ -180,7 +179,7 @@ namespace GALRARIX.OptionsModularUI
 
         #region Layout
 
-        private void UpdateLayout()
+        protected override void UpdateLayout()
         {
             bool ShowLabel = lblFont.Text.Length > 0;
             int TheTop = ShowLabel ? lblFont.PreferredHeight + 3 : 0;
@@ -194,35 +193,9 @@ namespace GALRARIX.OptionsModularUI
             Size = m_oCurrentSize;
         }
 
-        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
-        {
-            base.SetBoundsCore(x, y, m_oCurrentSize.Width, m_oCurrentSize.Height, specified);
-        }
-
-        public override Size GetPreferredSize(Size proposedSize)
-        {
-            return m_oCurrentSize;
-        }
-
-        protected override void OnFontChanged(EventArgs e)
-        {
-            base.OnFontChanged(e);
-            UpdateLayout();
-        }
-
-        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        protected override void ScaleSizes(SizeF factor)
         {
             m_lBoxWidth = (long)Math.Round(m_lBoxWidth * factor.Width);
-            base.ScaleControl(factor, specified & BoundsSpecified.Location);
-            UpdateLayout();
-        }
-
-        protected override bool ScaleChildren
-        {
-            get
-            {
-                return false;
-            }
         }
 
         #endregion
