@@ -10,15 +10,15 @@ namespace GALRARIX.Common
     /// it. A queue is started through an ExternalController (trigger key, control screen, web
     /// remote); the owner may cancel it in ExternalTriggerQueue.
     /// </summary>
-    internal class VideoPlayer
+    public class VideoPlayer
     {
         public delegate void PlaybackStartedEventHandler(VideoPlayer sender);
         public delegate void PlaybackEndedEventHandler(VideoPlayer sender);
-        public delegate void ExternalTriggerQueueEventHandler(VideoPlayer sender, VideoPlayerOptionVideoQueue TheQueue, ref bool Cancel);
+        internal delegate void ExternalTriggerQueueEventHandler(VideoPlayer sender, VideoPlayerOptionVideoQueue TheQueue, ref bool Cancel);
 
         public event PlaybackStartedEventHandler PlaybackStarted;
         public event PlaybackEndedEventHandler PlaybackEnded;
-        public event ExternalTriggerQueueEventHandler ExternalTriggerQueue;
+        internal event ExternalTriggerQueueEventHandler ExternalTriggerQueue;
 
         private VideoPlayerOption m_oOptions;
         private MediaPlayer m_oMediaPlayer;
@@ -42,7 +42,7 @@ namespace GALRARIX.Common
         private readonly List<KeyValuePair<ExternalController, ExternalController.PlaybackStartedEventHandler>> m_oControllerStartedHandlers = new List<KeyValuePair<ExternalController, ExternalController.PlaybackStartedEventHandler>>();
         private readonly List<KeyValuePair<ExternalController, ExternalController.PlaybackEndedEventHandler>> m_oControllerEndedHandlers = new List<KeyValuePair<ExternalController, ExternalController.PlaybackEndedEventHandler>>();
 
-        public VideoPlayerOption Options
+        internal VideoPlayerOption Options
         {
             get
             {
@@ -240,7 +240,7 @@ namespace GALRARIX.Common
         /// A thin handle on the player for the screens: each one made reads and sets the same
         /// player state, and its events come from the player.
         /// </summary>
-        internal class ExternalController
+        public class ExternalController
         {
             public delegate void PlaybackStartedEventHandler(ExternalController sender);
             public delegate void PlaybackEndedEventHandler(ExternalController sender);
@@ -279,7 +279,7 @@ namespace GALRARIX.Common
             /// <summary>
             /// The player videos play on: the screen shown last hands over its own.
             /// </summary>
-            public MediaPlayer MediaPlayer
+            internal MediaPlayer MediaPlayer
             {
                 get
                 {
@@ -294,7 +294,7 @@ namespace GALRARIX.Common
             /// <summary>
             /// The queues that can be triggered (none without options).
             /// </summary>
-            public IList<VideoPlayerOptionVideoQueue> VideoQueues
+            internal IList<VideoPlayerOptionVideoQueue> VideoQueues
             {
                 get
                 {
@@ -314,7 +314,7 @@ namespace GALRARIX.Common
                 return m_oOwner.TriggerKeyPressed(TheKey);
             }
 
-            public void TriggerQueue(VideoPlayerOptionVideoQueue TheQueue)
+            internal void TriggerQueue(VideoPlayerOptionVideoQueue TheQueue)
             {
                 m_oOwner.TriggerQueue(TheQueue);
             }
