@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Threading;
 using System.Windows.Forms;
 using GALRARIX.NumberComponents;
 using GALRARIX.OptionsModular;
@@ -112,12 +113,28 @@ namespace Basketball_Scoreboard_Pro
             m_oScoreboardIntro = new MD.ScoreboardIntro.ScoreboardIntro(ProgramName);
             if (m_oOptions.ShowIntroScreenAtStartup.Value)
             {
-                m_oScoreboardIntro.Show(LaunchAfterIntro);
+                m_oScoreboardIntro.Show(LaunchAfterIntroClosed);
             }
             else
             {
                 LaunchAfterIntro(MD.ScoreboardIntro.ScoreboardIntro.IntroCloseReasonEnum.Continue);
             }
+        }
+
+        /// <summary>
+        /// The intro calls back while its window is still closing; the launch, which may open
+        /// dialogs, waits until the window has closed.
+        /// </summary>
+        private void LaunchAfterIntroClosed(MD.ScoreboardIntro.ScoreboardIntro.IntroCloseReasonEnum CloseReason)
+        {
+            SynchronizationContext TheContext = SynchronizationContext.Current;
+
+            if (TheContext == null)
+            {
+                LaunchAfterIntro(CloseReason);
+                return;
+            }
+            TheContext.Post(delegate { LaunchAfterIntro(CloseReason); }, null);
         }
 
         private void InitializeOptions()
@@ -228,10 +245,10 @@ namespace Basketball_Scoreboard_Pro
             m_oPeriodFormatter = new NumberFormatter(null, m_oPeriod, m_oScoreboardItems, "PeriodFormatted");
             m_oPeriodFormatterSportzcast = new NumberFormatter(new NumberFormatterGeneral(), m_oPeriod, m_oScoreboardItems, "PeriodFormattedSportzcast");
             m_oPlayerNumber = new MD.StringComponents.StringValue("", m_oScoreboardItems, "PlayerNumber");
+            m_oPlayerFouledOut = new DependentSingleValueGeneric<bool>(false);
             m_oPlayerFouls = new NumberContainer(0, 9, true, m_oScoreboardItems, "PlayerFouls");
             m_oPlayerFouls.IsEmpty = true;
             m_oPlayerFoulsFormatter = new NumberFormatter(new NumberFormatterGeneral(), m_oPlayerFouls, m_oScoreboardItems, "PlayerFoulsFormatted");
-            m_oPlayerFouledOut = new DependentSingleValueGeneric<bool>(false);
             m_oGamePossession = new MD.PossessionComponents.Possession(MD.PossessionComponents.Possession.PossessionEnum.None, m_oScoreboardItems, "GamePossession");
         }
 

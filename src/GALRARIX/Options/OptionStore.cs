@@ -18,17 +18,42 @@ namespace GALRARIX.Options
     /// </summary>
     internal class OptionStore
     {
-        private readonly Dictionary<string, object> m_oValues = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+        /// <summary>
+        /// Each kind of setting has names of its own: a colour and a text may share a name.
+        /// </summary>
+        private enum KindEnum
+        {
+            Key,
+            Color,
+            Text,
+            Picture,
+            Media,
+            Time,
+            DigitType,
+            ClockDirection
+        }
+
+        private readonly Dictionary<KindEnum, Dictionary<string, object>> m_oValues = new Dictionary<KindEnum, Dictionary<string, object>>();
         private readonly List<Keys> m_oDisallowedKeys = new List<Keys>();
 
-        public void KeyAdd(string Name, Keys DefaultValue, string Description) { m_oValues[Name] = DefaultValue; }
-        public void ColorAdd(string Name, Color DefaultValue, string Description) { m_oValues[Name] = DefaultValue; }
-        public void TextAdd(string Name, string DefaultValue, string Description) { m_oValues[Name] = DefaultValue; }
-        public void PictureAdd(string Name, string DefaultValue, string Description) { m_oValues[Name] = DefaultValue; }
-        public void MediaAdd(string Name, string DefaultValue, string Description) { m_oValues[Name] = DefaultValue; }
-        public void TimeAdd(string Name, TimeSpan DefaultValue, string Description) { m_oValues[Name] = DefaultValue; }
-        public void DigitTypeAdd(string Name, LEDTypeEnum DefaultValue, string Description) { m_oValues[Name] = DefaultValue; }
-        public void ClockDirectionAdd(string Name, TimeKeeper.CountDirectionEnum DefaultValue, string Description) { m_oValues[Name] = DefaultValue; }
+        public void KeyAdd(string Name, Keys DefaultValue, string Description) { Add(KindEnum.Key, Name, DefaultValue); }
+        public void ColorAdd(string Name, Color DefaultValue, string Description) { Add(KindEnum.Color, Name, DefaultValue); }
+        public void TextAdd(string Name, string DefaultValue, string Description) { Add(KindEnum.Text, Name, DefaultValue); }
+        public void PictureAdd(string Name, string DefaultValue, string Description) { Add(KindEnum.Picture, Name, DefaultValue); }
+        public void MediaAdd(string Name, string DefaultValue, string Description) { Add(KindEnum.Media, Name, DefaultValue); }
+        public void TimeAdd(string Name, TimeSpan DefaultValue, string Description) { Add(KindEnum.Time, Name, DefaultValue); }
+        public void DigitTypeAdd(string Name, LEDTypeEnum DefaultValue, string Description) { Add(KindEnum.DigitType, Name, DefaultValue); }
+        public void ClockDirectionAdd(string Name, TimeKeeper.CountDirectionEnum DefaultValue, string Description) { Add(KindEnum.ClockDirection, Name, DefaultValue); }
+
+        private void Add(KindEnum Kind, string Name, object DefaultValue)
+        {
+            if (!m_oValues.TryGetValue(Kind, out Dictionary<string, object> TheValues))
+            {
+                TheValues = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+                m_oValues.Add(Kind, TheValues);
+            }
+            TheValues[Name] = DefaultValue;
+        }
 
         public void KeyDisallow(Keys TheKey)
         {
@@ -42,18 +67,18 @@ namespace GALRARIX.Options
         {
             get
             {
-                Keys TheKey = (Keys)m_oValues[Name];
+                Keys TheKey = (Keys)m_oValues[KindEnum.Key][Name];
                 return m_oDisallowedKeys.Contains(TheKey) ? Keys.None : TheKey;
             }
         }
 
-        public TimeSpan get_Time(string Name) { return (TimeSpan)m_oValues[Name]; }
-        public Color get_Color(string Name) { return (Color)m_oValues[Name]; }
-        public string get_Text(string Name) { return (string)m_oValues[Name]; }
-        public string get_Picture(string Name) { return (string)m_oValues[Name]; }
-        public string get_Media(string Name) { return (string)m_oValues[Name]; }
-        public TimeKeeper.CountDirectionEnum get_ClockDirection(string Name) { return (TimeKeeper.CountDirectionEnum)m_oValues[Name]; }
-        public LEDTypeEnum get_DigitType(string Name) { return (LEDTypeEnum)m_oValues[Name]; }
+        public TimeSpan get_Time(string Name) { return (TimeSpan)m_oValues[KindEnum.Time][Name]; }
+        public Color get_Color(string Name) { return (Color)m_oValues[KindEnum.Color][Name]; }
+        public string get_Text(string Name) { return (string)m_oValues[KindEnum.Text][Name]; }
+        public string get_Picture(string Name) { return (string)m_oValues[KindEnum.Picture][Name]; }
+        public string get_Media(string Name) { return (string)m_oValues[KindEnum.Media][Name]; }
+        public TimeKeeper.CountDirectionEnum get_ClockDirection(string Name) { return (TimeKeeper.CountDirectionEnum)m_oValues[KindEnum.ClockDirection][Name]; }
+        public LEDTypeEnum get_DigitType(string Name) { return (LEDTypeEnum)m_oValues[KindEnum.DigitType][Name]; }
 
         /// <summary>
         /// Values that are missing or cannot be read keep their defaults.
@@ -72,13 +97,36 @@ namespace GALRARIX.Options
                     {
                         foreach (string TheName in TheSection.GetValueNames())
                         {
-                            if (m_oValues.TryGetValue(TheName, out object TheDefault))
-                            {
-                                m_oValues[TheName] = ParseSaved(Convert.ToString(TheSection.GetValue(TheName), CultureInfo.InvariantCulture), TheDefault);
-                            }
+                            LoadSaved(TheName, Convert.ToString(TheSection.GetValue(TheName), CultureInfo.InvariantCulture));
                         }
                     }
                 }
+            }
+        }
+
+        /// <summary>
+        /// A name that several kinds share goes to each kind that can read it; a whole number
+        /// then goes only to the kinds that are numbers, not to a text of the same name.
+        /// </summary>
+        private void LoadSaved(string TheName, string TheText)
+        {
+            List<Dictionary<string, object>> TheHolders = new List<Dictionary<string, object>>();
+
+            foreach (Dictionary<string, object> TheValues in m_oValues.Values)
+            {
+                if (TheValues.ContainsKey(TheName))
+                {
+                    TheHolders.Add(TheValues);
+                }
+            }
+            bool IsNumberForOtherKind = TheHolders.Exists(TheValues => !(TheValues[TheName] is string)) && int.TryParse(TheText, NumberStyles.Integer, CultureInfo.InvariantCulture, out int TheNumber);
+            foreach (Dictionary<string, object> TheValues in TheHolders)
+            {
+                if (IsNumberForOtherKind && TheValues[TheName] is string)
+                {
+                    continue;
+                }
+                TheValues[TheName] = ParseSaved(TheText, TheValues[TheName]);
             }
         }
 
