@@ -1,4 +1,5 @@
 using System.Diagnostics;
+using System.Windows.Forms;
 
 namespace Basketball_Scoreboard_Pro
 {
@@ -706,6 +707,7 @@ namespace Basketball_Scoreboard_Pro
             // btnPossessionLeft
             //
             this.btnPossessionLeft.ForeColor = System.Drawing.Color.Transparent;
+            this.btnPossessionLeft.TriangleDirection = GALRARIX.Common.TriangleShape.TriangleDirectionEnum.Left;
             this.btnPossessionLeft.Location = new System.Drawing.Point(520, 396);
             this.btnPossessionLeft.Name = "btnPossessionLeft";
             this.btnPossessionLeft.Size = new System.Drawing.Size(44, 34);
@@ -724,6 +726,7 @@ namespace Basketball_Scoreboard_Pro
             // btnPossessionRight
             //
             this.btnPossessionRight.ForeColor = System.Drawing.Color.Transparent;
+            this.btnPossessionRight.TriangleDirection = GALRARIX.Common.TriangleShape.TriangleDirectionEnum.Right;
             this.btnPossessionRight.Location = new System.Drawing.Point(624, 396);
             this.btnPossessionRight.Name = "btnPossessionRight";
             this.btnPossessionRight.Size = new System.Drawing.Size(44, 34);

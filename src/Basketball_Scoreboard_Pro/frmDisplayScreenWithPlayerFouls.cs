@@ -1,9 +1,9 @@
 using GALRARIX.Common;
 using static GALRARIX.Common.VideoPlayer;
-using MD.LED;
+using GALRARIX.LED;
 using GALRARIX.NumberComponents;
 using GALRARIX.OptionsModularUI;
-using MD.Scoreboard;
+using GALRARIX.Scoreboard;
 using GALRARIX.ScoreboardComponentsGeneric;
 using GALRARIX.StringComponents;
 using GALRARIX.TimeComponents;

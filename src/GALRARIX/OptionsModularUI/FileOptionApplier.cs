@@ -122,6 +122,20 @@ namespace GALRARIX.OptionsModularUI
             };
         }
 
+        /// <summary>
+        /// Sets a control's BackgroundImage, e.g. a screen's background picture, the way the
+        /// PictureBox callback sets BackgroundImage.
+        /// </summary>
+        public static ApplyDelegate CreateApplyCallbackForBackgroundImage(Control TheControl)
+        {
+            return (FileOptionApplier sender, string TheUseFilePath) =>
+            {
+                Image TheOldImage = TheControl.BackgroundImage;
+                TheControl.BackgroundImage = LoadImage(TheUseFilePath);
+                TheOldImage?.Dispose();
+            };
+        }
+
         private static Image LoadImage(string TheFilePath)
         {
             if (string.IsNullOrEmpty(TheFilePath))
