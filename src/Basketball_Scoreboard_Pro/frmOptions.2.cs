@@ -2,7 +2,7 @@ using System.Diagnostics;
 using System.Windows.Forms;
 using GALRARIX.Common;
 using GALRARIX.OptionsModularUI;
-using MD.Scoreboard;
+using GALRARIX.Scoreboard;
 
 namespace Basketball_Scoreboard_Pro
 {
