@@ -1,7 +1,7 @@
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using static GALRARIX.NumberComponents.NumberGeneral;
-using MD.OptionsModular;
+using GALRARIX.OptionsModular;
 using GALRARIX.OptionsModularUI;
 using System;
 using System.Collections.Generic;

@@ -14,7 +14,7 @@ namespace Basketball_Scoreboard_Pro
 {
 
     [DesignerGenerated]
-    internal class frmChoosePlayer : Form
+    internal partial class frmChoosePlayer : Form
     {
         // Form overrides dispose to clean up the component list.
         [DebuggerNonUserCode]

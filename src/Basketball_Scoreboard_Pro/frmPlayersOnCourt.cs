@@ -246,6 +246,7 @@ namespace Basketball_Scoreboard_Pro
         public BasketballScoreboardPro Scoreboard
         {
             get { return m_oScoreboard; }
+            set { m_oScoreboard = value; }
         }
 
         #endregion

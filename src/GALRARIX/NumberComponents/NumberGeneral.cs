@@ -65,13 +65,16 @@ namespace GALRARIX.NumberComponents
         }
 
         /// <summary>
-        /// None means the number needed no pushing.
+        /// None means the number needed no pushing. PositiveLimit and NegativeLimit are the
+        /// other names some callers use for Maximum and Minimum.
         /// </summary>
         public enum PushLimitEnum
         {
             None = 0,
             Maximum = 1,
-            Minimum = 2
+            Minimum = 2,
+            PositiveLimit = Maximum,
+            NegativeLimit = Minimum
         }
     }
 }
