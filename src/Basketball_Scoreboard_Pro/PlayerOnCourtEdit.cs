@@ -89,7 +89,12 @@ namespace Basketball_Scoreboard_Pro
 				oColumn.FalseValue = false;
 
 				BuildPlayerStatisticsList();
+				// The grid is bound again around the new list: Mono binds the columns to the item
+				// properties only when the grid's DataSource is set while a list is there, and
+				// otherwise the ticks never reach the statistics.
+				dgvRoster.DataSource = null;
 				bsRoster.DataSource = m_oPlayerStatisticsList;
+				dgvRoster.DataSource = bsRoster;
 			}
 
 		  UpdatePlayersOnCourt();

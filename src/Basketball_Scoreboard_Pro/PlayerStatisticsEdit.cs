@@ -572,7 +572,12 @@ namespace Basketball_Scoreboard_Pro
 				}
 				m_oPlayerStatisticsList.Add(new PlayerStatistics(oPlayerWithStatistics));
 			}
+			// The grid is bound again around the new list: Mono binds the columns to the item
+			// properties only when the grid's DataSource is set while a list is there, and
+			// otherwise an edited cell never reaches the player.
+			dgvRoster.DataSource = null;
 			bsRoster.DataSource = m_oPlayerStatisticsList;
+			dgvRoster.DataSource = bsRoster;
 		}
 
 		// CELL PARSING
