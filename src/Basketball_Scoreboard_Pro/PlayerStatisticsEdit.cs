@@ -14,7 +14,7 @@ using System.Windows.Forms;
 namespace Basketball_Scoreboard_Pro
 {
 	[DesignerGenerated]
-	internal class PlayerStatisticsEdit : UserControl
+	internal partial class PlayerStatisticsEdit : UserControl
 	{
 		// UserControl overrides dispose to clean up the component list.
 		[DebuggerNonUserCode]
@@ -643,6 +643,7 @@ namespace Basketball_Scoreboard_Pro
 					}
 				}
 			}
+			ParseOnMono(e);
 		}
 
 		// CELL VALUE CHANGED

@@ -1300,6 +1300,9 @@ namespace Basketball_Scoreboard_Pro
                 GridPlayer oGridPlayer = (GridPlayer)oGridRow.DataBoundItem;
                 if (Operators.CompareString(oGridPlayer.PlayerNumber, sPlayerNumberEntered, false) == 0)
                 {
+                    // Mono keeps the rows selected before even with MultiSelect off, and OK needs
+                    // exactly one.
+                    dgvPlayers.ClearSelection();
                     oGridRow.Selected = true;
                     return;
                 }

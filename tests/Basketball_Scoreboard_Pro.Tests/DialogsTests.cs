@@ -1,99 +1,280 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using GALRARIX.Common;
+using GALRARIX.OptionsModular;
+using Microsoft.Win32;
 using Xunit;
 
 namespace Basketball_Scoreboard_Pro.Tests
 {
     public class DialogsTests
     {
+        private const BindingFlags PRIVATE = BindingFlags.Instance | BindingFlags.NonPublic;
+
+        // Runs TheAction on the first visible open form that matches, once a modal loop shows it;
+        // a form that then stays open, or a message it raises, is closed so a fault fails the
+        // test instead of hanging it.
+        private static Timer WhenShown(Func<Form, bool> Matches, Action<Form> TheAction)
+        {
+            List<Form> TheFormsBefore = new List<Form>(Application.OpenForms.Cast<Form>());
+            bool Done = false;
+            Timer TheTimer = new Timer { Interval = 100 };
+            TheTimer.Tick += (sender, e) =>
+            {
+                foreach (Form TheForm in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (TheForm.Visible && !Done && Matches(TheForm))
+                    {
+                        Done = true;
+                        TheForm.BeginInvoke(new MethodInvoker(() => TheAction(TheForm)));
+                        return;
+                    }
+                    if (TheForm.Visible && Done && !TheFormsBefore.Contains(TheForm))
+                    {
+                        TheForm.Close();
+                    }
+                }
+            };
+            TheTimer.Start();
+            return TheTimer;
+        }
+
         private static Roster MakeRoster(NonSavedTeamPlayerStatistics TheStatistics, params bool[] OnCourt)
         {
             Roster TheRoster = new Roster();
-            for (int i = 0; i < OnCourt.Length; i++)
+            foreach (bool IsOnCourt in OnCourt)
             {
                 RosterPlayer ThePlayer = new RosterPlayer();
-                ThePlayer.PlayerName.Value = "Player " + (i + 1);
-                ThePlayer.PlayerNumber.Value = (i + 4).ToString();
                 TheRoster.Players.Add(ThePlayer);
                 NonSavedPlayerStatistics TheStatistic = new NonSavedPlayerStatistics();
                 TheStatistic.Id.Value = ThePlayer.Id.Value;
-                TheStatistic.OnCourt.Value = OnCourt[i];
+                TheStatistic.OnCourt.Value = IsOnCourt;
                 TheStatistics.PlayerStatistics.Add(TheStatistic);
             }
             return TheRoster;
         }
 
         [Fact]
-        public void PlayersOnCourtResetClearsBothTeamsAndOkClosesWithinTheLimit()
+        public void PlayersOnCourtOkKeepsTheLimitAndResetClears()
         {
             NonSavedTeamPlayerStatistics TheLeft = new NonSavedTeamPlayerStatistics();
             NonSavedTeamPlayerStatistics TheRight = new NonSavedTeamPlayerStatistics();
             using (frmPlayersOnCourt TheForm = new frmPlayersOnCourt())
             {
-                TheForm.LeftRoster = MakeRoster(TheLeft, true, true, false);
+                TheForm.LeftRoster = MakeRoster(TheLeft, true, false, false);
                 TheForm.LeftTeamPlayerStatistics = TheLeft;
-                TheForm.RightRoster = MakeRoster(TheRight, true, false);
+                TheForm.RightRoster = MakeRoster(TheRight, true, true, true);
                 TheForm.RightTeamPlayerStatistics = TheRight;
                 TheForm.MaxPlayersOnCourt = 2;
                 TheForm.Show();
                 Application.DoEvents();
 
-                TheForm.btnResetOnCourt.PerformClick();
-                Application.DoEvents();
-                foreach (NonSavedPlayerStatistics TheStatistic in TheLeft.PlayerStatistics) Assert.False(TheStatistic.OnCourt.Value);
-                foreach (NonSavedPlayerStatistics TheStatistic in TheRight.PlayerStatistics) Assert.False(TheStatistic.OnCourt.Value);
-                Assert.Equal(0, TheForm.pseLeftStatistics.PlayersOnCourtCount);
+                // Three on court for a limit of two: a message, and the dialog stays open.
+                bool Refused = false;
+                using (WhenShown(f => f != TheForm, f => { Refused = true; f.Close(); }))
+                {
+                    TheForm.btnOk.PerformClick();
+                }
+                Assert.True(Refused);
+                Assert.NotEqual(DialogResult.OK, TheForm.DialogResult);
 
-                DataGridView TheGrid = TheForm.pseLeftStatistics.dgvRoster;
-                TheGrid.Rows[2].Cells["OnCourt"].Value = true;
-                Application.DoEvents();
+                TheForm.btnResetOnCourt.PerformClick();
+                Assert.DoesNotContain(TheLeft.PlayerStatistics, s => s.OnCourt.Value);
+                Assert.DoesNotContain(TheRight.PlayerStatistics, s => s.OnCourt.Value);
+
+                // A tick in the grid reaches the statistics the caller loads back after OK.
+                TheForm.pseLeftStatistics.dgvRoster.Rows[2].Cells["OnCourt"].Value = true;
                 Assert.True(TheLeft.PlayerStatistics[2].OnCourt.Value);
                 Assert.Equal(1, TheForm.pseLeftStatistics.PlayersOnCourtCount);
-
                 TheForm.btnOk.PerformClick();
                 Assert.Equal(DialogResult.OK, TheForm.DialogResult);
             }
         }
 
-        [Fact]
-        public void PlayersOnCourtOkRefusesMoreThanTheLimit()
+        // A scoreboard with its options, clocks, numbers and teams made as its start-up makes
+        // them; its interactive options are kept under a test key.
+        private static void WithScoreboard(Action<BasketballScoreboardPro> TheTest)
         {
-            NonSavedTeamPlayerStatistics TheLeft = new NonSavedTeamPlayerStatistics();
-            NonSavedTeamPlayerStatistics TheRight = new NonSavedTeamPlayerStatistics();
-            using (frmPlayersOnCourt TheForm = new frmPlayersOnCourt())
+            string KeyPath = "Software\\Basketball_Scoreboard_Pro.Tests\\" + Guid.NewGuid().ToString("N");
+            try
             {
-                TheForm.LeftRoster = MakeRoster(TheLeft, false);
-                TheForm.LeftTeamPlayerStatistics = TheLeft;
-                TheForm.RightRoster = MakeRoster(TheRight, true, true, true);
-                TheForm.RightTeamPlayerStatistics = TheRight;
-                TheForm.RightTeamName = "Guests";
-                TheForm.MaxPlayersOnCourt = 2;
-                TheForm.Show();
-                Application.DoEvents();
-
-                string TheMessage = null;
-                Timer TheTimer = new Timer { Interval = 200 };
-                TheTimer.Tick += (sender, e) =>
+                BasketballScoreboardPro TheScoreboard = new BasketballScoreboardPro();
+                InteractiveOptions TheInteractiveOptions = new InteractiveOptions();
+                typeof(BasketballScoreboardPro).GetField("m_oScoreboardItems", PRIVATE).SetValue(TheScoreboard, new GALRARIX.Scoreboard.ScoreboardItemContainer());
+                typeof(BasketballScoreboardPro).GetField("m_oOptions", PRIVATE).SetValue(TheScoreboard, new ScoreboardOptions());
+                typeof(BasketballScoreboardPro).GetField("m_oInteractiveOptions", PRIVATE).SetValue(TheScoreboard, TheInteractiveOptions);
+                typeof(BasketballScoreboardPro).GetField("m_oInteractiveOptionsStorage", PRIVATE).SetValue(TheScoreboard, new OptionStorageRegistry.ParentKeyKeyPathOptions(Registry.CurrentUser, KeyPath, TheInteractiveOptions));
+                foreach (string TheMethod in new[] { "InitializeClocks", "InitializeNumbers", "InitializeTeams" })
                 {
-                    foreach (Form TheOpenForm in Application.OpenForms)
-                    {
-                        if (TheOpenForm != TheForm)
-                        {
-                            TheTimer.Stop();
-                            foreach (Control TheControl in TheOpenForm.Controls) TheMessage += TheControl.Text;
-                            TheOpenForm.Close();
-                            return;
-                        }
-                    }
-                };
-                TheTimer.Start();
-                TheForm.btnOk.PerformClick();
-                TheTimer.Dispose();
-
-                Assert.NotEqual(DialogResult.OK, TheForm.DialogResult);
-                Assert.NotNull(TheMessage);
-                Assert.False(TheForm.IsDisposed);
+                    typeof(BasketballScoreboardPro).GetMethod(TheMethod, PRIVATE).Invoke(TheScoreboard, null);
+                }
+                foreach (string TheField in new[] { "_m_oCanSetMainClock", "_m_oCanSetShotClock", "_m_oPlayerFouledOut" })
+                {
+                    ((GALRARIX.ScoreboardComponentsGeneric.DependentSingleValueGeneric<bool>)typeof(BasketballScoreboardPro).GetField(TheField, PRIVATE).GetValue(TheScoreboard)).Update();
+                }
+                TheTest(TheScoreboard);
             }
+            finally
+            {
+                Registry.CurrentUser.DeleteSubKeyTree(KeyPath, false);
+            }
+        }
+
+        private static RosterPlayer AddPlayer(BasketballScoreboardPro TheScoreboard, string TheNumber, bool OnCourt = true)
+        {
+            RosterPlayer ThePlayer = new RosterPlayer();
+            ThePlayer.PlayerNumber.Value = TheNumber;
+            TheScoreboard.Options.Team1.Roster.Players.Add(ThePlayer);
+            TeamPlayerStatistics TheStatistics = (TeamPlayerStatistics)typeof(BasketballScoreboardPro).GetField("_m_oTeam1PlayerStatistics", PRIVATE).GetValue(TheScoreboard);
+            TheStatistics.Roster = TheScoreboard.Options.Team1.Roster;
+            TheStatistics.SetPlayerOnCourt(ThePlayer.Id.Value, OnCourt);
+            return ThePlayer;
+        }
+
+        private static long PlayerFouls(BasketballScoreboardPro TheScoreboard, RosterPlayer ThePlayer)
+        {
+            return Array.Find(TheScoreboard.Team1PlayerStatisticsController.ExportPlayersWithStatistics(), p => p.Player.Id.Value == ThePlayer.Id.Value).Fouls;
+        }
+
+        [Fact]
+        public void TeamFoulWithAChosenPlayerReachesTeamPlayerAndDisplay()
+        {
+            WithScoreboard(TheScoreboard =>
+            {
+                TheScoreboard.Options.PlayerFoulsToFoulOut.Value = 2;
+                AddPlayer(TheScoreboard, "5");
+                RosterPlayer ThePlayer = AddPlayer(TheScoreboard, "7");
+                string TheMessage = null;
+                for (int i = 1; i <= 2; i++)
+                {
+                    using (WhenShown(f => f is frmChoosePlayer, f =>
+                    {
+                        frmChoosePlayer TheDialog = (frmChoosePlayer)f;
+                        TheMessage = TheDialog.lblMainMessage.Text;
+                        TheDialog.txtPlayerNumber.Text = "7";
+                        TheDialog.btnOK.PerformClick();
+                    }))
+                    {
+                        Assert.True(UIHelper.PromptForPlayer(new FormWrapper(null), TheScoreboard, TheScoreboard.Team1FoulsController, TeamAndPlayerExternalController.TeamActionEnum.Change, 1));
+                    }
+                }
+
+                Assert.Equal("HOME: Increase the fouls by 1.", TheMessage);
+                Assert.Equal(2, TheScoreboard.Team1FoulsController.TeamValue);
+                Assert.Equal(2, PlayerFouls(TheScoreboard, ThePlayer));
+                Assert.Equal("7", TheScoreboard.PlayerNumberController.Value);
+                Assert.Equal(2, TheScoreboard.PlayerFoulsController.Value);
+                Assert.True(TheScoreboard.PlayerFouledOut.Data);
+            });
+        }
+
+        [Fact]
+        public void ChoosePlayerOffersRosterEntryOrAllPlayersWhenNoneIsListed()
+        {
+            WithScoreboard(TheScoreboard =>
+            {
+                for (int i = 0; i < 2; i++)
+                {
+                    using (frmChoosePlayer TheDialog = new frmChoosePlayer())
+                    {
+                        TheDialog.TeamAndPlayerController = TheScoreboard.Team1FoulsController;
+                        TheDialog.ChangeAmount = 1;
+                        TheDialog.Scoreboard = TheScoreboard;
+                        TheDialog.Initialize();
+                        TheDialog.Show();
+                        Assert.Same(TheDialog.pspPlayerNoPlayers, TheDialog.psPlayer.CurrentPanel);
+                        LinkLabel.Link TheLink = TheDialog.lblNoPlayers.Links[0];
+                        if (i == 0)
+                        {
+                            Assert.Equal(frmChoosePlayer.NoPlayersReasonEnum.NoPlayersInRoster, TheLink.LinkData);
+                            AddPlayer(TheScoreboard, "5", false);
+                            continue;
+                        }
+
+                        // Nobody on court: the link shows all players, and the choice is kept.
+                        Assert.Equal("Show All Players", TheDialog.lblNoPlayers.Text.Substring(TheLink.Start, TheLink.Length));
+                        typeof(frmChoosePlayer).GetMethod("lblNoPlayers_LinkClicked", PRIVATE).Invoke(TheDialog, new object[] { TheDialog.lblNoPlayers, new LinkLabelLinkClickedEventArgs(TheLink) });
+                        Assert.False(TheScoreboard.InteractiveOptions.ShowOnlyOnCourtPlayers.Value);
+                        Assert.False(TheDialog.chkShowOnlyOnCourtPlayers.Checked);
+                        Assert.Same(TheDialog.pspPlayerPlayerSelect, TheDialog.psPlayer.CurrentPanel);
+                        Assert.Equal(1, TheDialog.dgvPlayers.Rows.Count);
+                    }
+                }
+            });
+        }
+
+        [Fact]
+        public void CorrectionScreenSetsValuesAndPlayerFouls()
+        {
+            WithScoreboard(TheScoreboard =>
+            {
+                RosterPlayer ThePlayer = AddPlayer(TheScoreboard, "5");
+                TheScoreboard.Team2ScoreController.SetValue(42);
+                ((GALRARIX.NumberComponents.NumberContainer)typeof(BasketballScoreboardPro).GetField("_m_oTeam1Fouls", PRIVATE).GetValue(TheScoreboard)).GetExternalController().SetValue(19);
+                using (frmCorrection TheForm = new frmCorrection())
+                {
+                    TheForm.Scoreboard = TheScoreboard;
+                    TheForm.Show();
+                    Application.DoEvents();
+                    Assert.Equal(19m, TheForm.nsLeftFouls.Value);
+                    Assert.Equal(42m, TheForm.nsRightScore.Value);
+                    Assert.Equal(TheScoreboard.Options.TimePeriodLength.Value, TheForm.ts2PeriodTime.Time);
+
+                    TheForm.nsLeftScore.Value = 12;
+                    TheForm.btnLeftScoreSet.PerformClick();
+                    TheForm.ts2ShotClockTime.IsEmpty = true;
+                    TheForm.btnShotClockTimeSet.PerformClick();
+                    Assert.Equal(12, TheScoreboard.Team1ScoreController.Value);
+                    Assert.True(TheScoreboard.ShotClockTime.IsEmpty);
+
+                    // Fouls typed for a player go through the choose-player dialog with the
+                    // player chosen; with the team at its limit the foul is the player's only.
+                    DataGridView TheGrid = TheForm.pseLeftStatistics.dgvRoster;
+                    TheGrid.CurrentCell = TheGrid.Rows[0].Cells["Fouls"];
+                    TheGrid.BeginEdit(true);
+                    TheGrid.EditingControl.Text = "2";
+                    bool TeamChecked = true;
+                    using (WhenShown(f => f is frmChoosePlayer, f =>
+                    {
+                        TeamChecked = ((frmChoosePlayer)f).chkTeam.Checked;
+                        ((frmChoosePlayer)f).btnOK.PerformClick();
+                    }))
+                    {
+                        TheGrid.EndEdit();
+                    }
+                    Assert.False(TeamChecked);
+                    Assert.Equal(2, PlayerFouls(TheScoreboard, ThePlayer));
+                    Assert.Equal(19, TheScoreboard.Team1FoulsController.TeamValue);
+                    TheForm.Close();
+                }
+            });
+        }
+
+        [Fact]
+        public void PlayerFoulsScreenShowsAndSetsTheDisplayedPlayer()
+        {
+            WithScoreboard(TheScoreboard =>
+            {
+                TheScoreboard.PlayerNumberController.SetValue("12");
+                TheScoreboard.PlayerFoulsController.SetValue(3);
+                using (frmPlayerFouls TheForm = new frmPlayerFouls())
+                {
+                    TheForm.Scoreboard = TheScoreboard;
+                    TheForm.Show();
+                    Application.DoEvents();
+                    Assert.Equal("12", TheForm.txtPlayerNumber.Text);
+                    Assert.Equal(3m, TheForm.nsPlayerFouls.Value);
+
+                    TheForm.txtPlayerNumber.Text = "8";
+                    TheForm.nsPlayerFouls.IsEmpty = true;
+                    TheForm.btnSet.PerformClick();
+                }
+                Assert.Equal("8", TheScoreboard.PlayerNumberController.Value);
+                Assert.True(TheScoreboard.PlayerFoulsController.IsEmpty);
+            });
         }
     }
 }
