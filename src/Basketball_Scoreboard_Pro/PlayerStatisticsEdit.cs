@@ -1,7 +1,7 @@
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using static GALRARIX.NumberComponents.NumberGeneral;
-using MD.OptionsModular;
+using GALRARIX.OptionsModular;
 using GALRARIX.OptionsModularUI;
 using System;
 using System.Collections.Generic;
@@ -14,7 +14,7 @@ using System.Windows.Forms;
 namespace Basketball_Scoreboard_Pro
 {
 	[DesignerGenerated]
-	internal class PlayerStatisticsEdit : UserControl
+	internal partial class PlayerStatisticsEdit : UserControl
 	{
 		// UserControl overrides dispose to clean up the component list.
 		[DebuggerNonUserCode]
@@ -572,7 +572,12 @@ namespace Basketball_Scoreboard_Pro
 				}
 				m_oPlayerStatisticsList.Add(new PlayerStatistics(oPlayerWithStatistics));
 			}
+			// The grid is bound again around the new list: Mono binds the columns to the item
+			// properties only when the grid's DataSource is set while a list is there, and
+			// otherwise an edited cell never reaches the player.
+			dgvRoster.DataSource = null;
 			bsRoster.DataSource = m_oPlayerStatisticsList;
+			dgvRoster.DataSource = bsRoster;
 		}
 
 		// CELL PARSING
@@ -638,6 +643,7 @@ namespace Basketball_Scoreboard_Pro
 					}
 				}
 			}
+			ParseOnMono(e);
 		}
 
 		// CELL VALUE CHANGED
