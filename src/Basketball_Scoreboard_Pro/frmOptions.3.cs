@@ -968,45 +968,59 @@ namespace Basketball_Scoreboard_Pro
 		}
 
 		/// <summary>
-		/// Prints the key list on the printer chosen in the print dialog, over as many pages as it
-		/// needs.
+		/// The key list as a document: a title, then one line per key, over as many pages as it
+		/// needs. Its fonts go with it when it is disposed.
+		/// </summary>
+		private PrintDocument CreateKeysPrintDocument()
+		{
+			List<string[]> TheLines = GetKeysPrintLines();
+			string TheTitle = m_oScoreboard.ProgramName + " - Keys";
+			Font TheTitleFont = new Font("Arial", 14f, FontStyle.Bold);
+			Font TheFont = new Font("Arial", 10f);
+			int TheNextLine = 0;
+			PrintDocument TheDocument = new PrintDocument();
+
+			TheDocument.DocumentName = TheTitle;
+			TheDocument.BeginPrint += delegate
+			{
+				TheNextLine = 0;
+			};
+			TheDocument.PrintPage += delegate (object sender, PrintPageEventArgs e)
+			{
+				Rectangle TheBounds = e.MarginBounds;
+				float TheTop = TheBounds.Top;
+				float TheLineHeight = TheFont.GetHeight(e.Graphics) * 1.3f;
+
+				if (TheNextLine == 0)
+				{
+					e.Graphics.DrawString(TheTitle, TheTitleFont, Brushes.Black, TheBounds.Left, TheTop);
+					TheTop += TheTitleFont.GetHeight(e.Graphics) * 2f;
+				}
+				while (TheNextLine < TheLines.Count && TheTop + TheLineHeight <= TheBounds.Bottom)
+				{
+					e.Graphics.DrawString(TheLines[TheNextLine][0], TheFont, Brushes.Black, TheBounds.Left, TheTop);
+					e.Graphics.DrawString(TheLines[TheNextLine][1], TheFont, Brushes.Black, TheBounds.Left + TheBounds.Width / 2f, TheTop);
+					TheTop += TheLineHeight;
+					TheNextLine += 1;
+				}
+				e.HasMorePages = TheNextLine < TheLines.Count;
+			};
+			TheDocument.Disposed += delegate
+			{
+				TheTitleFont.Dispose();
+				TheFont.Dispose();
+			};
+			return TheDocument;
+		}
+
+		/// <summary>
+		/// Prints the key list on the printer chosen in the print dialog.
 		/// </summary>
 		private void PrintKeys()
 		{
-			List<string[]> TheLines = GetKeysPrintLines();
-			int TheNextLine = 0;
-			string TheTitle = m_oScoreboard.ProgramName + " - Keys";
-
-			using (PrintDocument TheDocument = new PrintDocument())
+			using (PrintDocument TheDocument = CreateKeysPrintDocument())
 			using (PrintDialog TheDialog = new PrintDialog())
-			using (Font TheTitleFont = new Font("Arial", 14f, FontStyle.Bold))
-			using (Font TheFont = new Font("Arial", 10f))
 			{
-				TheDocument.DocumentName = TheTitle;
-				TheDocument.BeginPrint += delegate
-				{
-					TheNextLine = 0;
-				};
-				TheDocument.PrintPage += delegate (object sender, PrintPageEventArgs e)
-				{
-					Rectangle TheBounds = e.MarginBounds;
-					float TheTop = TheBounds.Top;
-					float TheLineHeight = TheFont.GetHeight(e.Graphics) * 1.3f;
-
-					if (TheNextLine == 0)
-					{
-						e.Graphics.DrawString(TheTitle, TheTitleFont, Brushes.Black, TheBounds.Left, TheTop);
-						TheTop += TheTitleFont.GetHeight(e.Graphics) * 2f;
-					}
-					while (TheNextLine < TheLines.Count && TheTop + TheLineHeight <= TheBounds.Bottom)
-					{
-						e.Graphics.DrawString(TheLines[TheNextLine][0], TheFont, Brushes.Black, TheBounds.Left, TheTop);
-						e.Graphics.DrawString(TheLines[TheNextLine][1], TheFont, Brushes.Black, TheBounds.Left + TheBounds.Width / 2f, TheTop);
-						TheTop += TheLineHeight;
-						TheNextLine += 1;
-					}
-					e.HasMorePages = TheNextLine < TheLines.Count;
-				};
 				TheDialog.Document = TheDocument;
 				TheDialog.UseEXDialog = true;
 				try
