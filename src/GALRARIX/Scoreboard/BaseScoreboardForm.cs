@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -21,6 +22,8 @@ namespace GALRARIX.Scoreboard
         private FormBorderStyle m_lBorderStyleBeforeFullScreen;
         private Rectangle m_oBoundsBeforeFullScreen;
         private bool m_WasMaximizedBeforeFullScreen;
+        private static BaseScoreboardForm s_oLastWithKeyboard;
+        private static readonly bool s_IsMono = Type.GetType("Mono.Runtime") != null;
 
         /// <summary>
         /// True while the scoreboard closes this window itself, so the window does not ask to
@@ -153,6 +156,47 @@ namespace GALRARIX.Scoreboard
                 m_oFormState.IsMaximized = WindowState == FormWindowState.Maximized;
             }
             m_oFormState.IsFullScreen = m_IsFullScreen;
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            if (s_IsMono)
+            {
+                Application.Idle += Application_Idle;
+            }
+        }
+
+        protected override void OnHandleDestroyed(EventArgs e)
+        {
+            Application.Idle -= Application_Idle;
+            base.OnHandleDestroyed(e);
+        }
+
+        /// <summary>
+        /// Under Mono on X without a window manager, no window gets the keyboard back when a dialog
+        /// closes, so the screens' keys would do nothing until a field is clicked. The screen that
+        /// had the keyboard last takes it back once no window of the program has it.
+        /// </summary>
+        private void Application_Idle(object sender, EventArgs e)
+        {
+            if (ContainsFocus)
+            {
+                s_oLastWithKeyboard = this;
+                return;
+            }
+            if (s_oLastWithKeyboard != this || !Visible)
+            {
+                return;
+            }
+            foreach (Form TheForm in Application.OpenForms)
+            {
+                if (TheForm.ContainsFocus)
+                {
+                    return;
+                }
+            }
+            (ActiveControl ?? this).Focus();
         }
 
         protected override void OnFormClosed(FormClosedEventArgs e)
