@@ -31,6 +31,14 @@ namespace Basketball_Scoreboard_Pro
             m_oCover = new GALRARIX.Common.RedrawCover(this);
 
             InitializeComponent();
+            // Tab moves between the fields only, as on the earlier version's control screen.
+            foreach (System.Windows.Forms.Control TheControl in Controls)
+            {
+                if (TheControl is System.Windows.Forms.Button)
+                {
+                    TheControl.TabStop = false;
+                }
+            }
 
             m_oScoreboard = TheScoreboard;
             Text = SCREEN_NAME + " - " + m_oScoreboard.ProgramName;
