@@ -31,7 +31,8 @@ namespace Basketball_Scoreboard_Pro
             m_oCover = new GALRARIX.Common.RedrawCover(this);
 
             InitializeComponent();
-            // Tab moves between the fields only, as on the earlier version's control screen.
+            // Tab moves between the fields only, as on the earlier version's control screen, and
+            // the arrows reach the keys (possession) from a clicked button too.
             foreach (System.Windows.Forms.Control TheControl in Controls)
             {
                 if (TheControl is System.Windows.Forms.Button)
@@ -39,6 +40,7 @@ namespace Basketball_Scoreboard_Pro
                     TheControl.TabStop = false;
                 }
             }
+            GALRARIX.Common.CommonFunctions.AddPreviewKeyDownHandlerToContainerAndChildren(UIHelper.ArrowKeys_PreviewKeyDown, this, new System.Type[] { typeof(System.Windows.Forms.Button) }, null);
 
             m_oScoreboard = TheScoreboard;
             Text = SCREEN_NAME + " - " + m_oScoreboard.ProgramName;

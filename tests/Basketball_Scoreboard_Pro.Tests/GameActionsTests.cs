@@ -227,10 +227,11 @@ namespace Basketball_Scoreboard_Pro.Tests
 
         /// <summary>
         /// After the question a key asked closes, the screen has the keyboard again (Mono on X
-        /// without a window manager gives it to no window), and Tab goes from field to field.
+        /// without a window manager gives it to no window); Tab goes from field to field, and an
+        /// arrow on a clicked button is left for the keys (possession) instead of moving the focus.
         /// </summary>
         [Fact]
-        public void AfterADialogTheScreenHasTheKeyboardAndTabGoesToTheNextField()
+        public void AfterADialogTheScreenHasTheKeyboardTabGoesToTheNextFieldAndArrowsPassButtons()
         {
             RunProgram(o => { },
                 s =>
@@ -260,6 +261,8 @@ namespace Basketball_Scoreboard_Pro.Tests
                     Assert.Same(s.Control.ledtMainClock, s.Control.ActiveControl);
                     s.Control.SelectNextControl(s.Control.ActiveControl, true, true, true, true);
                     Assert.Same(s.Control.lednLeftScore, s.Control.ActiveControl);
+                    Message TheLeft = Message.Create(s.Control.btnLeftScorePlus1.Handle, 0x100, (IntPtr)Keys.Left, IntPtr.Zero);
+                    Assert.Equal(PreProcessControlState.MessageNeeded, s.Control.btnLeftScorePlus1.PreProcessControlMessage(ref TheLeft));
                     return true;
                 });
         }
