@@ -22,8 +22,6 @@ namespace GALRARIX.Scoreboard
         private FormBorderStyle m_lBorderStyleBeforeFullScreen;
         private Rectangle m_oBoundsBeforeFullScreen;
         private bool m_WasMaximizedBeforeFullScreen;
-        private const int WM_LBUTTONDOWN = 0x201;
-        private const int WM_PARENTNOTIFY = 0x210;
         private static BaseScoreboardForm s_oLastWithKeyboard;
         private static readonly bool s_IsMono = Type.GetType("Mono.Runtime") != null;
 
@@ -176,20 +174,11 @@ namespace GALRARIX.Scoreboard
         }
 
         /// <summary>
-        /// Under Mono on X without a window manager no window is ever activated: a click on a
-        /// screen, or a dialog that closes, leaves the keyboard where it was or with no window at
-        /// all. So a screen takes the keyboard (its active field) when it is clicked, and the screen
-        /// that had it last takes it back once no window of the program has it.
+        /// Under Mono on X without a window manager no window is activated when a dialog closes, so
+        /// the keyboard stays with no window and the screens' keys do nothing until a field is
+        /// clicked. The screen that had the keyboard last takes it back (its active field) once no
+        /// window of the program has it.
         /// </summary>
-        protected override void WndProc(ref Message m)
-        {
-            if (s_IsMono && (m.Msg == WM_LBUTTONDOWN || m.Msg == WM_PARENTNOTIFY && (m.WParam.ToInt64() & 0xFFFF) == WM_LBUTTONDOWN))
-            {
-                TakeKeyboard();
-            }
-            base.WndProc(ref m);
-        }
-
         private void Application_Idle(object sender, EventArgs e)
         {
             if (ContainsFocus)
@@ -208,15 +197,7 @@ namespace GALRARIX.Scoreboard
                     return;
                 }
             }
-            TakeKeyboard();
-        }
-
-        private void TakeKeyboard()
-        {
-            if (!ContainsFocus)
-            {
-                (ActiveControl ?? this).Focus();
-            }
+            (ActiveControl ?? this).Focus();
         }
 
         protected override void OnFormClosed(FormClosedEventArgs e)
