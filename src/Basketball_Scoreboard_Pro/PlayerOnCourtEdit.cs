@@ -141,6 +141,8 @@ namespace Basketball_Scoreboard_Pro
 
 		private void dgvRoster_CellContentClick(object sender, DataGridViewCellEventArgs e)
 		{
+			// Mono ticks the box without marking the cell dirty, so the tick is committed here.
+			dgvRoster.CommitEdit(DataGridViewDataErrorContexts.Commit);
 			UpdatePlayersOnCourt();
 		}
 		#endregion

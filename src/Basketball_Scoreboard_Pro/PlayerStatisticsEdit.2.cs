@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
 namespace Basketball_Scoreboard_Pro
@@ -42,6 +43,29 @@ namespace Basketball_Scoreboard_Pro
                 }
                 dgvRoster.InvalidateRow(e.RowIndex);
             }));
+        }
+
+        /// <summary>
+        /// Mono parses the typed text before it raises CellValidating, so text that is not a
+        /// whole number ends in DataError instead: it gets CellValidating's message there, and
+        /// the editor stays open.
+        /// </summary>
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (m_IsMono)
+            {
+                dgvRoster.DataError += dgvRoster_DataErrorOnMono;
+            }
+        }
+
+        private void dgvRoster_DataErrorOnMono(object sender, DataGridViewDataErrorEventArgs e)
+        {
+            e.ThrowException = false;
+            if ((e.Context & DataGridViewDataErrorContexts.Commit) != 0 && (dgvRoster.Columns[e.ColumnIndex].Name == "Fouls" || dgvRoster.Columns[e.ColumnIndex].Name == "Points"))
+            {
+                Interaction.MsgBox("The number you entered is not valid.", MsgBoxStyle.Exclamation, m_sProgramName);
+            }
         }
     }
 }
