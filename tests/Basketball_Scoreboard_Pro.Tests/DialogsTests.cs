@@ -94,6 +94,32 @@ namespace Basketball_Scoreboard_Pro.Tests
             }
         }
 
+        /// <summary>
+        /// A box clicked in the on-court grid counts at once (Mono ticks it without marking the
+        /// cell dirty), so the count and the statistics never lag one click behind.
+        /// </summary>
+        [Fact]
+        public void ATickClickedInTheOnCourtGridCountsAtOnce()
+        {
+            NonSavedTeamPlayerStatistics TheLeft = new NonSavedTeamPlayerStatistics();
+            using (frmPlayersOnCourt TheForm = new frmPlayersOnCourt())
+            {
+                TheForm.LeftRoster = MakeRoster(TheLeft, false, false);
+                TheForm.LeftTeamPlayerStatistics = TheLeft;
+                TheForm.RightRoster = MakeRoster(new NonSavedTeamPlayerStatistics());
+                TheForm.RightTeamPlayerStatistics = new NonSavedTeamPlayerStatistics();
+                TheForm.MaxPlayersOnCourt = 2;
+                TheForm.Show();
+                Application.DoEvents();
+
+                DataGridView TheGrid = TheForm.pseLeftStatistics.dgvRoster;
+                TheGrid.CurrentCell = TheGrid.Rows[1].Cells["OnCourt"];
+                typeof(DataGridView).GetMethod("OnCellContentClick", PRIVATE).Invoke(TheGrid, new object[] { new DataGridViewCellEventArgs(TheGrid.CurrentCell.ColumnIndex, 1) });
+                Assert.Equal(1, TheForm.pseLeftStatistics.PlayersOnCourtCount);
+                Assert.True(TheLeft.PlayerStatistics[1].OnCourt.Value);
+            }
+        }
+
         // A scoreboard with its options, clocks, numbers and teams made as its start-up makes
         // them; its interactive options are kept under a test key.
         private static void WithScoreboard(Action<BasketballScoreboardPro> TheTest)
@@ -248,6 +274,35 @@ namespace Basketball_Scoreboard_Pro.Tests
                     Assert.False(TeamChecked);
                     Assert.Equal(2, PlayerFouls(TheScoreboard, ThePlayer));
                     Assert.Equal(19, TheScoreboard.Team1FoulsController.TeamValue);
+                    TheForm.Close();
+                }
+            });
+        }
+
+        [Fact]
+        public void PlayerFoulsThatAreNotANumberGetTheGridsMessage()
+        {
+            WithScoreboard(TheScoreboard =>
+            {
+                RosterPlayer ThePlayer = AddPlayer(TheScoreboard, "5");
+                using (frmCorrection TheForm = new frmCorrection())
+                {
+                    TheForm.Scoreboard = TheScoreboard;
+                    TheForm.Show();
+                    Application.DoEvents();
+                    DataGridView TheGrid = TheForm.pseLeftStatistics.dgvRoster;
+                    TheGrid.CurrentCell = TheGrid.Rows[0].Cells["Fouls"];
+                    TheGrid.BeginEdit(true);
+                    TheGrid.EditingControl.Text = "x";
+                    bool TheMessageShown = false;
+                    using (WhenShown(f => f != TheForm, f => { TheMessageShown = true; f.Close(); }))
+                    {
+                        typeof(DataGridView).GetMethod("ProcessDialogKey", PRIVATE).Invoke(TheGrid, new object[] { Keys.Enter });
+                    }
+                    Assert.True(TheMessageShown);
+                    Assert.True(TheGrid.IsCurrentCellInEditMode);
+                    Assert.Equal(0, PlayerFouls(TheScoreboard, ThePlayer));
+                    TheGrid.CancelEdit();
                     TheForm.Close();
                 }
             });

@@ -173,6 +173,81 @@ namespace Basketball_Scoreboard_Pro.Tests
             }
         }
 
+        /// <summary>
+        /// The first run offers the earlier version's settings: a few v2 values saved the way v2
+        /// saved them come into the options, and the options dialog opens to review them; a team
+        /// renamed there and OK show on the display screen and are saved. Every question is
+        /// answered Yes.
+        /// </summary>
+        [Fact]
+        public void FirstRunImportsV2SettingsAndOkShowsAndSavesThem()
+        {
+            const string ProgramKeyPath = "Software\\VB and VBA Program Settings\\Basketball Scoreboard Pro v3";
+            const string V2KeyPath = "Software\\VB and VBA Program Settings\\Basketball Scoreboard Pro";
+            ScoreboardOptions TheOptions = new ScoreboardOptions();
+            TheOptions.ShowIntroScreenAtStartup.Value = false;
+            TheOptions.TrackPlayerFouls.Value = false;
+            new OptionStorageRegistry.ParentKeyKeyPathOptions(Microsoft.Win32.Registry.CurrentUser, ProgramKeyPath + "\\Options", TheOptions).Save();
+            using (Microsoft.Win32.RegistryKey TheV2Key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(V2KeyPath + "\\Options"))
+            {
+                TheV2Key.SetValue("TeamNameHome", "EAGLES");
+                TheV2Key.SetValue("Text", Color.Red.ToArgb().ToString());
+                TheV2Key.SetValue("PeriodLength", "00:12:00");
+                TheV2Key.SetValue("HomeScorePlus1", ((int)Keys.F4).ToString());
+            }
+            bool TheOptionsShown = false;
+            string TheTeamName = null;
+            string TheOtherTeamName = null;
+            Color TheTeamColor = Color.Empty;
+            Timer TheTimer = new Timer { Interval = 300 };
+            TheTimer.Tick += (sender, e) =>
+            {
+                Form[] TheForms = Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToArray();
+                Form TheMessage = TheForms.FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                frmOptions TheOptionsForm = TheForms.OfType<frmOptions>().FirstOrDefault();
+                if (TheMessage != null)
+                {
+                    TheMessage.DialogResult = DialogResult.Yes;
+                }
+                else if (TheOptionsForm != null)
+                {
+                    TheOptionsShown = true;
+                    TheOptionsForm.tsTeamNameTeam2.Text = "HAWKS";
+                    TheOptionsForm.btnOk.PerformClick();
+                }
+                else if (TheOptionsShown && TheTeamName == null)
+                {
+                    frmDisplayScreenWithPlayerFouls TheDisplay = TheForms.OfType<frmDisplayScreenWithPlayerFouls>().Single();
+                    TheTeamName = TheDisplay.lblTeamNameLeft.Text;
+                    TheOtherTeamName = TheDisplay.lblTeamNameRight.Text;
+                    TheTeamColor = TheDisplay.lblTeamNameLeft.ForeColor;
+                    // The import turned the close question on: it is answered on a later tick.
+                    frmControlScreen TheControlScreen = TheForms.OfType<frmControlScreen>().Single();
+                    TheControlScreen.BeginInvoke(new MethodInvoker(TheControlScreen.Close));
+                }
+            };
+            TheTimer.Start();
+            try
+            {
+                GALRARIX.Scoreboard.BaseScoreboard.MainCore<BasketballScoreboardPro>();
+                Assert.Equal("EAGLES", TheTeamName);
+                Assert.Equal(Color.Red.ToArgb(), TheTeamColor.ToArgb());
+                Assert.Equal("HAWKS", TheOtherTeamName);
+                ScoreboardOptions TheSaved = new ScoreboardOptions();
+                new OptionStorageRegistry.ParentKeyKeyPathOptions(Microsoft.Win32.Registry.CurrentUser, ProgramKeyPath + "\\Options", TheSaved).Load();
+                Assert.Equal("EAGLES", TheSaved.Team1.Name.Value);
+                Assert.Equal(TimeSpan.FromMinutes(12), TheSaved.TimePeriodLength.Value);
+                Assert.Equal(Keys.F4, TheSaved.KeyTeam1ScorePlus1.Value);
+                Assert.Equal("HAWKS", TheSaved.Team2.Name.Value);
+            }
+            finally
+            {
+                TheTimer.Dispose();
+                Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(ProgramKeyPath, false);
+                Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(V2KeyPath, false);
+            }
+        }
+
         private static System.Collections.Generic.IEnumerable<Control> AllControls(Control TheParent)
         {
             foreach (Control TheChild in TheParent.Controls)
