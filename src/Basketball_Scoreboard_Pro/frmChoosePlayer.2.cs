@@ -13,6 +13,12 @@ namespace Basketball_Scoreboard_Pro
         public void Initialize()
         {
             m_sProgramName = m_oScoreboard.ProgramName;
+            // Mono lays a LinkLabel's links out as if its text stood at the top left; there the
+            // no-players message shows with its link.
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                lblNoPlayers.TextAlign = System.Drawing.ContentAlignment.TopLeft;
+            }
             m_oInteractiveOptions = m_oScoreboard.InteractiveOptions;
             if (m_oPlayersWithStatistics == null)
             {
