@@ -2271,6 +2271,7 @@ namespace Basketball_Scoreboard_Pro {
 			}
 			Result.Amount = Amount;
 			Result.ChangeAmount = Result.TeamAndPlayerController.GetChangeAmountFromTeamAction(Result.TeamAction, Result.Amount);
+			Result.ErrorMessage = "";
 
 			return Result;
 		}

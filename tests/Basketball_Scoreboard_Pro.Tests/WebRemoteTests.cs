@@ -34,7 +34,7 @@ namespace Basketball_Scoreboard_Pro.Tests
             return Server;
         }
 
-        private static HttpStatusCode Send(HttpRemoteServer Server, string Path, string Body, string Credentials, out string ResponseBody)
+        internal static HttpStatusCode Send(HttpRemoteServer Server, string Path, string Body, string Credentials, out string ResponseBody)
         {
             HttpWebRequest Request = (HttpWebRequest)WebRequest.Create("http://127.0.0.1:" + Server.Port + Path);
             Request.Proxy = null;

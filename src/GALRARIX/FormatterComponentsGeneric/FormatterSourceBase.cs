@@ -10,8 +10,8 @@ namespace GALRARIX.FormatterComponentsGeneric
     /// <summary>
     /// Turns a source's value into text with a formatter. The derived class caches what it needs
     /// from the source (CacheSourceInfo) and formats the cached value
-    /// (GetFormattedValueFromCachedInfo); DataChanged is raised when the text changes. A change of
-    /// text alone does not raise the data-output StateChanged: the derived class raises it.
+    /// (GetFormattedValueFromCachedInfo); DataChanged and the data-output StateChanged are raised
+    /// when the text changes. The derived class raises StateChanged for the rest of its state.
     /// </summary>
     internal abstract class FormatterSourceBase<SourceType, FormatterType> : IStringSource, IScoreboardItem, IScoreboardDataOutputItem where SourceType : class where FormatterType : class
     {
@@ -144,6 +144,7 @@ namespace GALRARIX.FormatterComponentsGeneric
             {
                 TheEvent(this, TheText);
             }
+            Raise_IScoreboardDataOutputItem_StateChanged();
         }
 
         protected abstract string GetFormattedValueFromCachedInfo();

@@ -13,7 +13,7 @@ namespace GALRARIX.HttpRemote2
     /// </summary>
     internal abstract class CommandReceiverBase
     {
-        private const string NOT_PROCESSING_MESSAGE = "The scoreboard is not taking commands right now.  Please close the notice on the scoreboard computer and try again.";
+        private const string NOT_PROCESSING_MESSAGE = "The scoreboard is showing the trial notice.  Please close the trial notice on the scoreboard computer and try again.";
 
         private readonly HttpRemoteServer m_oServer;
         private readonly string m_sCommandName;

@@ -1,0 +1,413 @@
+using System;
+using System.Collections.Concurrent;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using GALRARIX.HttpRemote2;
+using GALRARIX.OptionsModular;
+using GALRARIX.PossessionComponents;
+using Microsoft.Win32;
+using Xunit;
+
+namespace Basketball_Scoreboard_Pro.Tests
+{
+    /// <summary>
+    /// The licensed features and the saved game, in the running program. The licence stand-in
+    /// refuses everything, so each feature's test begins behind the check: it calls the program's
+    /// own code that the options would call once the licence allowed the feature.
+    /// </summary>
+    public class LicensedFeaturesTests : IDisposable
+    {
+        private const string ProgramKeyPath = "Software\\VB and VBA Program Settings\\Basketball Scoreboard Pro v3";
+        private const BindingFlags PRIVATE = BindingFlags.Instance | BindingFlags.NonPublic;
+
+        public LicensedFeaturesTests()
+        {
+            Registry.CurrentUser.DeleteSubKeyTree(ProgramKeyPath, false);
+        }
+
+        public void Dispose()
+        {
+            Registry.CurrentUser.DeleteSubKeyTree(ProgramKeyPath, false);
+        }
+
+        /// <summary>
+        /// Starts the program as Main does, with the intro and the first-run set-up behind it and
+        /// the options SetOptions gives; runs TheTest on its message loop once the screens show,
+        /// then closes it (unless the test did).
+        /// </summary>
+        private static void RunProgram(Action<ScoreboardOptions> SetOptions, Action<BasketballScoreboardPro> TheTest)
+        {
+            ScoreboardOptions TheOptions = new ScoreboardOptions();
+            TheOptions.ShowIntroScreenAtStartup.Value = false;
+            TheOptions.ConfirmCloseScoreboard.Value = false;
+            SetOptions?.Invoke(TheOptions);
+            new OptionStorageRegistry.ParentKeyKeyPathOptions(Registry.CurrentUser, ProgramKeyPath + "\\Options", TheOptions).Save();
+            InteractiveOptions TheInteractiveOptions = new InteractiveOptions();
+            TheInteractiveOptions.FirstRunCompleted.Value = true;
+            new OptionStorageRegistry.ParentKeyKeyPathOptions(Registry.CurrentUser, ProgramKeyPath + "\\InteractiveOptions", TheInteractiveOptions).Save();
+            Exception TheFault = null;
+            System.Windows.Forms.Timer TheTimer = new System.Windows.Forms.Timer { Interval = 300 };
+            TheTimer.Tick += (sender, e) =>
+            {
+                TheTimer.Stop();
+                BasketballScoreboardPro TheScoreboard = (BasketballScoreboardPro)typeof(frmControlScreen).GetField("_m_oScoreboard", PRIVATE).GetValue(Application.OpenForms.OfType<frmControlScreen>().Single());
+                try
+                {
+                    TheTest(TheScoreboard);
+                }
+                catch (Exception ex)
+                {
+                    TheFault = ex;
+                }
+                typeof(GALRARIX.Scoreboard.BaseScoreboard).GetMethod("DoCloseScoreboardProcess", PRIVATE).Invoke(TheScoreboard, null);
+            };
+            TheTimer.Start();
+            try
+            {
+                GALRARIX.Scoreboard.BaseScoreboard.MainCore<BasketballScoreboardPro>();
+            }
+            finally
+            {
+                TheTimer.Dispose();
+            }
+            if (TheFault != null)
+            {
+                ExceptionDispatchInfo.Capture(TheFault).Throw();
+            }
+        }
+
+        private static T Field<T>(BasketballScoreboardPro TheScoreboard, string Name)
+        {
+            return (T)typeof(BasketballScoreboardPro).GetField(Name, PRIVATE).GetValue(TheScoreboard);
+        }
+
+        /// <summary>
+        /// What the options dialog does with options it was let change.
+        /// </summary>
+        private static void SaveAndApplyOptions(BasketballScoreboardPro TheScoreboard)
+        {
+            typeof(BasketballScoreboardPro).GetMethod("SaveAndApplyOptions", PRIVATE).Invoke(TheScoreboard, null);
+        }
+
+        private static bool PumpUntil(Func<bool> Done, int Milliseconds = 10000)
+        {
+            Stopwatch Waited = Stopwatch.StartNew();
+            while (!Done() && Waited.ElapsedMilliseconds < Milliseconds)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            return Done();
+        }
+
+        private static void PressKey(Form TheForm, Keys TheKey)
+        {
+            typeof(Control).GetMethod("OnKeyDown", PRIVATE).Invoke(TheForm, new object[] { new KeyEventArgs(TheKey) });
+            typeof(Control).GetMethod("OnKeyUp", PRIVATE).Invoke(TheForm, new object[] { new KeyEventArgs(TheKey) });
+        }
+
+        /// <summary>
+        /// The web remote as the options' switch starts it once the licence allows it, on
+        /// 127.0.0.1 only.
+        /// </summary>
+        private static HttpRemoteServer StartWebRemote(BasketballScoreboardPro TheScoreboard)
+        {
+            HttpRemoteServerManager TheManager = TheScoreboard.WebRemoteServerManager;
+            TcpListener Probe = new TcpListener(IPAddress.Loopback, 0);
+            Probe.Start();
+            TheManager.Options.PortAutoPreferred.Value = ((IPEndPoint)Probe.LocalEndpoint).Port;
+            Probe.Stop();
+            TheManager.Server.Address = IPAddress.Loopback;
+            TheManager.Options.Running.Value = true;
+            TheManager.MakeServerUseOptions();
+            Assert.True(TheManager.Server.Running);
+            return TheManager.Server;
+        }
+
+        /// <summary>
+        /// The server answers on this (the UI) thread, so the request goes from another while
+        /// this one pumps. Gives the status and the body.
+        /// </summary>
+        private static string Send(HttpRemoteServer Server, string Path, string Body)
+        {
+            Task<string> TheRequest = Task.Run(() =>
+            {
+                string TheBody;
+                HttpStatusCode TheCode = WebRemoteTests.Send(Server, Path, Body, null, out TheBody);
+                return TheCode + " " + TheBody;
+            });
+            Assert.True(PumpUntil(() => TheRequest.IsCompleted));
+            return TheRequest.Result;
+        }
+
+        [Fact]
+        public void WithNothingRegisteredScreensShowCreatedByAndLicensedFeaturesAreSwitchedOffAndStayOff()
+        {
+            RunProgram(null, TheScoreboard =>
+            {
+                Form[] TheScreens = Application.OpenForms.OfType<GALRARIX.Scoreboard.BaseScoreboardForm>().Where(f => f.Visible).ToArray();
+                Assert.Equal(3, TheScreens.Length);
+                Assert.All(TheScreens, f => Assert.Equal("www.norrirex.example", f.Controls.Find("lblCreatedBy", true)[0].Text));
+                // The start-up check switched off the two that are on by default.
+                Assert.False(TheScoreboard.Options.VideosEnabled.Value);
+                Assert.False(TheScoreboard.Options.ShowScoreBanner.Value);
+                Assert.False(Field<GALRARIX.ScoreBanner.ScoreBannerScreen>(TheScoreboard, "_m_oScoreBannerScreen").Form.Visible);
+
+                TheScoreboard.ShowOptions(new GALRARIX.Common.FormWrapper(null));
+                frmOptions TheForm = Application.OpenForms.OfType<frmOptions>().Single();
+                TheForm.chkVideosEnabled.Checked = true;
+                TheForm.chkShowScoreBanner.Checked = true;
+                TheForm.btnOk.PerformClick();
+                Assert.False(TheScoreboard.Options.VideosEnabled.Value);
+                Assert.False(TheScoreboard.Options.ShowScoreBanner.Value);
+            });
+
+            ScoreboardOptions TheSaved = new ScoreboardOptions();
+            new OptionStorageRegistry.ParentKeyKeyPathOptions(Registry.CurrentUser, ProgramKeyPath + "\\Options", TheSaved).Load();
+            Assert.False(TheSaved.VideosEnabled.Value);
+            Assert.False(TheSaved.ShowScoreBanner.Value);
+        }
+
+        [Fact]
+        public void WebRemoteCommandsAndEndpointsRunTheScoreboardUntilTheTrialNoticeShows()
+        {
+            RunProgram(null, S =>
+            {
+                HttpRemoteServer Server = StartWebRemote(S);
+                Func<string> TimeoutType = () => S.TimeoutType.Data.ToString();
+                Func<string> Buzzer = () => Field<GALRARIX.Common.PlaySound>(S, "m_oSoundBuzzer").IsLooping.ToString();
+                var Steps = new (string Command, string Action, string Value, Func<string> Read, string Expected)[]
+                {
+                    ("team-1-score", "Change", "3", () => S.Team1ScoreFormatted.Data, "3"),
+                    ("team-2-score", "Set", "9", () => S.Team2ScoreFormatted.Data, "9"),
+                    ("team-1-tol", "Change", "-1", () => S.Team1TolFormatted.Data, "4"),
+                    ("team-2-tol", "Set", "2", () => S.Team2TolFormatted.Data, "2"),
+                    ("period", "Change", "1", () => S.PeriodFormatted.Data, "2"),
+                    ("period-time", "Set", "5:31", () => S.PeriodTimeFormatted.Data.Trim(), "5:31"),
+                    ("period-time-reset", "Execute", "", () => S.PeriodTimeFormatted.Data.Trim(), "20:00"),
+                    ("shot-clock-time", "Set", "14", () => S.ShotClockTimeFormatted.Data.Replace(" ", ""), "14"),
+                    ("shot-clock-reset-2", "Execute", "", () => S.ShotClockTimeFormatted.Data.Replace(" ", ""), "24"),
+                    ("shot-clock-reset-1", "Execute", "", () => S.ShotClockTimeFormatted.Data.Replace(" ", ""), "35"),
+                    ("toggle-time-of-day", "Execute", "", () => S.MainClockSource.Data.ToString(), "TimeOfDay"),
+                    ("toggle-time-of-day", "Execute", "", () => S.MainClockSource.Data.ToString(), "PeriodTime"),
+                    ("timeout-1-toggle", "Execute", "", TimeoutType, "Timeout1"),
+                    ("timeout-2-toggle", "Execute", "", TimeoutType, "Timeout2"),
+                    ("timeout-2-toggle", "Execute", "", TimeoutType, "None"),
+                    ("possession-team-1", "Execute", "", () => S.GamePossession.Data.ToString(), "Team1"),
+                    ("possession-team-2", "Execute", "", () => S.GamePossession.Data.ToString(), "Team2"),
+                    ("possession-none", "Execute", "", () => S.GamePossession.Data.ToString(), "None"),
+                    ("buzzer-toggle", "Execute", "", Buzzer, "True"),
+                    ("buzzer-toggle", "Execute", "", Buzzer, "False"),
+                    ("player-number", "Set", "7", () => S.PlayerNumberFormatted.Data, "7"),
+                    ("player-fouls", "Set", "3", () => S.PlayerFoulsFormatted.Data, "3"),
+                };
+                foreach (var TheStep in Steps)
+                {
+                    string TheAnswer = Send(Server, "/command/" + TheStep.Command, "{\"Action\":\"" + TheStep.Action + "\",\"Value\":\"" + TheStep.Value + "\"}");
+                    Assert.Equal((TheStep.Command, "NoContent ", TheStep.Expected), (TheStep.Command, TheAnswer, TheStep.Read()));
+                }
+
+                // The six endpoints of the page's dialogs.
+                Assert.Equal("OK {\"CanResetMainClock\":true}", Send(Server, "/get-can-reset-main-clock", "{}"));
+                Assert.Equal("NoContent ", Send(Server, "/save-option-show-only-on-court-players", "{\"ShowOnlyOnCourtPlayers\":false}"));
+                Assert.False(S.InteractiveOptions.ShowOnlyOnCourtPlayers.Value);
+                Assert.Equal("OK {\"ChangeAmount\":1,\"CanChangeTeamByAmount\":true,\"TeamRoster\":[],\"ShowOnlyOnCourtPlayers\":false,\"TrackPlayerFouls\":true}", Send(Server, "/choose-player-initial", "{\"Team\":\"Team1\",\"ScoreboardField\":\"Fouls\",\"Action\":\"Change\",\"Amount\":1}"));
+                Assert.StartsWith("OK {\"Completed\":true,", Send(Server, "/choose-player-apply", "{\"Team\":\"Team1\",\"ScoreboardField\":\"Fouls\",\"Action\":\"Change\",\"Amount\":2,\"IsTeam\":true,\"IsPersonal\":false}"));
+                Assert.Equal("2", S.Team1FoulsFormatted.Data);
+                Assert.Equal("OK {\"PlayersOnCourtCount\":5,\"Team1Roster\":[],\"Team2Roster\":[]}", Send(Server, "/choose-players-on-court-initial", "{}"));
+                Assert.StartsWith("OK {\"Success\":true,", Send(Server, "/choose-players-on-court-apply", "{\"Team1Roster\":[],\"Team2Roster\":[]}"));
+                Assert.Equal("BadRequest Invalid Team.", Send(Server, "/choose-player-initial", "{\"Team\":\"Team3\",\"ScoreboardField\":\"Fouls\",\"Action\":\"Change\",\"Amount\":1}"));
+                Assert.Equal("BadRequest Invalid JSON object.", Send(Server, "/choose-players-on-court-apply", "{"));
+                Assert.Equal("BadRequest Empty JSON request.", Send(Server, "/choose-players-on-court-initial", ""));
+
+                Assert.Equal("NoContent ", Send(Server, "/command/reset-team-fouls", "{\"Action\":\"Execute\"}"));
+                Assert.Equal("0", S.Team1FoulsFormatted.Data);
+                Assert.Equal("NoContent ", Send(Server, "/command/new-game", "{\"Action\":\"Execute\"}"));
+                Assert.Equal("0 0 1", S.Team1ScoreFormatted.Data + " " + S.Team2ScoreFormatted.Data + " " + S.PeriodFormatted.Data);
+                Assert.Contains(">HOME<", Send(Server, "/", null));
+
+                // While the trial notice shows, the remote only answers its message; then the
+                // licence switches the remote off.
+                const string TRIAL_NOTICE = "OK {\"GeneralMessage\":\"The scoreboard is showing the trial notice.  Please close the trial notice on the scoreboard computer and try again.\"}";
+                string CommandBody = null, EndpointBody = null;
+                S.RegistrationMain.VerifyRegDuringRunVisibleChanged += Visible =>
+                {
+                    if (Visible)
+                    {
+                        CommandBody = Send(Server, "/command/team-1-score", "{\"Action\":\"Change\",\"Value\":\"1\"}");
+                        EndpointBody = Send(Server, "/get-can-reset-main-clock", "{}");
+                    }
+                };
+                S.CheckRegistrationDuringRun(BasketballScoreboardPro.DuringRunReasonEnum.DuringRun);
+                Assert.Equal(TRIAL_NOTICE, CommandBody);
+                Assert.Equal(TRIAL_NOTICE, EndpointBody);
+                Assert.Equal("0", S.Team1ScoreFormatted.Data);
+                Assert.False(Server.Running);
+                Assert.False(S.InteractiveOptions.WebRemoteOptions.Running.Value);
+            });
+        }
+
+        [Fact]
+        public void DataOutputSendsBasketballRecordsOfScoreAndClockChangesToTheReceiver()
+        {
+            TcpListener Receiver = new TcpListener(IPAddress.Loopback, 0);
+            Receiver.Start();
+            ConcurrentQueue<string> Records = new ConcurrentQueue<string>();
+            Task.Run(() =>
+            {
+                using (TcpClient TheClient = Receiver.AcceptTcpClient())
+                using (StreamReader TheReader = new StreamReader(TheClient.GetStream()))
+                {
+                    string TheLine;
+                    while ((TheLine = TheReader.ReadLine()) != null)
+                    {
+                        Records.Enqueue(TheLine);
+                    }
+                }
+            });
+            try
+            {
+                RunProgram(null, S =>
+                {
+                    S.Options.DataOutput.SportzcastServerAddress.Value = "127.0.0.1";
+                    S.Options.DataOutput.SportzcastServerPort.Value = ((IPEndPoint)Receiver.LocalEndpoint).Port;
+                    S.Options.DataOutput.DataOutputEnabled.Value = true;
+                    SaveAndApplyOptions(S);
+                    Assert.True(PumpUntil(() => Records.Count > 0));
+
+                    S.Team1ScoreController.ChangeValue(12);
+                    Assert.True(PumpUntil(() => Records.Any(r => r.Substring(11, 3) == " 12")));
+                    S.PeriodTimeController.SetTime(new TimeSpan(0, 5, 31));
+                    Assert.True(PumpUntil(() => Records.Any(r => r.Substring(2, 4) == " 531")));
+                    Assert.All(Records, r => Assert.Equal("03", r.Substring(0, 2)));
+                });
+            }
+            finally
+            {
+                Receiver.Stop();
+            }
+        }
+
+        [Fact]
+        public void ScoreBannerFollowsTheGameTakesTheKeysAndAsksBeforeClosing()
+        {
+            RunProgram(O => O.ConfirmCloseScoreboard.Value = true, S =>
+            {
+                GALRARIX.ScoreBanner.ScoreBannerScreen TheBanner = Field<GALRARIX.ScoreBanner.ScoreBannerScreen>(S, "_m_oScoreBannerScreen");
+                Func<string, object> Shown = Name => typeof(GALRARIX.ScoreBanner.ScoreBannerScreen).GetField(Name, PRIVATE).GetValue(TheBanner);
+                S.ScoreBannerSetVisible(true);
+                Assert.True(TheBanner.Form.Visible);
+
+                S.PeriodTimeController.SetTime(new TimeSpan(0, 5, 31));
+                S.ShotClockTimeController.SetTime(TimeSpan.FromSeconds(14));
+                S.Team2ScoreController.SetValue(9);
+                S.Team2TolController.SetValue(3);
+                S.PeriodController.SetValue(2);
+                PressKey(TheBanner.Form, S.Options.KeyTeam1ScorePlus3.Value);
+                PressKey(TheBanner.Form, S.Options.KeyTeam1ScorePlus3.Value);
+                Assert.Equal("6", S.Team1ScoreFormatted.Data);
+                Assert.Equal(new object[] { " 5:31", "14", "6", "9", 5L, 3L, "2" }, new[] { "m_sPeriodTime", "m_sShotClockTime", "m_sTeam1Score", "m_sTeam2Score", "m_lTeam1TOLs", "m_lTeam2TOLs", "m_sPeriod" }.Select(Shown));
+
+                // Closing it asks, like closing a screen: No keeps it open, Yes lets it close (the
+                // scoreboard then closes from the message loop).
+                foreach (bool Answer in new[] { false, true })
+                {
+                    System.Windows.Forms.Timer TheAnswerer = new System.Windows.Forms.Timer { Interval = 200 };
+                    bool Asked = false;
+                    TheAnswerer.Tick += (sender, e) =>
+                    {
+                        Form TheBox = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Text == S.ProgramName);
+                        if (TheBox == null)
+                        {
+                            return;
+                        }
+                        TheAnswerer.Stop();
+                        Asked = true;
+                        TheBox.DialogResult = Answer ? DialogResult.Yes : DialogResult.No;
+                    };
+                    TheAnswerer.Start();
+                    TheBanner.Form.Close();
+                    TheAnswerer.Dispose();
+                    Assert.True(Asked);
+                    Assert.Equal(!Answer, TheBanner.Form.Visible);
+                }
+            });
+        }
+
+        [Fact]
+        public void VideosPlayOnTheDisplayScreenFromButtonKeyAndWebRemoteAndEndOrGiveWayToTheScoreboard()
+        {
+            RunProgram(O =>
+            {
+                VideoPlayerOptionVideoQueue TheQueue = new VideoPlayerOptionVideoQueue();
+                TheQueue.Name.Value = "Intro";
+                TheQueue.TriggerKey.Value = Keys.F7;
+                TheQueue.Videos.Add(new VideoPlayerOptionVideo());
+                TheQueue.Videos[0].VideoFile.Value = "intro.mp4";
+                O.VideoPlayer.VideoQueues.Add(TheQueue);
+            }, S =>
+            {
+                frmControlScreen TheControlScreen = Application.OpenForms.OfType<frmControlScreen>().Single();
+                frmDisplayScreenWithPlayerFouls TheDisplay = Application.OpenForms.OfType<frmDisplayScreenWithPlayerFouls>().Single();
+                Func<bool> ShowsVideo = () => TheDisplay.psMain.CurrentPanel == TheDisplay.pspMainVideo;
+                // The licence switched videos off: the trigger key plays nothing.
+                PressKey(TheControlScreen, Keys.F7);
+                Assert.False(ShowsVideo());
+
+                S.Options.VideosEnabled.Value = true;
+                SaveAndApplyOptions(S);
+                Button TheQueueButton = TheControlScreen.vpcVideoPlayerControl.Controls[0].Controls.OfType<Button>().Single(b => b.Text == "Intro");
+                TheQueueButton.PerformClick();
+                Assert.True(ShowsVideo());
+                Assert.Equal("intro.mp4", TheDisplay.mpVideo.URL);
+                PressKey(TheControlScreen, S.Options.KeyShowScoreboard.Value);
+                Assert.False(ShowsVideo());
+
+                PressKey(TheDisplay, Keys.F7);
+                Assert.True(ShowsVideo());
+                Assert.True(PumpUntil(() => !ShowsVideo()));
+
+                HttpRemoteServer Server = StartWebRemote(S);
+                Assert.Equal("NoContent ", Send(Server, "/command/video-player", "{\"Action\":\"Trigger\",\"Value\":\"0\"}"));
+                Assert.True(ShowsVideo());
+                Assert.Equal("NoContent ", Send(Server, "/command/show-scoreboard", "{\"Action\":\"Execute\"}"));
+                Assert.False(ShowsVideo());
+                Server.Stop();
+            });
+        }
+
+        [Fact]
+        public void TheGameIsSavedOnATimerAndAtCloseAndResumesAtTheNextStartWithTheTimeoutEnded()
+        {
+            RunProgram(null, S =>
+            {
+                S.Team1ScoreController.SetValue(12);
+                S.PeriodController.SetValue(2);
+                S.PeriodTimeController.SetTime(new TimeSpan(0, 5, 31));
+                S.ShotClockTimeController.SetTime(TimeSpan.FromSeconds(14));
+                S.Team1FoulsController.ApplyAction(true, false, TeamAndPlayerExternalController.TeamActionEnum.Set, 4, null);
+                S.GamePossessionToggleTeam2();
+                S.Timeout1Toggle();
+                Assert.True(PumpUntil(() => Equals(Registry.CurrentUser.OpenSubKey(ProgramKeyPath + "\\State\\Team1Score")?.GetValue("Value"), 12L), 3000));
+
+                // Changed just before the close: only the close saves it.
+                S.Team2ScoreController.SetValue(9);
+            });
+
+            RunProgram(null, S =>
+            {
+                Assert.Equal("12 9 2 5:31 1 4 4 Team2", string.Join(" ", S.Team1ScoreFormatted.Data, S.Team2ScoreFormatted.Data, S.PeriodFormatted.Data, S.PeriodTimeFormatted.Data.Trim(), S.ShotClockTimeFormatted.Data, S.Team1FoulsFormatted.Data, S.GamePossession.Data));
+                Assert.Equal(BasketballScoreboardPro.TimeoutTypeEnum.None, S.TimeoutType.Data);
+                Assert.Equal(BasketballScoreboardPro.MainClockSourceEnum.PeriodTime, S.MainClockSource.Data);
+            });
+        }
+    }
+}
