@@ -1,3 +1,7 @@
+using GALRARIX.LED;
+using GALRARIX.NumberComponents;
+using GALRARIX.StringComponents;
+using GALRARIX.TimeComponents;
 using System.Windows.Forms;
 using GALRARIX.Common;
 
@@ -56,6 +60,31 @@ namespace Basketball_Scoreboard_Pro
             Form TheOwnerForm = Owner == null ? null : Owner.Form;
 
             return MessageBox.Show(TheOwnerForm, Question, TheScoreboard.ProgramName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
+        }
+
+        /// <summary>
+        /// Typed times are set with Enter, or changed with '+' or '-' and Enter; Up and Down
+        /// change them by a second.
+        /// </summary>
+        internal static TimeHandler CreateTimeHandler(LEDTime TheLED, TimeHandler.TimeModeEnum TheTimeMode, IStringSource TheSource, Clock.ExternalController TheController)
+        {
+            TimeHandler TheHandler = new TimeHandler(TheTimeMode, TimeHandler.TimeChangeUnitEnum.Seconds, TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
+            TheHandler.AddLEDTime(ref TheLED);
+            TheHandler.Source = TheSource;
+            TheHandler.Controller = TheController;
+            return TheHandler;
+        }
+
+        /// <summary>
+        /// A typed number is set with Enter; '+' or '-' and one digit change it at once.
+        /// </summary>
+        internal static NumberHandler CreateNumberHandler(LEDNumber TheLED, IStringSource TheSource, INumberController TheController)
+        {
+            NumberHandler TheHandler = new NumberHandler(NumberHandler.ChangeEntryModeEnum.SingleDigit);
+            TheHandler.AddLEDNumber(ref TheLED);
+            TheHandler.Source = TheSource;
+            TheHandler.Controller = TheController;
+            return TheHandler;
         }
     }
 }

@@ -35,15 +35,15 @@ namespace Basketball_Scoreboard_Pro
             m_oScoreboard = TheScoreboard;
             Text = SCREEN_NAME + " - " + m_oScoreboard.ProgramName;
 
-            m_oMainClockHandler = CreateTimeHandler(ledtMainClock, TimeHandler.TimeModeEnum.MinutesSeconds, null, null);
-            m_oShotClockTimeHandler = CreateTimeHandler(ledtShotClock, TimeHandler.TimeModeEnum.SecondsDecimals, m_oScoreboard.ShotClockTimeFormatted, m_oScoreboard.ShotClockTimeController);
-            m_oLeftScoreHandler = CreateNumberHandler(lednLeftScore, m_oScoreboard.Team1ScoreFormatted, m_oScoreboard.Team1ScoreController);
-            m_oLeftFoulsHandler = CreateNumberHandler(lednLeftFouls, m_oScoreboard.Team1FoulsFormatted, null);
-            m_oLeftTolHandler = CreateNumberHandler(lednLeftTol, m_oScoreboard.Team1TolFormatted, m_oScoreboard.Team1TolController);
-            m_oRightScoreHandler = CreateNumberHandler(lednRightScore, m_oScoreboard.Team2ScoreFormatted, m_oScoreboard.Team2ScoreController);
-            m_oRightFoulsHandler = CreateNumberHandler(lednRightFouls, m_oScoreboard.Team2FoulsFormatted, null);
-            m_oRightTolHandler = CreateNumberHandler(lednRightTol, m_oScoreboard.Team2TolFormatted, m_oScoreboard.Team2TolController);
-            m_oPeriodHandler = CreateNumberHandler(lednPeriod, m_oScoreboard.PeriodFormatted, m_oScoreboard.PeriodController);
+            m_oMainClockHandler = UIHelper.CreateTimeHandler(ledtMainClock, TimeHandler.TimeModeEnum.MinutesSeconds, null, null);
+            m_oShotClockTimeHandler = UIHelper.CreateTimeHandler(ledtShotClock, TimeHandler.TimeModeEnum.SecondsDecimals, m_oScoreboard.ShotClockTimeFormatted, m_oScoreboard.ShotClockTimeController);
+            m_oLeftScoreHandler = UIHelper.CreateNumberHandler(lednLeftScore, m_oScoreboard.Team1ScoreFormatted, m_oScoreboard.Team1ScoreController);
+            m_oLeftFoulsHandler = UIHelper.CreateNumberHandler(lednLeftFouls, m_oScoreboard.Team1FoulsFormatted, null);
+            m_oLeftTolHandler = UIHelper.CreateNumberHandler(lednLeftTol, m_oScoreboard.Team1TolFormatted, m_oScoreboard.Team1TolController);
+            m_oRightScoreHandler = UIHelper.CreateNumberHandler(lednRightScore, m_oScoreboard.Team2ScoreFormatted, m_oScoreboard.Team2ScoreController);
+            m_oRightFoulsHandler = UIHelper.CreateNumberHandler(lednRightFouls, m_oScoreboard.Team2FoulsFormatted, null);
+            m_oRightTolHandler = UIHelper.CreateNumberHandler(lednRightTol, m_oScoreboard.Team2TolFormatted, m_oScoreboard.Team2TolController);
+            m_oPeriodHandler = UIHelper.CreateNumberHandler(lednPeriod, m_oScoreboard.PeriodFormatted, m_oScoreboard.PeriodController);
             m_oGamePossessionHandler = new GALRARIX.PossessionComponents.PossessionHandler();
             m_oGamePossessionHandler.Source = m_oScoreboard.GamePossession;
 
@@ -84,31 +84,6 @@ namespace Basketball_Scoreboard_Pro
             m_oStretch.RecordProps();
 
             ApplyOptions();
-        }
-
-        /// <summary>
-        /// Typed times are set with Enter, or changed with '+' or '-' and Enter; Up and Down
-        /// change them by a second.
-        /// </summary>
-        private static TimeHandler CreateTimeHandler(LEDTime TheLED, TimeHandler.TimeModeEnum TheTimeMode, IStringSource TheSource, Clock.ExternalController TheController)
-        {
-            TimeHandler TheHandler = new TimeHandler(TheTimeMode, TimeHandler.TimeChangeUnitEnum.Seconds, TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
-            TheHandler.AddLEDTime(ref TheLED);
-            TheHandler.Source = TheSource;
-            TheHandler.Controller = TheController;
-            return TheHandler;
-        }
-
-        /// <summary>
-        /// A typed number is set with Enter; '+' or '-' and one digit change it at once.
-        /// </summary>
-        private static NumberHandler CreateNumberHandler(LEDNumber TheLED, IStringSource TheSource, INumberController TheController)
-        {
-            NumberHandler TheHandler = new NumberHandler(NumberHandler.ChangeEntryModeEnum.SingleDigit);
-            TheHandler.AddLEDNumber(ref TheLED);
-            TheHandler.Source = TheSource;
-            TheHandler.Controller = TheController;
-            return TheHandler;
         }
     }
 }

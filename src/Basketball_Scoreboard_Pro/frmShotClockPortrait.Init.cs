@@ -31,8 +31,8 @@ namespace Basketball_Scoreboard_Pro
             m_oScoreboard = TheScoreboard;
             Text = SCREEN_NAME + " - " + m_oScoreboard.ProgramName;
 
-            m_oMainClockHandler = CreateTimeHandler(ledtMainClock, TimeHandler.TimeModeEnum.MinutesSeconds, null, null);
-            m_oShotClockTimeHandler = CreateTimeHandler(ledtShotClock, TimeHandler.TimeModeEnum.SecondsDecimals, m_oScoreboard.ShotClockTimeFormatted, m_oScoreboard.ShotClockTimeController);
+            m_oMainClockHandler = UIHelper.CreateTimeHandler(ledtMainClock, TimeHandler.TimeModeEnum.MinutesSeconds, null, null);
+            m_oShotClockTimeHandler = UIHelper.CreateTimeHandler(ledtShotClock, TimeHandler.TimeModeEnum.SecondsDecimals, m_oScoreboard.ShotClockTimeFormatted, m_oScoreboard.ShotClockTimeController);
 
             Dictionary<BasketballScoreboardPro.MainClockSourceEnum, MainClockSourceOption> oMainClockSources = new Dictionary<BasketballScoreboardPro.MainClockSourceEnum, MainClockSourceOption>();
             oMainClockSources.Add(BasketballScoreboardPro.MainClockSourceEnum.PeriodTime, new MainClockSourceOption(m_oScoreboard.PeriodTimeFormatted, m_oScoreboard.PeriodTimeController));
@@ -56,19 +56,6 @@ namespace Basketball_Scoreboard_Pro
             m_oStretch.RecordProps();
 
             ApplyOptions();
-        }
-
-        /// <summary>
-        /// Typed times are set with Enter, or changed with '+' or '-' and Enter; Up and Down
-        /// change them by a second.
-        /// </summary>
-        private static TimeHandler CreateTimeHandler(LEDTime TheLED, TimeHandler.TimeModeEnum TheTimeMode, GALRARIX.StringComponents.IStringSource TheSource, Clock.ExternalController TheController)
-        {
-            TimeHandler TheHandler = new TimeHandler(TheTimeMode, TimeHandler.TimeChangeUnitEnum.Seconds, TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
-            TheHandler.AddLEDTime(ref TheLED);
-            TheHandler.Source = TheSource;
-            TheHandler.Controller = TheController;
-            return TheHandler;
         }
     }
 }

@@ -29,13 +29,7 @@ namespace Basketball_Scoreboard_Pro
             m_oScoreboard = TheScoreboard;
             Text = SCREEN_NAME + " - " + m_oScoreboard.ProgramName;
 
-            // Typed times are set with Enter, or changed with '+' or '-' and Enter; Up and Down
-            // change them by a second.
-            m_oShotClockTimeHandler = new TimeHandler(TimeHandler.TimeModeEnum.SecondsDecimals, TimeHandler.TimeChangeUnitEnum.Seconds, TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
-            LEDTime oShotClock = ledtShotClock;
-            m_oShotClockTimeHandler.AddLEDTime(ref oShotClock);
-            m_oShotClockTimeHandler.Source = m_oScoreboard.ShotClockTimeFormatted;
-            m_oShotClockTimeHandler.Controller = m_oScoreboard.ShotClockTimeController;
+            m_oShotClockTimeHandler = UIHelper.CreateTimeHandler(ledtShotClock, TimeHandler.TimeModeEnum.SecondsDecimals, m_oScoreboard.ShotClockTimeFormatted, m_oScoreboard.ShotClockTimeController);
 
             // Each watcher is stored before its source is set, so the first DataChanged already
             // reaches this form's handler.
