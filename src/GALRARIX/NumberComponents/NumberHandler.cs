@@ -15,7 +15,7 @@ namespace GALRARIX.NumberComponents
     /// Each event is raised first, then the Controller, when there is one, is asked to do it.
     /// Space or leaving the field drops a half-typed entry.
     /// </summary>
-    internal class NumberHandler : IDisposable
+    internal class NumberHandler : LEDNumberHandlerBase
     {
         public enum ChangeEntryModeEnum
         {
@@ -39,15 +39,10 @@ namespace GALRARIX.NumberComponents
         public event ValueClearedEventHandler ValueCleared;
         public event ValueChangeEventHandler ValueChange;
 
-        private List<LEDNumber> m_oLEDNumbers = new List<LEDNumber>();
-        private IStringSource m_oSource;
         private INumberController m_oController;
         private ChangeEntryModeEnum m_lChangeEntryMode;
-        private bool m_AllowUserEntry = true;
-        private Keys m_lClearKey;
         private string m_sTyped = "";
         private ModeEnum m_Mode = ModeEnum.Unknown;
-        private string m_sDisplayValue = "";
 
         public NumberHandler() : this(ChangeEntryModeEnum.None)
         {
@@ -56,30 +51,6 @@ namespace GALRARIX.NumberComponents
         public NumberHandler(ChangeEntryModeEnum TheChangeEntryMode)
         {
             m_lChangeEntryMode = TheChangeEntryMode;
-        }
-
-        /// <summary>
-        /// The text shown on the fields. It is shown at once when set.
-        /// </summary>
-        public IStringSource Source
-        {
-            get
-            {
-                return m_oSource;
-            }
-            set
-            {
-                if (m_oSource != null)
-                {
-                    m_oSource.DataChanged -= m_oSource_DataChanged;
-                }
-                m_oSource = value;
-                if (m_oSource != null)
-                {
-                    m_oSource.DataChanged += m_oSource_DataChanged;
-                    ShowValue(m_oSource.Data);
-                }
-            }
         }
 
         public INumberController Controller
@@ -94,86 +65,14 @@ namespace GALRARIX.NumberComponents
             }
         }
 
-        public bool AllowUserEntry
+        public override void Dispose()
         {
-            get
-            {
-                return m_AllowUserEntry;
-            }
-            set
-            {
-                m_AllowUserEntry = value;
-            }
-        }
-
-        public Keys ClearKey
-        {
-            get
-            {
-                return m_lClearKey;
-            }
-            set
-            {
-                m_lClearKey = value;
-            }
-        }
-
-        /// <summary>
-        /// A field is added once only, so its keys are never handled twice.
-        /// </summary>
-        public void AddLEDNumber(ref LEDNumber NewNumber)
-        {
-            if (m_oLEDNumbers.Contains(NewNumber))
-            {
-                return;
-            }
-            m_oLEDNumbers.Add(NewNumber);
-            NewNumber.Text = m_sDisplayValue;
-            NewNumber.KeyDown += NumberKeyDown;
-            NewNumber.Leave += NumberLeave;
-        }
-
-        public void RemoveLEDNumber(ref LEDNumber TheNumber)
-        {
-            if (!m_oLEDNumbers.Remove(TheNumber))
-            {
-                return;
-            }
-            TheNumber.KeyDown -= NumberKeyDown;
-            TheNumber.Leave -= NumberLeave;
-        }
-
-        public void Dispose()
-        {
-            foreach (LEDNumber TheNumber in new List<LEDNumber>(m_oLEDNumbers))
-            {
-                LEDNumber TheCurrent = TheNumber;
-                RemoveLEDNumber(ref TheCurrent);
-            }
-            Source = null;
+            base.Dispose();
             Controller = null;
         }
 
-        private void m_oSource_DataChanged(ISourceGeneric<string> sender, string NewData)
+        protected override void EntryKeyDown(LEDNumber TheNumber, KeyEventArgs e)
         {
-            ShowValue(NewData);
-        }
-
-        private void ShowValue(string TheValue)
-        {
-            m_sDisplayValue = TheValue;
-            foreach (LEDNumber TheNumber in m_oLEDNumbers)
-            {
-                TheNumber.Text = m_sDisplayValue;
-            }
-        }
-
-        private void NumberKeyDown(object sender, KeyEventArgs e)
-        {
-            if (!m_AllowUserEntry)
-            {
-                return;
-            }
             if (e.KeyCode >= Keys.D0 && e.KeyCode <= Keys.D9)
             {
                 AddDigit(e.KeyCode - Keys.D0);
@@ -215,7 +114,7 @@ namespace GALRARIX.NumberComponents
                     DoValueChange();
                 }
             }
-            else if (e.KeyCode == m_lClearKey)
+            else if (e.KeyCode == ClearKey)
             {
                 ResetEntryState();
                 ValueCleared?.Invoke(this);
@@ -278,15 +177,10 @@ namespace GALRARIX.NumberComponents
             m_oController?.ChangeValue(TheChangeAmount);
         }
 
-        private void ResetEntryState()
+        protected override void ResetEntryState()
         {
             m_sTyped = "";
             m_Mode = ModeEnum.Unknown;
-        }
-
-        private void NumberLeave(object sender, EventArgs e)
-        {
-            ResetEntryState();
         }
     }
 }

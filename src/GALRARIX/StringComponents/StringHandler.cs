@@ -13,7 +13,7 @@ namespace GALRARIX.StringComponents
     /// it. Each event is raised first, then the Controller, when there is one, is asked to do it.
     /// Space or leaving the field drops a half-typed entry.
     /// </summary>
-    internal class StringHandler : IDisposable
+    internal class StringHandler : LEDNumberHandlerBase
     {
         public delegate void ValueSetEventHandler(StringHandler sender, string NewValue);
         public delegate void ValueClearedEventHandler(StringHandler sender);
@@ -21,40 +21,11 @@ namespace GALRARIX.StringComponents
         public event ValueSetEventHandler ValueSet;
         public event ValueClearedEventHandler ValueCleared;
 
-        private List<LEDNumber> m_oLEDNumbers = new List<LEDNumber>();
-        private IStringSource m_oSource;
         private SingleValueGeneric<string>.ExternalController m_oController;
-        private bool m_AllowUserEntry = true;
-        private Keys m_lClearKey;
         private string m_sTyped = "";
-        private string m_sDisplayValue = "";
 
         public StringHandler()
         {
-        }
-
-        /// <summary>
-        /// The text shown on the fields. It is shown at once when set.
-        /// </summary>
-        public IStringSource Source
-        {
-            get
-            {
-                return m_oSource;
-            }
-            set
-            {
-                if (m_oSource != null)
-                {
-                    m_oSource.DataChanged -= m_oSource_DataChanged;
-                }
-                m_oSource = value;
-                if (m_oSource != null)
-                {
-                    m_oSource.DataChanged += m_oSource_DataChanged;
-                    ShowValue(m_oSource.Data);
-                }
-            }
         }
 
         public SingleValueGeneric<string>.ExternalController Controller
@@ -69,97 +40,25 @@ namespace GALRARIX.StringComponents
             }
         }
 
-        public bool AllowUserEntry
+        public override void Dispose()
         {
-            get
-            {
-                return m_AllowUserEntry;
-            }
-            set
-            {
-                m_AllowUserEntry = value;
-            }
-        }
-
-        public Keys ClearKey
-        {
-            get
-            {
-                return m_lClearKey;
-            }
-            set
-            {
-                m_lClearKey = value;
-            }
-        }
-
-        /// <summary>
-        /// A field is added once only, so its keys are never handled twice.
-        /// </summary>
-        public void AddLEDNumber(ref LEDNumber NewNumber)
-        {
-            if (m_oLEDNumbers.Contains(NewNumber))
-            {
-                return;
-            }
-            m_oLEDNumbers.Add(NewNumber);
-            NewNumber.Text = m_sDisplayValue;
-            NewNumber.KeyDown += StringKeyDown;
-            NewNumber.Leave += StringLeave;
-        }
-
-        public void RemoveLEDNumber(ref LEDNumber TheNumber)
-        {
-            if (!m_oLEDNumbers.Remove(TheNumber))
-            {
-                return;
-            }
-            TheNumber.KeyDown -= StringKeyDown;
-            TheNumber.Leave -= StringLeave;
-        }
-
-        public void Dispose()
-        {
-            foreach (LEDNumber TheNumber in new List<LEDNumber>(m_oLEDNumbers))
-            {
-                LEDNumber TheCurrent = TheNumber;
-                RemoveLEDNumber(ref TheCurrent);
-            }
-            Source = null;
+            base.Dispose();
             Controller = null;
         }
 
-        private void m_oSource_DataChanged(ISourceGeneric<string> sender, string NewData)
+        protected override void EntryKeyDown(LEDNumber TheNumber, KeyEventArgs e)
         {
-            ShowValue(NewData);
-        }
-
-        private void ShowValue(string TheValue)
-        {
-            m_sDisplayValue = TheValue;
-            foreach (LEDNumber TheNumber in m_oLEDNumbers)
-            {
-                TheNumber.Text = m_sDisplayValue;
-            }
-        }
-
-        private void StringKeyDown(object sender, KeyEventArgs e)
-        {
-            if (!m_AllowUserEntry)
-            {
-                return;
-            }
             if (e.KeyCode >= Keys.D0 && e.KeyCode <= Keys.D9)
             {
-                AddDigit((LEDNumber)sender, e.KeyCode - Keys.D0);
+                AddDigit(TheNumber, e.KeyCode - Keys.D0);
             }
             else if (e.KeyCode >= Keys.NumPad0 && e.KeyCode <= Keys.NumPad9)
             {
-                AddDigit((LEDNumber)sender, e.KeyCode - Keys.NumPad0);
+                AddDigit(TheNumber, e.KeyCode - Keys.NumPad0);
             }
             else if (e.KeyCode == Keys.Space)
             {
-                m_sTyped = "";
+                ResetEntryState();
             }
             else if (e.KeyCode == Keys.Enter)
             {
@@ -172,7 +71,7 @@ namespace GALRARIX.StringComponents
                 ValueSet?.Invoke(this, TheValue);
                 m_oController?.SetValue(TheValue);
             }
-            else if (e.KeyCode == m_lClearKey)
+            else if (e.KeyCode == ClearKey)
             {
                 m_sTyped = "";
                 ValueCleared?.Invoke(this);
@@ -192,7 +91,7 @@ namespace GALRARIX.StringComponents
             m_sTyped += TheDigit.ToString(CultureInfo.InvariantCulture);
         }
 
-        private void StringLeave(object sender, EventArgs e)
+        protected override void ResetEntryState()
         {
             m_sTyped = "";
         }
