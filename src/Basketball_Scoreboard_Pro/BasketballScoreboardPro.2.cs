@@ -65,8 +65,8 @@ namespace Basketball_Scoreboard_Pro
         }
 
         /// <summary>
-        /// Makes every part of the scoreboard and joins them, applies the options once, then shows
-        /// the intro, or launches the screens at once when the intro is switched off.
+        /// Makes every part of the scoreboard and joins them, checks the licence, applies the options
+        /// once, then shows the intro, or launches the screens at once when the intro is switched off.
         /// </summary>
         protected override void InitializeScoreboard()
         {
@@ -106,6 +106,10 @@ namespace Basketball_Scoreboard_Pro
             m_oSaveStateTimer = new GALRARIX.NetworkScoreboardComponents.NetworkTimer(SAVE_STATE_TIMER_INTERVAL);
             m_oRegistrationDuringRunTimer = new GALRARIX.NetworkScoreboardComponents.NetworkTimer(REGISTRATION_DURING_RUN_TIMER_INTERVAL);
 
+            // The licence is checked before any option is applied, so that no licensed feature
+            // runs before it; the profile is read first for the screens placed by coordinates.
+            LoadProfile();
+            CheckRegistrationDuringRun(DuringRunReasonEnum.Startup);
             OptionsChanged += ApplySoundOptions;
             ScoreboardOptionsChanged();
             UpdateAllDependentValues();
@@ -386,7 +390,7 @@ namespace Basketball_Scoreboard_Pro
         /// <summary>
         /// Runs once the screens are shown: the saved game comes back (Standalone only), the
         /// clocks run, the first run offers its set-up, the web remote starts as its options say,
-        /// the banner may show, and the licence is checked.
+        /// the banner may show, and the licence check repeats on its timer from then on.
         /// </summary>
         protected override void ScoreboardLaunched()
         {
@@ -404,7 +408,6 @@ namespace Basketball_Scoreboard_Pro
             m_oWebRemoteServerManager.MakeServerUseOptions();
             m_Launched = true;
             ScoreBannerUpdateVisible();
-            CheckRegistrationDuringRun(DuringRunReasonEnum.Startup);
             m_oRegistrationDuringRunTimer.Start();
         }
 

@@ -334,7 +334,7 @@ namespace Basketball_Scoreboard_Pro
 			KeyTeam1FoulsPlus1 = new KeyOption(Keys.T, "Team 1 Fouls +1", KeyGroup);
 			KeyTeam1FoulsMinus1 = new KeyOption(Keys.Y, "Team 1 Fouls -1", KeyGroup);
 			KeyTeam1TimeoutsPlus1 = new KeyOption(Keys.U, "Team 1 Timeouts +1", KeyGroup);
-			KeyTeam1TimeoutsMinus1 = new KeyOption(Keys.I, "Team 1 Timeouts +2", KeyGroup);
+			KeyTeam1TimeoutsMinus1 = new KeyOption(Keys.I, "Team 1 Timeouts -1", KeyGroup);
 			KeyTeam2ScorePlus1 = new KeyOption(Keys.A, "Team 2 Score +1", KeyGroup);
 			KeyTeam2ScorePlus2 = new KeyOption(Keys.S, "Team 2 Score +2", KeyGroup);
 			KeyTeam2ScorePlus3 = new KeyOption(Keys.D, "Team 2 Score +3", KeyGroup);
@@ -342,7 +342,7 @@ namespace Basketball_Scoreboard_Pro
 			KeyTeam2FoulsPlus1 = new KeyOption(Keys.G, "Team 2 Fouls +1", KeyGroup);
 			KeyTeam2FoulsMinus1 = new KeyOption(Keys.H, "Team 2 Fouls -1", KeyGroup);
 			KeyTeam2TimeoutsPlus1 = new KeyOption(Keys.J, "Team 2 Timeouts +1", KeyGroup);
-			KeyTeam2TimeoutsMinus1 = new KeyOption(Keys.K, "Team 2 Timeouts +2", KeyGroup);
+			KeyTeam2TimeoutsMinus1 = new KeyOption(Keys.K, "Team 2 Timeouts -1", KeyGroup);
 			KeyDebounce = new KeyDebounceOption();
 			// Period length defaults to 20 minutes. Timeouts default to 30 s and 1 min. The two
 			// shot clock lengths default to 35 s and 24 s, matching the two reset keys Z and X.

@@ -69,22 +69,17 @@ namespace Basketball_Scoreboard_Pro
         }
 
         /// <summary>
-        /// Shows the dialog without blocking. WhileOpen runs on each Apply; AfterClose runs once
-        /// the dialog is gone, however it was closed (DialogResult tells OK from the rest).
+        /// Shows the dialog without blocking, over the owner but not owned by it: the dialog
+        /// switches screens off, the owner among them, and stays open. WhileOpen runs on each
+        /// Apply; AfterClose runs once the dialog is gone, however it was closed (DialogResult
+        /// tells OK from the rest).
         /// </summary>
         internal void ShowAndExecute(FormWrapper owner, ExecuteDelegate WhileOpen, ExecuteDelegate AfterClose)
         {
             m_oApplyCallback = WhileOpen;
             m_oCloseCallback = AfterClose;
             CenterInOwner(owner);
-            if (owner != null && owner.Form != null)
-            {
-                Show(owner.Form);
-            }
-            else
-            {
-                Show();
-            }
+            Show();
         }
 
         internal void DoPostShowActions(ShowOptionsInfo TheShowOptionsInfo)

@@ -174,19 +174,33 @@ namespace GALRARIX.Scoreboard
         }
 
         /// <summary>
-        /// Under Mono on X without a window manager no window is activated when a dialog closes, so
-        /// the keyboard stays with no window and the screens' keys do nothing until a field is
-        /// clicked. The screen that had the keyboard last takes it back (its active field) once no
-        /// window of the program has it.
+        /// Under Mono on X without a window manager no window is activated or deactivated when a
+        /// dialog opens and closes. A modal dialog with no field to take the keyboard leaves it
+        /// with the screen, whose keys then still act: the dialog is given the keyboard. When a
+        /// dialog closes the keyboard stays with no window, and the screens' keys do nothing until
+        /// a field is clicked: the screen that had the keyboard last takes it back (its active
+        /// field) once no window of the program has it and no modal dialog is open. It is
+        /// deactivated and activated again on the way, as a window manager would do, so it forgets
+        /// the keys whose key-ups went to the dialog.
         /// </summary>
         private void Application_Idle(object sender, EventArgs e)
         {
+            Form TheModalDialog = null;
+
+            foreach (Form TheForm in Application.OpenForms)
+            {
+                if (TheForm.Modal && TheForm.Visible)
+                {
+                    TheModalDialog = TheForm;
+                }
+            }
             if (ContainsFocus)
             {
                 s_oLastWithKeyboard = this;
+                TheModalDialog?.Focus();
                 return;
             }
-            if (s_oLastWithKeyboard != this || !Visible)
+            if (s_oLastWithKeyboard != this || !Visible || TheModalDialog != null)
             {
                 return;
             }
@@ -197,7 +211,9 @@ namespace GALRARIX.Scoreboard
                     return;
                 }
             }
+            OnDeactivate(EventArgs.Empty);
             (ActiveControl ?? this).Focus();
+            OnActivated(EventArgs.Empty);
         }
 
         protected override void OnFormClosed(FormClosedEventArgs e)
