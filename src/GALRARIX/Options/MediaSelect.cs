@@ -13,7 +13,7 @@ namespace GALRARIX.Options
     /// DefaultButtonText is not empty.
     /// </summary>
     [Designer(typeof(GALRARIX.General.NonResizeableDesigner))]
-    internal class MediaSelect : SelfSizingSelect
+    internal class MediaSelect : FileSelect
     {
         public delegate void MediaChangedEventHandler(ref MediaSelect sender, string NewMedia);
         public event MediaChangedEventHandler MediaChanged;
@@ -21,46 +21,27 @@ namespace GALRARIX.Options
         public delegate void DefaultClickedEventHandler(ref MediaSelect sender);
         public event DefaultClickedEventHandler DefaultClicked;
 
-        private readonly Label lblMedia;
         private readonly TextBox txtFileName;
-        private readonly Button btnChange;
-        private readonly Button btnClear;
         private readonly Button btnDefault;
         private readonly ToolTip ttFileName;
 
-        private string m_sMedia;
         private long m_lFileNameWidth;
 
         public MediaSelect()
         {
-            m_sMedia = "";
             m_lFileNameWidth = 150;
 
-            lblMedia = new Label();
-            lblMedia.AutoSize = true;
             txtFileName = new TextBox();
             txtFileName.ReadOnly = true;
             txtFileName.TabStop = false;
-            btnChange = new Button();
-            btnChange.Text = "Change";
-            btnChange.UseVisualStyleBackColor = true;
-            btnClear = new Button();
-            btnClear.Text = "Clear";
-            btnClear.UseVisualStyleBackColor = true;
             btnDefault = new Button();
             btnDefault.Text = "";
             btnDefault.UseVisualStyleBackColor = true;
             ttFileName = new ToolTip();
-            Controls.Add(lblMedia);
-            Controls.Add(txtFileName);
-            Controls.Add(btnChange);
-            Controls.Add(btnClear);
+            AddChildren(txtFileName);
             Controls.Add(btnDefault);
 
-            btnChange.Click += btnChange_Click;
-            btnClear.Click += btnClear_Click;
             btnDefault.Click += btnDefault_Click;
-            lblMedia.TextChanged += Child_SizeMayChange;
             btnChange.TextChanged += Child_SizeMayChange;
             btnClear.TextChanged += Child_SizeMayChange;
             btnDefault.TextChanged += Child_SizeMayChange;
@@ -74,20 +55,11 @@ namespace GALRARIX.Options
         {
             get
             {
-                return m_sMedia;
+                return FilePath;
             }
             set
             {
-                value = value ?? "";
-                if (value == m_sMedia)
-                {
-                    return;
-                }
-                m_sMedia = value;
-                txtFileName.Text = Path.GetFileName(m_sMedia);
-                ttFileName.SetToolTip(txtFileName, m_sMedia);
-                MediaSelect TheSender = this;
-                MediaChanged?.Invoke(ref TheSender, value);
+                FilePath = value;
             }
         }
 
@@ -95,11 +67,11 @@ namespace GALRARIX.Options
         {
             get
             {
-                return lblMedia.Text;
+                return lblFile.Text;
             }
             set
             {
-                lblMedia.Text = value;
+                lblFile.Text = value;
             }
         }
 
@@ -116,30 +88,6 @@ namespace GALRARIX.Options
             }
         }
 
-        public string ChangeButtonText
-        {
-            get
-            {
-                return btnChange.Text;
-            }
-            set
-            {
-                btnChange.Text = value;
-            }
-        }
-
-        public string ClearButtonText
-        {
-            get
-            {
-                return btnClear.Text;
-            }
-            set
-            {
-                btnClear.Text = value;
-            }
-        }
-
         public string DefaultButtonText
         {
             get
@@ -152,10 +100,7 @@ namespace GALRARIX.Options
             }
         }
 
-        /// <summary>
-        /// The filter of the file dialog that Change opens.
-        /// </summary>
-        protected virtual string FileFilter
+        protected override string FileFilter
         {
             get
             {
@@ -165,25 +110,18 @@ namespace GALRARIX.Options
 
         #endregion
 
+        /// <summary>
+        /// Shows the file's name (its whole path as the tooltip) and raises MediaChanged.
+        /// </summary>
+        protected override void OnFilePathChanged()
+        {
+            txtFileName.Text = Path.GetFileName(FilePath);
+            ttFileName.SetToolTip(txtFileName, FilePath);
+            MediaSelect TheSender = this;
+            MediaChanged?.Invoke(ref TheSender, FilePath);
+        }
+
         #region Event handlers
-
-        private void btnChange_Click(object sender, EventArgs e)
-        {
-            using (OpenFileDialog TheDialog = new OpenFileDialog())
-            {
-                TheDialog.Filter = FileFilter;
-                TheDialog.FileName = m_sMedia;
-                if (TheDialog.ShowDialog(this) == DialogResult.OK)
-                {
-                    Media = TheDialog.FileName;
-                }
-            }
-        }
-
-        private void btnClear_Click(object sender, EventArgs e)
-        {
-            Media = "";
-        }
 
         private void btnDefault_Click(object sender, EventArgs e)
         {
@@ -205,11 +143,11 @@ namespace GALRARIX.Options
         /// </summary>
         protected override void UpdateLayout()
         {
-            bool ShowLabel = lblMedia.Text.Length > 0;
-            int TheTop = ShowLabel ? lblMedia.PreferredHeight + 3 : 0;
+            bool ShowLabel = lblFile.Text.Length > 0;
+            int TheTop = ShowLabel ? lblFile.PreferredHeight + 3 : 0;
             int TheHeight = btnChange.PreferredSize.Height;
-            lblMedia.Location = new Point(0, 0);
-            lblMedia.Visible = ShowLabel;
+            lblFile.Location = new Point(0, 0);
+            lblFile.Visible = ShowLabel;
             txtFileName.Location = new Point(0, TheTop + Math.Max(0, (TheHeight - txtFileName.Height) / 2));
             txtFileName.Width = (int)m_lFileNameWidth;
             int TheLeft = (int)m_lFileNameWidth;
@@ -224,7 +162,7 @@ namespace GALRARIX.Options
                 TheButton.SetBounds(TheLeft + 3, TheTop, TheWidth, TheHeight);
                 TheLeft = TheButton.Right;
             }
-            m_oCurrentSize = new Size(Math.Max(TheLeft, ShowLabel ? lblMedia.PreferredWidth : 0), TheTop + Math.Max(TheHeight, txtFileName.Height));
+            m_oCurrentSize = new Size(Math.Max(TheLeft, ShowLabel ? lblFile.PreferredWidth : 0), TheTop + Math.Max(TheHeight, txtFileName.Height));
             Size = m_oCurrentSize;
         }
 

@@ -12,45 +12,25 @@ namespace GALRARIX.Options
     /// file is read into memory, so it is never kept locked.
     /// </summary>
     [Designer(typeof(GALRARIX.General.NonResizeableDesigner))]
-    internal class PictureSelect : SelfSizingSelect
+    internal class PictureSelect : FileSelect
     {
         public delegate void PictureChangedEventHandler(ref PictureSelect sender, string NewPicture);
         public event PictureChangedEventHandler PictureChanged;
 
         private const int BUTTON_WIDTH = 60;
 
-        private readonly Label lblPicture;
         private readonly PictureBox picPicture;
-        private readonly Button btnChange;
-        private readonly Button btnClear;
 
-        private string m_sPicture;
         private Size m_oPictureSize;
 
         public PictureSelect()
         {
-            m_sPicture = "";
             m_oPictureSize = new Size(75, 75);
 
-            lblPicture = new Label();
-            lblPicture.AutoSize = true;
             picPicture = new PictureBox();
             picPicture.BorderStyle = BorderStyle.FixedSingle;
             picPicture.SizeMode = PictureBoxSizeMode.Zoom;
-            btnChange = new Button();
-            btnChange.Text = "Change";
-            btnChange.UseVisualStyleBackColor = true;
-            btnClear = new Button();
-            btnClear.Text = "Clear";
-            btnClear.UseVisualStyleBackColor = true;
-            Controls.Add(lblPicture);
-            Controls.Add(picPicture);
-            Controls.Add(btnChange);
-            Controls.Add(btnClear);
-
-            btnChange.Click += btnChange_Click;
-            btnClear.Click += btnClear_Click;
-            lblPicture.TextChanged += lblPicture_TextChanged;
+            AddChildren(picPicture);
 
             UpdateLayout();
         }
@@ -61,19 +41,11 @@ namespace GALRARIX.Options
         {
             get
             {
-                return m_sPicture;
+                return FilePath;
             }
             set
             {
-                value = value ?? "";
-                if (value == m_sPicture)
-                {
-                    return;
-                }
-                m_sPicture = value;
-                ShowPicture();
-                PictureSelect TheSender = this;
-                PictureChanged?.Invoke(ref TheSender, value);
+                FilePath = value;
             }
         }
 
@@ -81,11 +53,11 @@ namespace GALRARIX.Options
         {
             get
             {
-                return lblPicture.Text;
+                return lblFile.Text;
             }
             set
             {
-                lblPicture.Text = value;
+                lblFile.Text = value;
             }
         }
 
@@ -105,31 +77,25 @@ namespace GALRARIX.Options
             }
         }
 
-        public string ChangeButtonText
+        protected override string FileFilter
         {
             get
             {
-                return btnChange.Text;
-            }
-            set
-            {
-                btnChange.Text = value;
-            }
-        }
-
-        public string ClearButtonText
-        {
-            get
-            {
-                return btnClear.Text;
-            }
-            set
-            {
-                btnClear.Text = value;
+                return "Pictures (*.png;*.jpg;*.jpeg;*.gif;*.bmp)|*.png;*.jpg;*.jpeg;*.gif;*.bmp|All files (*.*)|*.*";
             }
         }
 
         #endregion
+
+        /// <summary>
+        /// Shows the new picture and raises PictureChanged.
+        /// </summary>
+        protected override void OnFilePathChanged()
+        {
+            ShowPicture();
+            PictureSelect TheSender = this;
+            PictureChanged?.Invoke(ref TheSender, FilePath);
+        }
 
         /// <summary>
         /// A missing or unreadable file shows an empty thumbnail.
@@ -139,13 +105,13 @@ namespace GALRARIX.Options
             Image TheOldImage = picPicture.Image;
             picPicture.Image = null;
             TheOldImage?.Dispose();
-            if (m_sPicture.Length == 0)
+            if (FilePath.Length == 0)
             {
                 return;
             }
             try
             {
-                using (MemoryStream TheStream = new MemoryStream(File.ReadAllBytes(m_sPicture)))
+                using (MemoryStream TheStream = new MemoryStream(File.ReadAllBytes(FilePath)))
                 using (Image TheImage = Image.FromStream(TheStream))
                 {
                     picPicture.Image = new Bitmap(TheImage);
@@ -155,29 +121,6 @@ namespace GALRARIX.Options
             {
                 picPicture.Image = null;
             }
-        }
-
-        private void btnChange_Click(object sender, EventArgs e)
-        {
-            using (OpenFileDialog TheDialog = new OpenFileDialog())
-            {
-                TheDialog.Filter = "Pictures (*.png;*.jpg;*.jpeg;*.gif;*.bmp)|*.png;*.jpg;*.jpeg;*.gif;*.bmp|All files (*.*)|*.*";
-                TheDialog.FileName = m_sPicture;
-                if (TheDialog.ShowDialog(this) == DialogResult.OK)
-                {
-                    Picture = TheDialog.FileName;
-                }
-            }
-        }
-
-        private void btnClear_Click(object sender, EventArgs e)
-        {
-            Picture = "";
-        }
-
-        private void lblPicture_TextChanged(object sender, EventArgs e)
-        {
-            UpdateLayout();
         }
 
         protected override void Dispose(bool disposing)
@@ -198,15 +141,15 @@ namespace GALRARIX.Options
         /// </summary>
         protected override void UpdateLayout()
         {
-            bool ShowLabel = lblPicture.Text.Length > 0;
-            int TheTop = ShowLabel ? lblPicture.PreferredHeight + 3 : 0;
+            bool ShowLabel = lblFile.Text.Length > 0;
+            int TheTop = ShowLabel ? lblFile.PreferredHeight + 3 : 0;
             int TheButtonHeight = btnChange.PreferredSize.Height;
-            lblPicture.Location = new Point(0, 0);
-            lblPicture.Visible = ShowLabel;
+            lblFile.Location = new Point(0, 0);
+            lblFile.Visible = ShowLabel;
             picPicture.SetBounds(0, TheTop, m_oPictureSize.Width, m_oPictureSize.Height);
             btnChange.SetBounds(m_oPictureSize.Width + 3, TheTop, BUTTON_WIDTH, TheButtonHeight);
             btnClear.SetBounds(m_oPictureSize.Width + 3, TheTop + TheButtonHeight + 3, BUTTON_WIDTH, TheButtonHeight);
-            int TheWidth = Math.Max(btnChange.Right, ShowLabel ? lblPicture.PreferredWidth : 0);
+            int TheWidth = Math.Max(btnChange.Right, ShowLabel ? lblFile.PreferredWidth : 0);
             int TheHeight = TheTop + Math.Max(m_oPictureSize.Height, 2 * TheButtonHeight + 3);
             m_oCurrentSize = new Size(TheWidth, TheHeight);
             Size = m_oCurrentSize;
