@@ -1,4 +1,3 @@
-using System;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -7,8 +6,6 @@ namespace Basketball_Scoreboard_Pro
 {
     internal partial class PlayerStatisticsEdit
     {
-        private static readonly bool m_IsMono = Type.GetType("Mono.Runtime") != null;
-
         /// <summary>
         /// Mono's grid never raises CellParsing: it parses the typed number itself, raises
         /// CellValidating with it and then stores it. On Mono the change is therefore made here,
@@ -17,7 +14,7 @@ namespace Basketball_Scoreboard_Pro
         /// </summary>
         private void ParseOnMono(DataGridViewCellValidatingEventArgs e)
         {
-            if (!m_IsMono || e.Cancel || e.RowIndex < 0 || e.ColumnIndex < 0 || !dgvRoster.IsCurrentCellInEditMode)
+            if (!GALRARIX.Common.CommonFunctions.m_IsMono || e.Cancel || e.RowIndex < 0 || e.ColumnIndex < 0 || !dgvRoster.IsCurrentCellInEditMode)
             {
                 return;
             }
@@ -53,7 +50,7 @@ namespace Basketball_Scoreboard_Pro
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
-            if (m_IsMono)
+            if (GALRARIX.Common.CommonFunctions.m_IsMono)
             {
                 dgvRoster.DataError += dgvRoster_DataErrorOnMono;
             }

@@ -15,7 +15,7 @@ namespace Basketball_Scoreboard_Pro
             m_sProgramName = m_oScoreboard.ProgramName;
             // Mono lays a LinkLabel's links out as if its text stood at the top left; there the
             // no-players message shows with its link.
-            if (Type.GetType("Mono.Runtime") != null)
+            if (GALRARIX.Common.CommonFunctions.m_IsMono)
             {
                 lblNoPlayers.TextAlign = System.Drawing.ContentAlignment.TopLeft;
             }

@@ -17,6 +17,11 @@ namespace GALRARIX.Common
     internal static class CommonFunctions
     {
         /// <summary>
+        /// True when the program runs on Mono.
+        /// </summary>
+        internal static readonly bool m_IsMono = Type.GetType("Mono.Runtime") != null;
+
+        /// <summary>
         /// Sets PropertyName to Value on TheControl and every descendant that is a TheType.
         /// </summary>
         public static void SetProperty(ref Control TheControl, ref Type TheType, ref string PropertyName, ref object Value, ref Collection Exclusions)

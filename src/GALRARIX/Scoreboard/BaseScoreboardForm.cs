@@ -23,7 +23,6 @@ namespace GALRARIX.Scoreboard
         private Rectangle m_oBoundsBeforeFullScreen;
         private bool m_WasMaximizedBeforeFullScreen;
         private static BaseScoreboardForm s_oLastWithKeyboard;
-        private static readonly bool s_IsMono = Type.GetType("Mono.Runtime") != null;
 
         /// <summary>
         /// True while the scoreboard closes this window itself, so the window does not ask to
@@ -161,7 +160,7 @@ namespace GALRARIX.Scoreboard
         protected override void OnHandleCreated(EventArgs e)
         {
             base.OnHandleCreated(e);
-            if (s_IsMono)
+            if (GALRARIX.Common.CommonFunctions.m_IsMono)
             {
                 Application.Idle += Application_Idle;
             }
