@@ -29,7 +29,7 @@ namespace GALRARIX.Common
 
         private static WindowStateOption ReadWindowState(string ProgramName, string WindowName, bool IsStretchForm)
         {
-            using (RegistryKey TheKey = Registry.CurrentUser.OpenSubKey("Software\\VB and VBA Program Settings\\" + ProgramName + "\\" + WindowName))
+            using (RegistryKey TheKey = Registry.CurrentUser.OpenSubKey(GALRARIX.Options.OptionStore.SAVE_SETTING_KEY_PATH + "\\" + ProgramName + "\\" + WindowName))
             {
                 if (TheKey == null)
                 {

@@ -19,6 +19,12 @@ namespace GALRARIX.Options
     internal class OptionStore
     {
         /// <summary>
+        /// The key under HKCU in which Visual Basic's SaveSetting keeps each program's settings, a
+        /// subkey a program.
+        /// </summary>
+        internal const string SAVE_SETTING_KEY_PATH = "Software\\VB and VBA Program Settings";
+
+        /// <summary>
         /// Each kind of setting has names of its own: a colour and a text may share a name.
         /// </summary>
         private enum KindEnum
@@ -85,7 +91,7 @@ namespace GALRARIX.Options
         /// </summary>
         public void LoadFromRegistry(string ProgramName)
         {
-            using (RegistryKey TheProgramKey = Registry.CurrentUser.OpenSubKey("Software\\VB and VBA Program Settings\\" + ProgramName))
+            using (RegistryKey TheProgramKey = Registry.CurrentUser.OpenSubKey(SAVE_SETTING_KEY_PATH + "\\" + ProgramName))
             {
                 if (TheProgramKey == null)
                 {
