@@ -1,5 +1,6 @@
 using GALRARIX.LED;
 using GALRARIX.NumberComponents;
+using GALRARIX.ScoreboardComponentsGeneric;
 using GALRARIX.StringComponents;
 using GALRARIX.TimeComponents;
 using System.Windows.Forms;
@@ -81,6 +82,18 @@ namespace Basketball_Scoreboard_Pro
         internal static NumberHandler CreateNumberHandler(LEDNumber TheLED, IStringSource TheSource, INumberController TheController)
         {
             NumberHandler TheHandler = new NumberHandler(NumberHandler.ChangeEntryModeEnum.SingleDigit);
+            TheHandler.AddLEDNumber(ref TheLED);
+            TheHandler.Source = TheSource;
+            TheHandler.Controller = TheController;
+            return TheHandler;
+        }
+
+        /// <summary>
+        /// Digits, as many as the field has, then Enter set the text; the clear key clears it.
+        /// </summary>
+        internal static StringHandler CreateStringHandler(LEDNumber TheLED, IStringSource TheSource, SingleValueGeneric<string>.ExternalController TheController)
+        {
+            StringHandler TheHandler = new StringHandler();
             TheHandler.AddLEDNumber(ref TheLED);
             TheHandler.Source = TheSource;
             TheHandler.Controller = TheController;

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
-using GALRARIX.LED;
 using GALRARIX.NumberComponents;
 using GALRARIX.OptionsModularUI;
 using GALRARIX.ScoreboardComponentsGeneric;
-using GALRARIX.StringComponents;
 using GALRARIX.TimeComponents;
 
 namespace Basketball_Scoreboard_Pro
@@ -45,11 +43,7 @@ namespace Basketball_Scoreboard_Pro
             m_oRightTolHandler = UIHelper.CreateNumberHandler(lednRightTol, m_oScoreboard.Team2TolFormatted, m_oScoreboard.Team2TolController);
             m_oPeriodHandler = UIHelper.CreateNumberHandler(lednPeriod, m_oScoreboard.PeriodFormatted, m_oScoreboard.PeriodController);
             m_oPlayerFoulsHandler = UIHelper.CreateNumberHandler(lednPlayerFouls, m_oScoreboard.PlayerFoulsFormatted, m_oScoreboard.PlayerFoulsController);
-            m_oPlayerNumberHandler = new StringHandler();
-            LEDNumber oPlayerNumber = lednPlayerNumber;
-            m_oPlayerNumberHandler.AddLEDNumber(ref oPlayerNumber);
-            m_oPlayerNumberHandler.Source = m_oScoreboard.PlayerNumberFormatted;
-            m_oPlayerNumberHandler.Controller = m_oScoreboard.PlayerNumberController;
+            m_oPlayerNumberHandler = UIHelper.CreateStringHandler(lednPlayerNumber, m_oScoreboard.PlayerNumberFormatted, m_oScoreboard.PlayerNumberController);
             m_oGamePossessionHandler = new GALRARIX.PossessionComponents.PossessionHandler();
             m_oGamePossessionHandler.Source = m_oScoreboard.GamePossession;
 
