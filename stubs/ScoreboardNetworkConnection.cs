@@ -9,22 +9,14 @@ namespace GALRARIX.NetworkScoreboardComponents
             Remote = 1
         }
 
-        private RoleEnum m_lRole;
-
         /// <summary>
-        /// A connection made to the main scoreboard at an address: this computer is then a remote.
-        /// Nothing is connected.
+        /// Connected nowhere, this computer is always the main scoreboard.
         /// </summary>
-        public ScoreboardNetworkConnection(string Address)
-        {
-            m_lRole = RoleEnum.Remote;
-        }
-
         public RoleEnum Role
         {
             get
             {
-                return m_lRole;
+                return RoleEnum.Main;
             }
         }
     }

@@ -1,11 +1,10 @@
-using System;
 using System.Windows.Forms;
 using GALRARIX.OptionsModular;
 
 namespace NoticeLog
 {
     /// <summary>
-    /// Lists a NoticeLogger's notices and the new ones as they come.
+    /// Lists a NoticeLogger's notices.
     /// </summary>
     internal class LogDisplay : UserControl
     {
@@ -19,7 +18,6 @@ namespace NoticeLog
             lstNotices.IntegralHeight = false;
             lstNotices.HorizontalScrollbar = true;
             Controls.Add(lstNotices);
-            Disposed += LogDisplay_Disposed;
         }
 
         public NoticeLogger NoticeLogger
@@ -30,10 +28,6 @@ namespace NoticeLog
             }
             set
             {
-                if (m_oNoticeLogger != null)
-                {
-                    m_oNoticeLogger.NoticeAdded -= NoticeLogger_NoticeAdded;
-                }
                 m_oNoticeLogger = value;
                 lstNotices.Items.Clear();
                 if (m_oNoticeLogger != null)
@@ -42,21 +36,10 @@ namespace NoticeLog
                     {
                         lstNotices.Items.Add(TheNotice);
                     }
-                    m_oNoticeLogger.NoticeAdded += NoticeLogger_NoticeAdded;
                 }
             }
         }
 
         public NoticeLoggerOption Options { get; set; }
-
-        private void NoticeLogger_NoticeAdded(NoticeLogger sender, string Notice)
-        {
-            lstNotices.Items.Add(Notice);
-        }
-
-        private void LogDisplay_Disposed(object sender, EventArgs e)
-        {
-            NoticeLogger = null;
-        }
     }
 }

@@ -1,18 +1,14 @@
-using System;
 using System.Collections.Generic;
 using GALRARIX.OptionsModular;
 
 namespace NoticeLog
 {
     /// <summary>
-    /// Collects notices (problems the scoreboard's parts meet while running) with their time, for
-    /// the Options window to show.
+    /// Holds notices (problems the scoreboard's parts meet while running) with their time, for the
+    /// Options window to show.
     /// </summary>
     public class NoticeLogger
     {
-        public delegate void NoticeAddedEventHandler(NoticeLogger sender, string Notice);
-        public event NoticeAddedEventHandler NoticeAdded;
-
         private readonly List<string> m_oNotices = new List<string>();
 
         internal NoticeLoggerOption Options { get; set; }
@@ -26,14 +22,6 @@ namespace NoticeLog
             {
                 return m_oNotices.AsReadOnly();
             }
-        }
-
-        public void AddNotice(string Message)
-        {
-            string TheNotice = DateTime.Now.ToString("G") + "  " + Message;
-
-            m_oNotices.Add(TheNotice);
-            NoticeAdded?.Invoke(this, TheNotice);
         }
     }
 }

@@ -28,11 +28,5 @@ namespace GALRARIX.Scoreboard
                 return m_oItemsInOrder;
             }
         }
-
-        public IScoreboardItem GetItem(string Name)
-        {
-            m_oItems.TryGetValue(Name, out IScoreboardItem output);
-            return output;
-        }
     }
 }
