@@ -5,8 +5,8 @@ using Newtonsoft.Json.Linq;
 namespace GALRARIX.NetworkScoreboardComponents
 {
     /// <summary>
-    /// The link to other scoreboard computers (the link itself is a stand-in in stubs/). This half
-    /// holds the conversion of payloads that came over the wire.
+    /// The link to other scoreboard computers. This part holds the conversion of payloads that came
+    /// over the wire.
     /// </summary>
     internal partial class ScoreboardNetworkConnection
     {
