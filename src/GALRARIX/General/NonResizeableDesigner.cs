@@ -1,21 +1,10 @@
-using System.Windows.Forms.Design;
-
 namespace GALRARIX.General
 {
     /// <summary>
-    /// Hides every sizing handle in the designer, because the control sizes itself from its layout
-    /// panel.
+    /// Hides every sizing handle in the designer, as ConnectionOptions.NonResizeableDesigner does,
+    /// for a control that sizes itself from its layout.
     /// </summary>
-    internal class NonResizeableDesigner : ControlDesigner
+    internal class NonResizeableDesigner : GALRARIX.NetworkCommon.ConnectionOptions.NonResizeableDesigner
     {
-        public override SelectionRules SelectionRules
-        {
-            get
-            {
-                SelectionRules ResizeableRules = default;
-                ResizeableRules |= SelectionRules.AllSizeable;
-                return (SelectionRules)(base.SelectionRules & (SelectionRules)(~(int)ResizeableRules));
-            }
-        }
     }
 }

@@ -9,7 +9,7 @@ using static Microsoft.VisualBasic.CompilerServices.ProjectData;
 
 namespace GALRARIX.NetworkCommon;
 
-	[Designer(typeof(GALRARIX.General.NonResizeableDesigner))]
+	[Designer(typeof(ConnectionOptions.NonResizeableDesigner))]
 	[DesignerGenerated()]
 	internal partial class ConnectionOptions : UserControl
 	{

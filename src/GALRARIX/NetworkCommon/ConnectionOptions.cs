@@ -245,6 +245,23 @@ internal partial class ConnectionOptions
 		m_RaiseEvents = true;
 	}
 
+	/// <summary>
+	/// Hides every sizing handle in the designer, because the control sizes itself from its layout
+	/// panel.
+	/// </summary>
+	internal class NonResizeableDesigner : ControlDesigner
+	{
+		public override SelectionRules SelectionRules
+		{
+			get
+			{
+				SelectionRules ResizeableRules = default;
+				ResizeableRules |= SelectionRules.AllSizeable;
+				return (SelectionRules)(base.SelectionRules & (SelectionRules)(~(int)ResizeableRules));
+			}
+		}
+	}
+
 	private void tlpMain_SizeChanged(object sender, EventArgs e)
 	{
 		UpdateSizeAndPosition();

@@ -14,7 +14,7 @@ namespace GALRARIX.NetworkScoreboard
 	/// design dropdown.
 	/// </summary>
 	[Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
-	[System.ComponentModel.Designer(typeof(GALRARIX.General.NonResizeableDesigner))]
+	[System.ComponentModel.Designer(typeof(NonResizeableDesigner))]
 	internal class ProfileScreenSelector : UserControl
 
 	{
