@@ -1,5 +1,10 @@
-// Named by ProfileScreenSelector.cs and ProfileScreenListCallbacks.cs; what they take from it now
-// stands under GALRARIX.General.
 namespace MDScoreboardSupport
 {
+    /// <summary>
+    /// Hides every sizing handle in the designer, as ConnectionOptions.NonResizeableDesigner does,
+    /// for a control that sizes itself.
+    /// </summary>
+    internal class NonResizeableDesigner : GALRARIX.NetworkCommon.ConnectionOptions.NonResizeableDesigner
+    {
+    }
 }
