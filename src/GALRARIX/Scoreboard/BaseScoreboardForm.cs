@@ -169,6 +169,10 @@ namespace GALRARIX.Scoreboard
         protected override void OnHandleDestroyed(EventArgs e)
         {
             Application.Idle -= Application_Idle;
+            if (s_oLastWithKeyboard == this)
+            {
+                s_oLastWithKeyboard = null;
+            }
             base.OnHandleDestroyed(e);
         }
 
@@ -177,10 +181,10 @@ namespace GALRARIX.Scoreboard
         /// dialog opens and closes. A modal dialog with no field to take the keyboard leaves it
         /// with the screen, whose keys then still act: the dialog is given the keyboard. When a
         /// dialog closes the keyboard stays with no window, and the screens' keys do nothing until
-        /// a field is clicked: the screen that had the keyboard last takes it back (its active
-        /// field) once no window of the program has it and no modal dialog is open. It is
-        /// deactivated and activated again on the way, as a window manager would do, so it forgets
-        /// the keys whose key-ups went to the dialog.
+        /// a field is clicked: the screen that had the keyboard last (or any screen, when that one
+        /// was closed) takes it back (its active field) once no window of the program has it and
+        /// no modal dialog is open. It is deactivated and activated again on the way, as a window
+        /// manager would do, so it forgets the keys whose key-ups went to the dialog.
         /// </summary>
         private void Application_Idle(object sender, EventArgs e)
         {
@@ -199,7 +203,7 @@ namespace GALRARIX.Scoreboard
                 TheModalDialog?.Focus();
                 return;
             }
-            if (s_oLastWithKeyboard != this || !Visible || TheModalDialog != null)
+            if (s_oLastWithKeyboard != this && s_oLastWithKeyboard != null || !Visible || TheModalDialog != null)
             {
                 return;
             }
