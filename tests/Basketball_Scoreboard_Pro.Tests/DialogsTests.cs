@@ -1,11 +1,8 @@
 using System;
-using System.Collections.Generic;
-using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using GALRARIX.Common;
 using GALRARIX.OptionsModular;
-using Microsoft.Win32;
 using Xunit;
 
 namespace Basketball_Scoreboard_Pro.Tests
@@ -13,34 +10,6 @@ namespace Basketball_Scoreboard_Pro.Tests
     public class DialogsTests
     {
         private const BindingFlags PRIVATE = BindingFlags.Instance | BindingFlags.NonPublic;
-
-        // Runs TheAction on the first visible open form that matches, once a modal loop shows it;
-        // a form that then stays open, or a message it raises, is closed so a fault fails the
-        // test instead of hanging it.
-        private static Timer WhenShown(Func<Form, bool> Matches, Action<Form> TheAction)
-        {
-            List<Form> TheFormsBefore = new List<Form>(Application.OpenForms.Cast<Form>());
-            bool Done = false;
-            Timer TheTimer = new Timer { Interval = 100 };
-            TheTimer.Tick += (sender, e) =>
-            {
-                foreach (Form TheForm in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (TheForm.Visible && !Done && Matches(TheForm))
-                    {
-                        Done = true;
-                        TheForm.BeginInvoke(new MethodInvoker(() => TheAction(TheForm)));
-                        return;
-                    }
-                    if (TheForm.Visible && Done && !TheFormsBefore.Contains(TheForm))
-                    {
-                        TheForm.Close();
-                    }
-                }
-            };
-            TheTimer.Start();
-            return TheTimer;
-        }
 
         private static Roster MakeRoster(NonSavedTeamPlayerStatistics TheStatistics, params bool[] OnCourt)
         {
@@ -74,7 +43,7 @@ namespace Basketball_Scoreboard_Pro.Tests
 
                 // Three on court for a limit of two: a message, and the dialog stays open.
                 bool Refused = false;
-                using (WhenShown(f => f != TheForm, f => { Refused = true; f.Close(); }))
+                using (TestProgram.WhenShown(f => f != TheForm, f => { Refused = true; f.Close(); }))
                 {
                     TheForm.btnOk.PerformClick();
                 }
@@ -120,35 +89,6 @@ namespace Basketball_Scoreboard_Pro.Tests
             }
         }
 
-        // A scoreboard with its options, clocks, numbers and teams made as its start-up makes
-        // them; its interactive options are kept under a test key.
-        private static void WithScoreboard(Action<BasketballScoreboardPro> TheTest)
-        {
-            string KeyPath = "Software\\Basketball_Scoreboard_Pro.Tests\\" + Guid.NewGuid().ToString("N");
-            try
-            {
-                BasketballScoreboardPro TheScoreboard = new BasketballScoreboardPro();
-                InteractiveOptions TheInteractiveOptions = new InteractiveOptions();
-                typeof(BasketballScoreboardPro).GetField("m_oScoreboardItems", PRIVATE).SetValue(TheScoreboard, new GALRARIX.Scoreboard.ScoreboardItemContainer());
-                typeof(BasketballScoreboardPro).GetField("m_oOptions", PRIVATE).SetValue(TheScoreboard, new ScoreboardOptions());
-                typeof(BasketballScoreboardPro).GetField("m_oInteractiveOptions", PRIVATE).SetValue(TheScoreboard, TheInteractiveOptions);
-                typeof(BasketballScoreboardPro).GetField("m_oInteractiveOptionsStorage", PRIVATE).SetValue(TheScoreboard, new OptionStorageRegistry.ParentKeyKeyPathOptions(Registry.CurrentUser, KeyPath, TheInteractiveOptions));
-                foreach (string TheMethod in new[] { "InitializeClocks", "InitializeNumbers", "InitializeTeams" })
-                {
-                    typeof(BasketballScoreboardPro).GetMethod(TheMethod, PRIVATE).Invoke(TheScoreboard, null);
-                }
-                foreach (string TheField in new[] { "_m_oCanSetMainClock", "_m_oCanSetShotClock", "_m_oPlayerFouledOut" })
-                {
-                    ((GALRARIX.ScoreboardComponentsGeneric.DependentSingleValueGeneric<bool>)typeof(BasketballScoreboardPro).GetField(TheField, PRIVATE).GetValue(TheScoreboard)).Update();
-                }
-                TheTest(TheScoreboard);
-            }
-            finally
-            {
-                Registry.CurrentUser.DeleteSubKeyTree(KeyPath, false);
-            }
-        }
-
         private static RosterPlayer AddPlayer(BasketballScoreboardPro TheScoreboard, string TheNumber, bool OnCourt = true)
         {
             RosterPlayer ThePlayer = new RosterPlayer();
@@ -168,7 +108,7 @@ namespace Basketball_Scoreboard_Pro.Tests
         [Fact]
         public void TeamFoulWithAChosenPlayerReachesTeamPlayerAndDisplay()
         {
-            WithScoreboard(TheScoreboard =>
+            TestProgram.Run(null, TheScoreboard =>
             {
                 TheScoreboard.Options.PlayerFoulsToFoulOut.Value = 2;
                 AddPlayer(TheScoreboard, "5");
@@ -176,7 +116,7 @@ namespace Basketball_Scoreboard_Pro.Tests
                 string TheMessage = null;
                 for (int i = 1; i <= 2; i++)
                 {
-                    using (WhenShown(f => f is frmChoosePlayer, f =>
+                    using (TestProgram.WhenShown(f => f is frmChoosePlayer, f =>
                     {
                         frmChoosePlayer TheDialog = (frmChoosePlayer)f;
                         TheMessage = TheDialog.lblMainMessage.Text;
@@ -200,7 +140,7 @@ namespace Basketball_Scoreboard_Pro.Tests
         [Fact]
         public void ChoosePlayerOffersRosterEntryOrAllPlayersWhenNoneIsListed()
         {
-            WithScoreboard(TheScoreboard =>
+            TestProgram.Run(null, TheScoreboard =>
             {
                 for (int i = 0; i < 2; i++)
                 {
@@ -235,7 +175,7 @@ namespace Basketball_Scoreboard_Pro.Tests
         [Fact]
         public void CorrectionScreenSetsValuesAndPlayerFouls()
         {
-            WithScoreboard(TheScoreboard =>
+            TestProgram.Run(null, TheScoreboard =>
             {
                 RosterPlayer ThePlayer = AddPlayer(TheScoreboard, "5");
                 TheScoreboard.Team2ScoreController.SetValue(42);
@@ -263,7 +203,7 @@ namespace Basketball_Scoreboard_Pro.Tests
                     TheGrid.BeginEdit(true);
                     TheGrid.EditingControl.Text = "2";
                     bool TeamChecked = true;
-                    using (WhenShown(f => f is frmChoosePlayer, f =>
+                    using (TestProgram.WhenShown(f => f is frmChoosePlayer, f =>
                     {
                         TeamChecked = ((frmChoosePlayer)f).chkTeam.Checked;
                         ((frmChoosePlayer)f).btnOK.PerformClick();
@@ -282,7 +222,7 @@ namespace Basketball_Scoreboard_Pro.Tests
         [Fact]
         public void PlayerFoulsThatAreNotANumberGetTheGridsMessage()
         {
-            WithScoreboard(TheScoreboard =>
+            TestProgram.Run(null, TheScoreboard =>
             {
                 RosterPlayer ThePlayer = AddPlayer(TheScoreboard, "5");
                 using (frmCorrection TheForm = new frmCorrection())
@@ -295,7 +235,7 @@ namespace Basketball_Scoreboard_Pro.Tests
                     TheGrid.BeginEdit(true);
                     TheGrid.EditingControl.Text = "x";
                     bool TheMessageShown = false;
-                    using (WhenShown(f => f != TheForm, f => { TheMessageShown = true; f.Close(); }))
+                    using (TestProgram.WhenShown(f => f != TheForm, f => { TheMessageShown = true; f.Close(); }))
                     {
                         typeof(DataGridView).GetMethod("ProcessDialogKey", PRIVATE).Invoke(TheGrid, new object[] { Keys.Enter });
                     }
@@ -311,7 +251,7 @@ namespace Basketball_Scoreboard_Pro.Tests
         [Fact]
         public void PlayerFoulsScreenShowsAndSetsTheDisplayedPlayer()
         {
-            WithScoreboard(TheScoreboard =>
+            TestProgram.Run(null, TheScoreboard =>
             {
                 TheScoreboard.PlayerNumberController.SetValue("12");
                 TheScoreboard.PlayerFoulsController.SetValue(3);

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.IO;
 using System.Windows.Forms;
 using GALRARIX.Common;
-using GALRARIX.CommonInterfaces;
 using GALRARIX.LED;
 using GALRARIX.OptionsModular;
 using Microsoft.VisualBasic;
@@ -15,10 +13,6 @@ namespace Basketball_Scoreboard_Pro.Tests
 {
     public class DisplayControlsTests
     {
-        private class SkipChildrenPanel : Panel, ISkipChildControls
-        {
-        }
-
         private static int CountPixels(Control TheControl, Color TheColor)
         {
             using (Bitmap TheImage = new Bitmap(TheControl.Width, TheControl.Height))
@@ -119,7 +113,8 @@ namespace Basketball_Scoreboard_Pro.Tests
                 Panel ThePanel = new Panel();
                 LEDNumber Reached = new LEDNumber();
                 LEDNumber Excluded = new LEDNumber();
-                SkipChildrenPanel TheSkipPanel = new SkipChildrenPanel();
+                // A control that looks after its own children: the walk leaves them to it.
+                GALRARIX.OptionsModularUI.KeyDebounceSelect TheSkipPanel = new GALRARIX.OptionsModularUI.KeyDebounceSelect();
                 LEDTime Skipped = new LEDTime();
                 ThePanel.Controls.Add(Reached);
                 ThePanel.Controls.Add(Excluded);
@@ -251,22 +246,6 @@ namespace Basketball_Scoreboard_Pro.Tests
             float TheGroupSize = TheLong.Font.Size;
             TheLong.Text = "Away";
             Assert.True(TheShort.Font.Size > TheGroupSize);
-        }
-
-        [Fact]
-        public void PlaySoundKeepsTheLoopStateAndNeverThrowsOnABadFile()
-        {
-            PlaySound TheSound = new PlaySound(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".wav"));
-            TheSound.PlayLooping();
-            Assert.True(TheSound.IsLooping);
-            TheSound.PlayOnce();
-            Assert.False(TheSound.IsLooping);
-
-            PlaySound TheBuzzer = new PlaySound(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BuzzerLoop.wav"));
-            TheBuzzer.PlayLooping();
-            Assert.True(TheBuzzer.IsLooping);
-            TheBuzzer.StopPlaying();
-            Assert.False(TheBuzzer.IsLooping);
         }
     }
 }

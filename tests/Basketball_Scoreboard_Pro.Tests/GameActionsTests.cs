@@ -1,10 +1,8 @@
 using System;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using GALRARIX.OptionsModular;
-using Microsoft.Win32;
 using Xunit;
 
 namespace Basketball_Scoreboard_Pro.Tests
@@ -15,7 +13,6 @@ namespace Basketball_Scoreboard_Pro.Tests
     /// </summary>
     public class GameActionsTests
     {
-        private const string PROGRAM_KEY_PATH = "Software\\VB and VBA Program Settings\\Basketball Scoreboard Pro v3";
         private const BindingFlags PRIVATE = BindingFlags.Instance | BindingFlags.NonPublic;
 
         private sealed class Screens
@@ -26,74 +23,18 @@ namespace Basketball_Scoreboard_Pro.Tests
             public frmShotClockPortrait ShotClock;
         }
 
-        // Starts the program as Main does (no intro, no questions at close, first run done), then
-        // runs the steps one per tick of the message loop; a step that answers false is run again
-        // on the next tick. The program is closed after the last step, or after ten seconds.
+        // Starts the program as Main does with the options SetOptions sets, and runs the steps one
+        // per tick of the message loop on its three default screens (TestProgram.RunSteps).
         private static void RunProgram(Action<ScoreboardOptions> SetOptions, params Func<Screens, bool>[] Steps)
         {
-            Registry.CurrentUser.DeleteSubKeyTree(PROGRAM_KEY_PATH, false);
-            ScoreboardOptions TheOptions = new ScoreboardOptions();
-            TheOptions.ShowIntroScreenAtStartup.Value = false;
-            TheOptions.ConfirmCloseScoreboard.Value = false;
-            SetOptions(TheOptions);
-            new OptionStorageRegistry.ParentKeyKeyPathOptions(Registry.CurrentUser, PROGRAM_KEY_PATH + "\\Options", TheOptions).Save();
-            InteractiveOptions TheInteractiveOptions = new InteractiveOptions();
-            TheInteractiveOptions.FirstRunCompleted.Value = true;
-            new OptionStorageRegistry.ParentKeyKeyPathOptions(Registry.CurrentUser, PROGRAM_KEY_PATH + "\\InteractiveOptions", TheInteractiveOptions).Save();
-            int TheStep = 0;
-            int TheTicks = 0;
-            bool Busy = false;
-            ExceptionDispatchInfo TheFault = null;
-            Timer TheTimer = new Timer { Interval = 100 };
-            TheTimer.Tick += (sender, e) =>
+            Func<BasketballScoreboardPro, Screens> Find = TheScoreboard => new Screens
             {
-                frmControlScreen TheControl = Application.OpenForms.OfType<frmControlScreen>().SingleOrDefault();
-                if (Busy || TheControl == null)
-                {
-                    return;
-                }
-                Busy = true;
-                try
-                {
-                    if (TheStep < Steps.Length && ++TheTicks < 100)
-                    {
-                        Screens TheScreens = new Screens
-                        {
-                            Scoreboard = (BasketballScoreboardPro)typeof(frmControlScreen).GetField("_m_oScoreboard", PRIVATE).GetValue(TheControl),
-                            Control = TheControl,
-                            Display = Application.OpenForms.OfType<frmDisplayScreenWithPlayerFouls>().Single(),
-                            ShotClock = Application.OpenForms.OfType<frmShotClockPortrait>().Single()
-                        };
-                        if (Steps[TheStep](TheScreens))
-                        {
-                            TheStep++;
-                        }
-                        return;
-                    }
-                }
-                catch (Exception TheException)
-                {
-                    TheFault = ExceptionDispatchInfo.Capture(TheException);
-                }
-                finally
-                {
-                    Busy = false;
-                }
-                TheTimer.Stop();
-                TheControl.Close();
+                Scoreboard = TheScoreboard,
+                Control = Application.OpenForms.OfType<frmControlScreen>().Single(),
+                Display = Application.OpenForms.OfType<frmDisplayScreenWithPlayerFouls>().Single(),
+                ShotClock = Application.OpenForms.OfType<frmShotClockPortrait>().Single()
             };
-            TheTimer.Start();
-            try
-            {
-                GALRARIX.Scoreboard.BaseScoreboard.MainCore<BasketballScoreboardPro>();
-            }
-            finally
-            {
-                TheTimer.Dispose();
-                Registry.CurrentUser.DeleteSubKeyTree(PROGRAM_KEY_PATH, false);
-            }
-            TheFault?.Throw();
-            Assert.Equal(Steps.Length, TheStep);
+            TestProgram.RunSteps((TheOptions, TheInteractiveOptions) => SetOptions(TheOptions), Steps.Select(TheStep => (Func<BasketballScoreboardPro, bool>)(S => TheStep(Find(S)))).ToArray());
         }
 
         // A key as a screen receives it: key down, then key up unless it is held.
@@ -149,12 +90,17 @@ namespace Basketball_Scoreboard_Pro.Tests
 
         /// <summary>
         /// A timeout shows its countdown on the main clock; at 0 the clock it interrupted, here the
-        /// time of day, comes back.
+        /// time of day, comes back. The horn's sound file is missing: it plays nothing and stops
+        /// nothing.
         /// </summary>
         [Fact]
         public void ATimeoutEndsWithTheMainClockItInterrupted()
         {
-            RunProgram(o => o.TimeTimeout1.Value = TimeSpan.FromSeconds(1),
+            RunProgram(o =>
+                {
+                    o.TimeTimeout1.Value = TimeSpan.FromSeconds(1);
+                    o.SoundEndOfTimeout.Value = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".wav");
+                },
                 s =>
                 {
                     Press(s.Control, Keys.M);
@@ -241,18 +187,10 @@ namespace Basketball_Scoreboard_Pro.Tests
                 },
                 s =>
                 {
-                    Timer TheCloser = new Timer { Interval = 300 };
-                    TheCloser.Tick += (sender, e) =>
+                    using (TestProgram.WhenShown(f => !(f is GALRARIX.Scoreboard.BaseScoreboardForm), f => f.Close()))
                     {
-                        foreach (Form TheForm in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !(f is GALRARIX.Scoreboard.BaseScoreboardForm)).ToList())
-                        {
-                            TheCloser.Stop();
-                            TheForm.Close();
-                        }
-                    };
-                    TheCloser.Start();
-                    Press(s.Control, Keys.L);
-                    TheCloser.Dispose();
+                        Press(s.Control, Keys.L);
+                    }
                     return true;
                 },
                 s => s.Control.ContainsFocus,

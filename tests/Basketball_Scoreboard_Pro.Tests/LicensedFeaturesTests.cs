@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Concurrent;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
-using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -23,66 +21,9 @@ namespace Basketball_Scoreboard_Pro.Tests
     /// refuses everything, so each feature's test begins behind the check: it calls the program's
     /// own code that the options would call once the licence allowed the feature.
     /// </summary>
-    public class LicensedFeaturesTests : IDisposable
+    public class LicensedFeaturesTests
     {
-        private const string ProgramKeyPath = "Software\\VB and VBA Program Settings\\Basketball Scoreboard Pro v3";
         private const BindingFlags PRIVATE = BindingFlags.Instance | BindingFlags.NonPublic;
-
-        public LicensedFeaturesTests()
-        {
-            Registry.CurrentUser.DeleteSubKeyTree(ProgramKeyPath, false);
-        }
-
-        public void Dispose()
-        {
-            Registry.CurrentUser.DeleteSubKeyTree(ProgramKeyPath, false);
-        }
-
-        /// <summary>
-        /// Starts the program as Main does, with the intro and the first-run set-up behind it and
-        /// the options SetOptions gives; runs TheTest on its message loop once the screens show,
-        /// then closes it (unless the test did).
-        /// </summary>
-        private static void RunProgram(Action<ScoreboardOptions> SetOptions, Action<BasketballScoreboardPro> TheTest)
-        {
-            ScoreboardOptions TheOptions = new ScoreboardOptions();
-            TheOptions.ShowIntroScreenAtStartup.Value = false;
-            TheOptions.ConfirmCloseScoreboard.Value = false;
-            SetOptions?.Invoke(TheOptions);
-            new OptionStorageRegistry.ParentKeyKeyPathOptions(Registry.CurrentUser, ProgramKeyPath + "\\Options", TheOptions).Save();
-            InteractiveOptions TheInteractiveOptions = new InteractiveOptions();
-            TheInteractiveOptions.FirstRunCompleted.Value = true;
-            new OptionStorageRegistry.ParentKeyKeyPathOptions(Registry.CurrentUser, ProgramKeyPath + "\\InteractiveOptions", TheInteractiveOptions).Save();
-            Exception TheFault = null;
-            System.Windows.Forms.Timer TheTimer = new System.Windows.Forms.Timer { Interval = 300 };
-            TheTimer.Tick += (sender, e) =>
-            {
-                TheTimer.Stop();
-                BasketballScoreboardPro TheScoreboard = (BasketballScoreboardPro)typeof(frmControlScreen).GetField("_m_oScoreboard", PRIVATE).GetValue(Application.OpenForms.OfType<frmControlScreen>().Single());
-                try
-                {
-                    TheTest(TheScoreboard);
-                }
-                catch (Exception ex)
-                {
-                    TheFault = ex;
-                }
-                typeof(GALRARIX.Scoreboard.BaseScoreboard).GetMethod("DoCloseScoreboardProcess", PRIVATE).Invoke(TheScoreboard, null);
-            };
-            TheTimer.Start();
-            try
-            {
-                GALRARIX.Scoreboard.BaseScoreboard.MainCore<BasketballScoreboardPro>();
-            }
-            finally
-            {
-                TheTimer.Dispose();
-            }
-            if (TheFault != null)
-            {
-                ExceptionDispatchInfo.Capture(TheFault).Throw();
-            }
-        }
 
         private static T Field<T>(BasketballScoreboardPro TheScoreboard, string Name)
         {
@@ -95,17 +36,6 @@ namespace Basketball_Scoreboard_Pro.Tests
         private static void SaveAndApplyOptions(BasketballScoreboardPro TheScoreboard)
         {
             typeof(BasketballScoreboardPro).GetMethod("SaveAndApplyOptions", PRIVATE).Invoke(TheScoreboard, null);
-        }
-
-        private static bool PumpUntil(Func<bool> Done, int Milliseconds = 10000)
-        {
-            Stopwatch Waited = Stopwatch.StartNew();
-            while (!Done() && Waited.ElapsedMilliseconds < Milliseconds)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            return Done();
         }
 
         private static void PressKey(Form TheForm, Keys TheKey)
@@ -121,10 +51,7 @@ namespace Basketball_Scoreboard_Pro.Tests
         private static HttpRemoteServer StartWebRemote(BasketballScoreboardPro TheScoreboard)
         {
             HttpRemoteServerManager TheManager = TheScoreboard.WebRemoteServerManager;
-            TcpListener Probe = new TcpListener(IPAddress.Loopback, 0);
-            Probe.Start();
-            TheManager.Options.PortAutoPreferred.Value = ((IPEndPoint)Probe.LocalEndpoint).Port;
-            Probe.Stop();
+            TheManager.Options.PortAutoPreferred.Value = TestProgram.FreePort();
             TheManager.Server.Address = IPAddress.Loopback;
             TheManager.Options.Running.Value = true;
             TheManager.MakeServerUseOptions();
@@ -144,14 +71,14 @@ namespace Basketball_Scoreboard_Pro.Tests
                 HttpStatusCode TheCode = WebRemoteTests.Send(Server, Path, Body, null, out TheBody);
                 return TheCode + " " + TheBody;
             });
-            Assert.True(PumpUntil(() => TheRequest.IsCompleted));
+            Assert.True(TestProgram.PumpUntil(() => TheRequest.IsCompleted));
             return TheRequest.Result;
         }
 
         [Fact]
         public void WithNothingRegisteredScreensShowCreatedByAndLicensedFeaturesAreSwitchedOffAndStayOff()
         {
-            RunProgram(null, TheScoreboard =>
+            TestProgram.Run(null, TheScoreboard =>
             {
                 Form[] TheScreens = Application.OpenForms.OfType<GALRARIX.Scoreboard.BaseScoreboardForm>().Where(f => f.Visible).ToArray();
                 Assert.Equal(3, TheScreens.Length);
@@ -165,21 +92,23 @@ namespace Basketball_Scoreboard_Pro.Tests
                 frmOptions TheForm = Application.OpenForms.OfType<frmOptions>().Single();
                 TheForm.chkVideosEnabled.Checked = true;
                 TheForm.chkShowScoreBanner.Checked = true;
+                Assert.False(TheForm.chkVideosEnabled.Checked);
+                Assert.False(TheForm.vpsVideoPlayer.Enabled);
                 TheForm.btnOk.PerformClick();
                 Assert.False(TheScoreboard.Options.VideosEnabled.Value);
                 Assert.False(TheScoreboard.Options.ShowScoreBanner.Value);
-            });
 
-            ScoreboardOptions TheSaved = new ScoreboardOptions();
-            new OptionStorageRegistry.ParentKeyKeyPathOptions(Registry.CurrentUser, ProgramKeyPath + "\\Options", TheSaved).Load();
-            Assert.False(TheSaved.VideosEnabled.Value);
-            Assert.False(TheSaved.ShowScoreBanner.Value);
+                ScoreboardOptions TheSaved = new ScoreboardOptions();
+                new OptionStorageRegistry.ParentKeyKeyPathOptions(Registry.CurrentUser, TestProgram.KEY_PATH + "\\Options", TheSaved).Load();
+                Assert.False(TheSaved.VideosEnabled.Value);
+                Assert.False(TheSaved.ShowScoreBanner.Value);
+            });
         }
 
         [Fact]
         public void WebRemoteCommandsAndEndpointsRunTheScoreboardUntilTheTrialNoticeShows()
         {
-            RunProgram(null, S =>
+            TestProgram.Run(null, S =>
             {
                 HttpRemoteServer Server = StartWebRemote(S);
                 Func<string> TimeoutType = () => S.TimeoutType.Data.ToString();
@@ -261,33 +190,48 @@ namespace Basketball_Scoreboard_Pro.Tests
             TcpListener Receiver = new TcpListener(IPAddress.Loopback, 0);
             Receiver.Start();
             ConcurrentQueue<string> Records = new ConcurrentQueue<string>();
+            ManualResetEventSlim Dropped = new ManualResetEventSlim();
             Task.Run(() =>
             {
-                using (TcpClient TheClient = Receiver.AcceptTcpClient())
-                using (StreamReader TheReader = new StreamReader(TheClient.GetStream()))
+                // The receiver drops the first connection after its first record.
+                for (int TheConnection = 0; TheConnection < 2; TheConnection++)
                 {
-                    string TheLine;
-                    while ((TheLine = TheReader.ReadLine()) != null)
+                    using (TcpClient TheClient = Receiver.AcceptTcpClient())
+                    using (StreamReader TheReader = new StreamReader(TheClient.GetStream()))
                     {
-                        Records.Enqueue(TheLine);
+                        string TheLine;
+                        while ((TheLine = TheReader.ReadLine()) != null)
+                        {
+                            Records.Enqueue(TheLine);
+                            if (TheConnection == 0)
+                            {
+                                break;
+                            }
+                        }
                     }
+                    Dropped.Set();
                 }
             });
             try
             {
-                RunProgram(null, S =>
+                TestProgram.Run(null, S =>
                 {
                     S.Options.DataOutput.SportzcastServerAddress.Value = "127.0.0.1";
                     S.Options.DataOutput.SportzcastServerPort.Value = ((IPEndPoint)Receiver.LocalEndpoint).Port;
                     S.Options.DataOutput.DataOutputEnabled.Value = true;
                     SaveAndApplyOptions(S);
-                    Assert.True(PumpUntil(() => Records.Count > 0));
+                    Assert.True(TestProgram.PumpUntil(() => Records.Count > 0));
 
+                    // The lost connection is noticed, and the next change connects again.
+                    Assert.True(TestProgram.PumpUntil(() => Dropped.IsSet));
+                    TestProgram.PumpFor(500);
                     S.Team1ScoreController.ChangeValue(12);
-                    Assert.True(PumpUntil(() => Records.Any(r => r.Substring(11, 3) == " 12")));
+                    Assert.True(TestProgram.PumpUntil(() => Records.Any(r => r.Substring(11, 3) == " 12")));
                     S.PeriodTimeController.SetTime(new TimeSpan(0, 5, 31));
-                    Assert.True(PumpUntil(() => Records.Any(r => r.Substring(2, 4) == " 531")));
+                    Assert.True(TestProgram.PumpUntil(() => Records.Any(r => r.Substring(2, 4) == " 531")));
                     Assert.All(Records, r => Assert.Equal("03", r.Substring(0, 2)));
+                    // Each record leaves with its time stamp.
+                    Assert.All(Records, r => Assert.Matches("^[0-9A-F]{12}$", r.Substring(138, 12)));
                 });
             }
             finally
@@ -299,7 +243,7 @@ namespace Basketball_Scoreboard_Pro.Tests
         [Fact]
         public void ScoreBannerFollowsTheGameTakesTheKeysAndAsksBeforeClosing()
         {
-            RunProgram(O => O.ConfirmCloseScoreboard.Value = true, S =>
+            TestProgram.Run((O, I) => O.ConfirmCloseScoreboard.Value = true, S =>
             {
                 GALRARIX.ScoreBanner.ScoreBannerScreen TheBanner = Field<GALRARIX.ScoreBanner.ScoreBannerScreen>(S, "_m_oScoreBannerScreen");
                 Func<string, object> Shown = Name => typeof(GALRARIX.ScoreBanner.ScoreBannerScreen).GetField(Name, PRIVATE).GetValue(TheBanner);
@@ -320,22 +264,15 @@ namespace Basketball_Scoreboard_Pro.Tests
                 // scoreboard then closes from the message loop).
                 foreach (bool Answer in new[] { false, true })
                 {
-                    System.Windows.Forms.Timer TheAnswerer = new System.Windows.Forms.Timer { Interval = 200 };
                     bool Asked = false;
-                    TheAnswerer.Tick += (sender, e) =>
+                    using (TestProgram.WhenShown(f => f.Text == S.ProgramName, f =>
                     {
-                        Form TheBox = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Text == S.ProgramName);
-                        if (TheBox == null)
-                        {
-                            return;
-                        }
-                        TheAnswerer.Stop();
                         Asked = true;
-                        TheBox.DialogResult = Answer ? DialogResult.Yes : DialogResult.No;
-                    };
-                    TheAnswerer.Start();
-                    TheBanner.Form.Close();
-                    TheAnswerer.Dispose();
+                        f.DialogResult = Answer ? DialogResult.Yes : DialogResult.No;
+                    }))
+                    {
+                        TheBanner.Form.Close();
+                    }
                     Assert.True(Asked);
                     Assert.Equal(!Answer, TheBanner.Form.Visible);
                 }
@@ -345,7 +282,7 @@ namespace Basketball_Scoreboard_Pro.Tests
         [Fact]
         public void VideosPlayOnTheDisplayScreenFromButtonKeyAndWebRemoteAndEndOrGiveWayToTheScoreboard()
         {
-            RunProgram(O =>
+            TestProgram.Run((O, I) =>
             {
                 VideoPlayerOptionVideoQueue TheQueue = new VideoPlayerOptionVideoQueue();
                 TheQueue.Name.Value = "Intro";
@@ -373,9 +310,13 @@ namespace Basketball_Scoreboard_Pro.Tests
 
                 PressKey(TheDisplay, Keys.F7);
                 Assert.True(ShowsVideo());
-                Assert.True(PumpUntil(() => !ShowsVideo()));
+                Assert.True(TestProgram.PumpUntil(() => !ShowsVideo()));
 
                 HttpRemoteServer Server = StartWebRemote(S);
+                // The page lists the queues; the command takes a queue by its place in the list.
+                Assert.Contains("id=\"video-queues\">[\"Intro\"]</script>", Send(Server, "/", null));
+                Assert.Equal("BadRequest Invalid Value.", Send(Server, "/command/video-player", "{\"Action\":\"Trigger\",\"Value\":\"1\"}"));
+                Assert.False(ShowsVideo());
                 Assert.Equal("NoContent ", Send(Server, "/command/video-player", "{\"Action\":\"Trigger\",\"Value\":\"0\"}"));
                 Assert.True(ShowsVideo());
                 Assert.Equal("NoContent ", Send(Server, "/command/show-scoreboard", "{\"Action\":\"Execute\"}"));
@@ -387,7 +328,7 @@ namespace Basketball_Scoreboard_Pro.Tests
         [Fact]
         public void TheGameIsSavedOnATimerAndAtCloseAndResumesAtTheNextStartWithTheTimeoutEnded()
         {
-            RunProgram(null, S =>
+            TestProgram.RunTwice(null, S =>
             {
                 S.Team1ScoreController.SetValue(12);
                 S.PeriodController.SetValue(2);
@@ -396,13 +337,11 @@ namespace Basketball_Scoreboard_Pro.Tests
                 S.Team1FoulsController.ApplyAction(true, false, TeamAndPlayerExternalController.TeamActionEnum.Set, 4, null);
                 S.GamePossessionToggleTeam2();
                 S.Timeout1Toggle();
-                Assert.True(PumpUntil(() => Equals(Registry.CurrentUser.OpenSubKey(ProgramKeyPath + "\\State\\Team1Score")?.GetValue("Value"), 12L), 3000));
+                Assert.True(TestProgram.PumpUntil(() => Equals(Registry.CurrentUser.OpenSubKey(TestProgram.KEY_PATH + "\\State\\Team1Score")?.GetValue("Value"), 12L), 3000));
 
                 // Changed just before the close: only the close saves it.
                 S.Team2ScoreController.SetValue(9);
-            });
-
-            RunProgram(null, S =>
+            }, S =>
             {
                 Assert.Equal("12 9 2 5:31 1 4 4 Team2", string.Join(" ", S.Team1ScoreFormatted.Data, S.Team2ScoreFormatted.Data, S.PeriodFormatted.Data, S.PeriodTimeFormatted.Data.Trim(), S.ShotClockTimeFormatted.Data, S.Team1FoulsFormatted.Data, S.GamePossession.Data));
                 Assert.Equal(BasketballScoreboardPro.TimeoutTypeEnum.None, S.TimeoutType.Data);

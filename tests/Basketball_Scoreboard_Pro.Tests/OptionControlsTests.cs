@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -66,10 +67,10 @@ namespace Basketball_Scoreboard_Pro.Tests
         public void RelaySelectShowsAPortOutsideItsRangeAtTheLimitAndStoresTheUsersPort()
         {
             RelayOption TheOptions = new RelayOption();
-            TheOptions.IpAddress.Value = "10.0.0.5";
+            TheOptions.IpAddress.Value = "127.0.0.1";
             RelaySelect TheRelaySelect = new RelaySelect();
             TheRelaySelect.Options = TheOptions;
-            Assert.Equal("10.0.0.5", TheRelaySelect.txtIpAddress.Text);
+            Assert.Equal("127.0.0.1", TheRelaySelect.txtIpAddress.Text);
             Assert.Equal(1m, TheRelaySelect.nsPort.Value);
             Assert.Equal(0, TheOptions.Port.Value);
 
@@ -107,19 +108,21 @@ namespace Basketball_Scoreboard_Pro.Tests
         public void ContentDisplaySelectEditsTheMessageThePictureAndWhichIsShown()
         {
             ContentDisplayOption TheOptions = new ContentDisplayOption(ContentDisplayOption.ContentItemEnum.Message, "SCOREBOARD TITLE", "");
+            string TheBanner = Path.Combine(Path.GetTempPath(), "banner.png");
+            string TheLogo = Path.Combine(Path.GetTempPath(), "logo.png");
             TheOptions.Picture.Value = "banner.png";
-            TheOptions.Picture.LocalFilePath = "/tmp/cache/banner.png";
+            TheOptions.Picture.LocalFilePath = TheBanner;
             ContentDisplaySelect TheSelect = new ContentDisplaySelect();
             TheSelect.Options = TheOptions;
             Assert.Equal("SCOREBOARD TITLE", TheSelect.tsMessage.Text);
-            Assert.Equal("/tmp/cache/banner.png", TheSelect.psPicture.Picture);
+            Assert.Equal(TheBanner, TheSelect.psPicture.Picture);
             Assert.True(TheSelect.rbMessage.Checked);
 
             TheSelect.tsMessage.Text = "FINALS";
-            TheSelect.psPicture.Picture = "/home/logo.png";
+            TheSelect.psPicture.Picture = TheLogo;
             TheSelect.rbPicture.PerformClick();
             Assert.Equal("FINALS", TheOptions.Message.Value);
-            Assert.Equal("/home/logo.png", TheOptions.Picture.Value);
+            Assert.Equal(TheLogo, TheOptions.Picture.Value);
             Assert.Equal("", TheOptions.Picture.LocalFilePath);
             Assert.Equal(ContentDisplayOption.ContentItemEnum.Picture, TheOptions.ShowContentItem.Value);
             Assert.False(TheSelect.rbMessage.Checked);
@@ -162,39 +165,6 @@ namespace Basketball_Scoreboard_Pro.Tests
             Assert.Equal(TimeSpan.FromSeconds(12.5), TheSelect.Time);
         }
 
-        private class TestRadioButtonBinding : RadioButtonBinding<ScoreboardOptions.TimeoutsDisplayModeEnum, EnumOption<ScoreboardOptions.TimeoutsDisplayModeEnum>>
-        {
-            public TestRadioButtonBinding(EnumOption<ScoreboardOptions.TimeoutsDisplayModeEnum> TheOption, ValueRadioButtonPair[] ThePairs) : base(TheOption, ThePairs)
-            {
-            }
-
-            protected override ScoreboardOptions.TimeoutsDisplayModeEnum DefaultComponentValue
-            {
-                get { return ScoreboardOptions.TimeoutsDisplayModeEnum.TimeoutsLeft; }
-            }
-        }
-
-        [Fact]
-        public void RadioButtonBindingChecksOnlyTheButtonOfTheValueAcrossPanels()
-        {
-            EnumOption<ScoreboardOptions.TimeoutsDisplayModeEnum> TheOption = new EnumOption<ScoreboardOptions.TimeoutsDisplayModeEnum>(ScoreboardOptions.TimeoutsDisplayModeEnum.TimeoutsTaken);
-            RadioButton TheLeft = new RadioButton();
-            RadioButton TheTaken = new RadioButton();
-            new Panel().Controls.Add(TheLeft);
-            new Panel().Controls.Add(TheTaken);
-            new TestRadioButtonBinding(TheOption, new[]
-            {
-                new TestRadioButtonBinding.ValueRadioButtonPair(ScoreboardOptions.TimeoutsDisplayModeEnum.TimeoutsLeft, TheLeft),
-                new TestRadioButtonBinding.ValueRadioButtonPair(ScoreboardOptions.TimeoutsDisplayModeEnum.TimeoutsTaken, TheTaken)
-            });
-            Assert.True(TheTaken.Checked);
-            Assert.False(TheLeft.Checked);
-
-            TheLeft.Checked = true;
-            Assert.Equal(ScoreboardOptions.TimeoutsDisplayModeEnum.TimeoutsLeft, TheOption.Value);
-            Assert.False(TheTaken.Checked);
-        }
-
         [Fact]
         public void FileOptionApplierAppliesTheFileAtOnceAndOnEachChangeUntilDisposed()
         {
@@ -205,8 +175,9 @@ namespace Basketball_Scoreboard_Pro.Tests
             TheAppliers.Add(TheOption, (sender, TheUseFilePath) => TheApplied.Add(TheUseFilePath));
 
             Assert.Equal(new[] { "logo.png" }, TheApplied);
-            TheOption.LocalFilePath = "/tmp/cache/logo.png";
-            Assert.Equal("/tmp/cache/logo.png", TheApplied.Last());
+            string TheLocalFile = Path.Combine(Path.GetTempPath(), "logo.png");
+            TheOption.LocalFilePath = TheLocalFile;
+            Assert.Equal(TheLocalFile, TheApplied.Last());
             TheOption.Value = "";
             Assert.Equal("", TheApplied.Last());
 

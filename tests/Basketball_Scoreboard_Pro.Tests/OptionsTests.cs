@@ -23,7 +23,7 @@ namespace Basketball_Scoreboard_Pro.Tests
                 Saved.Team2.Name.Value = "VISITORS";
                 Saved.FontTeam1.Value = new Font("Arial", 20f, FontStyle.Italic);
                 RosterPlayer Player = new RosterPlayer();
-                Player.PlayerName.Value = "Ann";
+                Player.PlayerName.Value = "Player 1";
                 Saved.Team1.Roster.Players.Add(Player);
                 new OptionStorageRegistry.ParentKeyKeyPathOptions(Registry.CurrentUser, KeyPath, Saved).Save();
 
@@ -38,7 +38,7 @@ namespace Basketball_Scoreboard_Pro.Tests
                 Assert.Equal(20f, Loaded.FontTeam1.Value.Size);
                 Assert.Equal(FontStyle.Italic, Loaded.FontTeam1.Value.Style);
                 Assert.Equal(Player.Id.Value, Assert.Single(Loaded.Team1.Roster.Players).Id.Value);
-                Assert.Equal("Ann", Loaded.Team1.Roster.Players[0].PlayerName.Value);
+                Assert.Equal("Player 1", Loaded.Team1.Roster.Players[0].PlayerName.Value);
                 Assert.Equal(Keys.P, Loaded.KeyPeriodClockStop.Value);
                 Assert.Equal("HOME", Loaded.Team1.Name.Value);
 

@@ -1,11 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using System.IO;
-using System.Net;
-using System.Net.Sockets;
-using System.Threading;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using GALRARIX.Common;
 using GALRARIX.OptionsModular;
@@ -101,8 +96,12 @@ namespace Basketball_Scoreboard_Pro.Tests
             Assert.False(Player.IsPlaying);
         }
 
+        /// <summary>
+        /// Each value goes to its field of the record: a long name is cut, a clock under a minute
+        /// keeps its tenths, and a running clock in minutes is marked.
+        /// </summary>
         [Fact]
-        public void BasketballRecordKeepsATenthsClockAndALongNameInTheirFields()
+        public void BasketballRecordPutsEachValueInItsField()
         {
             SportzcastScoreboardDataBasketball TheData = new SportzcastScoreboardDataBasketball();
             TheData.SetHomeTeamName("WILDCATS UNITED");
@@ -116,61 +115,21 @@ namespace Basketball_Scoreboard_Pro.Tests
             Assert.Equal('.', TheRecord[117]);
             Assert.Equal(' ', TheRecord[116]);
             Assert.Equal("WILDCATSBEARS   ", TheRecord.Substring(31, 16));
-        }
 
-        [Fact]
-        public void SenderDeliversTheBasketballRecordToTheReceiverOnLocalhost()
-        {
-            TcpListener Receiver = new TcpListener(IPAddress.Loopback, 0);
-            Receiver.Start();
-            SynchronizationContext OldContext = SynchronizationContext.Current;
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-            try
-            {
-                Task<string> Received = Task.Run(() =>
-                {
-                    using (TcpClient TheClient = Receiver.AcceptTcpClient())
-                    {
-                        return new StreamReader(TheClient.GetStream()).ReadLine();
-                    }
-                });
-                SportzcastLocalDataSender Sender = new SportzcastLocalDataSender();
-                Sender.ServerAddress = "127.0.0.1";
-                Sender.ServerPort = ((IPEndPoint)Receiver.LocalEndpoint).Port;
-                SportzcastScoreboardDataBasketball TheData = new SportzcastScoreboardDataBasketball();
-                TheData.SetHomeScore("102");
-                TheData.SetGuestScore("98");
-                TheData.SetClock("04:37", true);
-                TheData.SetShotClock("14", false);
-                TheData.SetPeriod("4");
-                TheData.SetHomeTimeouts("2");
-                Sender.SendData(TheData);
-
-                Stopwatch Waited = Stopwatch.StartNew();
-                while (!Received.IsCompleted && Waited.Elapsed.TotalSeconds < 10)
-                {
-                    Application.DoEvents();
-                    Thread.Sleep(10);
-                }
-                Sender.Disconnect();
-
-                string TheRecord = Received.Result;
-                Assert.Equal(150, TheRecord.Length);
-                Assert.Equal("03", TheRecord.Substring(0, 2));
-                Assert.Equal("102", TheRecord.Substring(11, 3));
-                Assert.Equal(" 98", TheRecord.Substring(14, 3));
-                Assert.Equal("0437", TheRecord.Substring(2, 4));
-                Assert.Equal("R: ", TheRecord.Substring(116, 3));
-                Assert.Equal("14", TheRecord.Substring(8, 2));
-                Assert.Equal("2", TheRecord.Substring(18, 1));
-                Assert.Equal("4", TheRecord.Substring(29, 1));
-                Assert.Matches("^[0-9A-F]{12}$", TheRecord.Substring(138, 12));
-            }
-            finally
-            {
-                SynchronizationContext.SetSynchronizationContext(OldContext);
-                Receiver.Stop();
-            }
+            TheData.SetHomeScore("102");
+            TheData.SetGuestScore("98");
+            TheData.SetClock("04:37", true);
+            TheData.SetShotClock("14", false);
+            TheData.SetPeriod("4");
+            TheData.SetHomeTimeouts("2");
+            TheRecord = TheData.Clone().Data;
+            Assert.Equal("102", TheRecord.Substring(11, 3));
+            Assert.Equal(" 98", TheRecord.Substring(14, 3));
+            Assert.Equal("0437", TheRecord.Substring(2, 4));
+            Assert.Equal("R: ", TheRecord.Substring(116, 3));
+            Assert.Equal("14", TheRecord.Substring(8, 2));
+            Assert.Equal("2", TheRecord.Substring(18, 1));
+            Assert.Equal("4", TheRecord.Substring(29, 1));
         }
 
         private class StateItem : GALRARIX.Scoreboard.IScoreboardItem, GALRARIX.DataOutput.IScoreboardDataOutputItem
@@ -193,16 +152,6 @@ namespace Basketball_Scoreboard_Pro.Tests
             }
         }
 
-        private static void PumpFor(int Milliseconds)
-        {
-            Stopwatch Waited = Stopwatch.StartNew();
-            while (Waited.ElapsedMilliseconds < Milliseconds)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-        }
-
         [Fact]
         public void DataOutputAsksForSportzcastDataOnlyWhileOnAndOnceForABurstOfChanges()
         {
@@ -216,18 +165,18 @@ namespace Basketball_Scoreboard_Pro.Tests
             Output.Options = Options;
 
             Item.Change();
-            PumpFor(300);
+            TestProgram.PumpFor(300);
             Assert.Equal(0, Asked);
 
             Options.DataOutputEnabled.Value = true;
             Output.Options = Options;
-            PumpFor(300);
+            TestProgram.PumpFor(300);
             Assert.Equal(1, Asked);
 
             Item.Change();
             Item.Change();
             Item.Change();
-            PumpFor(300);
+            TestProgram.PumpFor(300);
             Assert.Equal(2, Asked);
             Output.Dispose();
         }

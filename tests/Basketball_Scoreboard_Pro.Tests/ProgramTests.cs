@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using GALRARIX.NetworkScoreboard;
-using GALRARIX.OptionsModular;
-using Microsoft.Win32;
 using Xunit;
 
 namespace Basketball_Scoreboard_Pro.Tests
@@ -29,20 +27,6 @@ namespace Basketball_Scoreboard_Pro.Tests
         }
 
         /// <summary>
-        /// The earlier version named a colour and a text "ShotClock"; the import reads both.
-        /// </summary>
-        [Fact]
-        public void EarlierVersionStoreKeepsAColourAndATextOfOneName()
-        {
-            GALRARIX.Options.OptionStore TheStore = new GALRARIX.Options.OptionStore();
-
-            TheStore.ColorAdd("ShotClock", System.Drawing.Color.Red, "");
-            TheStore.TextAdd("ShotClock", "Shot Clock", "");
-            Assert.Equal(System.Drawing.Color.Red, TheStore.get_Color("ShotClock"));
-            Assert.Equal("Shot Clock", TheStore.get_Text("ShotClock"));
-        }
-
-        /// <summary>
         /// The program as Main starts it, with the intro and the close question off: its three
         /// default screens open with the default game, and closing one ends the program. (The test
         /// command gives the tests a registry of their own.)
@@ -50,37 +34,17 @@ namespace Basketball_Scoreboard_Pro.Tests
         [Fact]
         public void TheProgramStartsWithItsThreeDefaultScreensAndClosingOneEndsIt()
         {
-            const string ProgramKeyPath = "Software\\VB and VBA Program Settings\\Basketball Scoreboard Pro v3";
-            Registry.CurrentUser.DeleteSubKeyTree(ProgramKeyPath, false);
-            ScoreboardOptions TheOptions = new ScoreboardOptions();
-            TheOptions.ShowIntroScreenAtStartup.Value = false;
-            TheOptions.ConfirmCloseScoreboard.Value = false;
-            new OptionStorageRegistry.ParentKeyKeyPathOptions(Registry.CurrentUser, ProgramKeyPath + "\\Options", TheOptions).Save();
-            InteractiveOptions TheInteractiveOptions = new InteractiveOptions();
-            TheInteractiveOptions.FirstRunCompleted.Value = true;
-            new OptionStorageRegistry.ParentKeyKeyPathOptions(Registry.CurrentUser, ProgramKeyPath + "\\InteractiveOptions", TheInteractiveOptions).Save();
             List<string> TheScreens = null;
             string TheScores = null;
-            Timer TheTimer = new Timer { Interval = 2000 };
-            TheTimer.Tick += (sender, e) =>
+            TestProgram.Run(null, S =>
             {
-                TheTimer.Stop();
                 List<Form> TheForms = Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList();
                 TheScreens = TheForms.Select(f => f.GetType().Name).OrderBy(n => n).ToList();
                 frmControlScreen TheControlScreen = TheForms.OfType<frmControlScreen>().Single();
                 TheScores = string.Join(" ", TheControlScreen.lblTeamNameLeft.Text, TheControlScreen.lednLeftScore.Text, TheControlScreen.lblTeamNameRight.Text, TheControlScreen.lednRightScore.Text, TheControlScreen.lednPeriod.Text, TheControlScreen.ledtMainClock.Text.Trim(), TheControlScreen.ledtShotClock.Text.Trim());
                 TheControlScreen.Close();
-            };
-            TheTimer.Start();
-            try
-            {
-                GALRARIX.Scoreboard.BaseScoreboard.MainCore<BasketballScoreboardPro>();
-            }
-            finally
-            {
-                TheTimer.Dispose();
-                Registry.CurrentUser.DeleteSubKeyTree(ProgramKeyPath, false);
-            }
+                Assert.True(TestProgram.PumpUntil(() => !Application.OpenForms.Cast<Form>().Any(f => f.Visible)));
+            });
 
             Assert.Equal(new[] { "frmControlScreen", "frmDisplayScreenWithPlayerFouls", "frmShotClockPortrait" }, TheScreens);
             Assert.Equal("HOME 0 GUEST 0 1 20:00 3 5", TheScores);

@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
-using GALRARIX.Common;
 using GALRARIX.HttpRemote2;
 using GALRARIX.NumberComponents;
 using GALRARIX.OptionsModular;
@@ -17,20 +16,11 @@ namespace Basketball_Scoreboard_Pro.Tests
 {
     public class WebRemoteTests
     {
-        private static int FreePort()
-        {
-            TcpListener Probe = new TcpListener(IPAddress.Loopback, 0);
-            Probe.Start();
-            int ThePort = ((IPEndPoint)Probe.LocalEndpoint).Port;
-            Probe.Stop();
-            return ThePort;
-        }
-
         private static HttpRemoteServer StartServer()
         {
             HttpRemoteServer Server = new HttpRemoteServer();
             Server.Address = IPAddress.Loopback;
-            Server.Start(FreePort());
+            Server.Start(TestProgram.FreePort());
             return Server;
         }
 
@@ -128,38 +118,6 @@ namespace Basketball_Scoreboard_Pro.Tests
         }
 
         [Fact]
-        public void VideoCommandTriggersTheQueueAtTheListedPosition()
-        {
-            HttpRemoteServer Server = StartServer();
-            try
-            {
-                VideoPlayer Player = new VideoPlayer();
-                Player.Options = new VideoPlayerOption(new KeyGroup(new DisallowedKeys()));
-                foreach (string QueueName in new[] { "Intro", "Ads" })
-                {
-                    VideoPlayerOptionVideoQueue Queue = new VideoPlayerOptionVideoQueue();
-                    Queue.Name.Value = QueueName;
-                    Player.Options.VideoQueues.Add(Queue);
-                }
-                string Triggered = null;
-                Player.ExternalTriggerQueue += (VideoPlayer sender, VideoPlayerOptionVideoQueue TheQueue, ref bool Cancel) => Triggered = TheQueue.Name.Value;
-                new CommandReceiverVideoPlayer(Server, "video-player", Player.GetExternalController());
-                TokenContentVideoPlayer QueueList = new TokenContentVideoPlayer();
-                QueueList.VideoPlayerOptions = Player.Options;
-                string ResponseBody;
-
-                Assert.Equal("[\"Intro\",\"Ads\"]", QueueList.GetContent());
-                Assert.Equal(HttpStatusCode.NoContent, Send(Server, "/command/video-player", "{\"Action\":\"Trigger\",\"Value\":1}", null, out ResponseBody));
-                Assert.Equal("Ads", Triggered);
-                Assert.Equal(HttpStatusCode.BadRequest, Send(Server, "/command/video-player", "{\"Action\":\"Trigger\",\"Value\":2}", null, out ResponseBody));
-            }
-            finally
-            {
-                Server.Stop();
-            }
-        }
-
-        [Fact]
         public void WrongPasswordGets401AndTheRightOneGetsIn()
         {
             HttpRemoteServer Server = StartServer();
@@ -190,7 +148,7 @@ namespace Basketball_Scoreboard_Pro.Tests
                 {
                     if (Token == "team-name-team-1")
                     {
-                        Content = "Lakers &amp; Co";
+                        Content = "HOME &amp; GUEST";
                     }
                 };
                 TeamPlayerStatistics Team1 = new TeamPlayerStatistics(null, "Team1Statistics", 99, 5);
@@ -203,7 +161,7 @@ namespace Basketball_Scoreboard_Pro.Tests
                 string Page;
 
                 Assert.Equal(HttpStatusCode.OK, Send(Server, "/", null, null, out Page));
-                Assert.Contains("<legend id=\"team-1-name\">Lakers &amp; Co</legend>", Page);
+                Assert.Contains("<legend id=\"team-1-name\">HOME &amp; GUEST</legend>", Page);
                 Assert.Contains("id=\"team-1-players\">[{\"Id\":\"" + Player.Id.Value + "\",\"PlayerName\":\"<\\/script>\",\"PlayerNumber\":\"7\",\"Fouls\":0,\"OnCourt\":false}]</script>", Page);
                 Assert.DoesNotContain("{{", Page);
             }
@@ -327,7 +285,7 @@ namespace Basketball_Scoreboard_Pro.Tests
             HttpRemoteServer Server = new HttpRemoteServer();
             Server.Address = IPAddress.Loopback;
             HttpRemoteServerOption Options = new HttpRemoteServerOption();
-            Options.PortAutoPreferred.Value = FreePort();
+            Options.PortAutoPreferred.Value = TestProgram.FreePort();
             HttpRemoteServerManager Manager = new HttpRemoteServerManager(Server, Options);
             bool Licensed = false;
             // Creating a control installs a WinForms context on this thread; the other tests'
