@@ -173,8 +173,11 @@ namespace Basketball_Scoreboard_Pro.Tests
 
         /// <summary>
         /// After the question a key asked closes, the screen has the keyboard again (Mono on X
-        /// without a window manager gives it to no window); Tab goes from field to field, and an
-        /// arrow on a clicked button is left for the keys (possession) instead of moving the focus.
+        /// without a window manager gives it to no window) and forgets the key whose key-up went
+        /// to the question, so the key asks again at its next press; a dialog with no field to
+        /// take the keyboard gets it from the screen all the same. Tab goes from field to field,
+        /// and an arrow on a clicked button is left for the keys (possession) instead of moving
+        /// the focus.
         /// </summary>
         [Fact]
         public void AfterADialogTheScreenHasTheKeyboardTabGoesToTheNextFieldAndArrowsPassButtons()
@@ -189,8 +192,31 @@ namespace Basketball_Scoreboard_Pro.Tests
                 {
                     using (TestProgram.WhenShown(f => !(f is GALRARIX.Scoreboard.BaseScoreboardForm), f => f.Close()))
                     {
+                        Press(s.Control, Keys.L, false);
+                    }
+                    return true;
+                },
+                s => s.Control.ContainsFocus,
+                s =>
+                {
+                    bool Asked = false;
+                    using (TestProgram.WhenShown(f => !(f is GALRARIX.Scoreboard.BaseScoreboardForm), f => { Asked = true; f.Close(); }))
+                    {
                         Press(s.Control, Keys.L);
                     }
+                    Assert.True(Asked);
+                    return true;
+                },
+                s => s.Control.ContainsFocus,
+                s =>
+                {
+                    bool ScreenHadKeyboard = true;
+                    int TheTicks = 0;
+                    using (TestProgram.WhenShown(f => f is frmChoosePlayer && (f.ContainsFocus || ++TheTicks > 10), f => { ScreenHadKeyboard = Application.OpenForms.OfType<GALRARIX.Scoreboard.BaseScoreboardForm>().Any(TheScreen => TheScreen.ContainsFocus); f.Close(); }))
+                    {
+                        Press(s.Control, Keys.T);
+                    }
+                    Assert.False(ScreenHadKeyboard);
                     return true;
                 },
                 s => s.Control.ContainsFocus,

@@ -75,34 +75,100 @@ namespace Basketball_Scoreboard_Pro.Tests
             return TheRequest.Result;
         }
 
+        /// <summary>
+        /// Saved as on, with the intro shown a while before the screens: the data output (to a
+        /// receiver here), the web remote (on a port of its own, asked all along), the score banner
+        /// and videos. None of them does anything before the start-up check switches them off.
+        /// </summary>
         [Fact]
         public void WithNothingRegisteredScreensShowCreatedByAndLicensedFeaturesAreSwitchedOffAndStayOff()
         {
-            TestProgram.Run(null, TheScoreboard =>
+            TcpListener Receiver = new TcpListener(IPAddress.Loopback, 0);
+            int WebRemotePort = TestProgram.FreePort();
+            int WebRemoteAnswers = 0;
+            bool Asking = true;
+            System.Windows.Forms.Timer TheIntroStarter = new System.Windows.Forms.Timer { Interval = 500 };
+            TheIntroStarter.Tick += (sender, e) =>
             {
-                Form[] TheScreens = Application.OpenForms.OfType<GALRARIX.Scoreboard.BaseScoreboardForm>().Where(f => f.Visible).ToArray();
-                Assert.Equal(3, TheScreens.Length);
-                Assert.All(TheScreens, f => Assert.Equal("www.norrirex.example", f.Controls.Find("lblCreatedBy", true)[0].Text));
-                // The start-up check switched off the two that are on by default.
-                Assert.False(TheScoreboard.Options.VideosEnabled.Value);
-                Assert.False(TheScoreboard.Options.ShowScoreBanner.Value);
-                Assert.False(Field<GALRARIX.ScoreBanner.ScoreBannerScreen>(TheScoreboard, "_m_oScoreBannerScreen").Form.Visible);
-
-                TheScoreboard.ShowOptions(new GALRARIX.Common.FormWrapper(null));
-                frmOptions TheForm = Application.OpenForms.OfType<frmOptions>().Single();
-                TheForm.chkVideosEnabled.Checked = true;
-                TheForm.chkShowScoreBanner.Checked = true;
-                Assert.False(TheForm.chkVideosEnabled.Checked);
-                Assert.False(TheForm.vpsVideoPlayer.Enabled);
-                TheForm.btnOk.PerformClick();
-                Assert.False(TheScoreboard.Options.VideosEnabled.Value);
-                Assert.False(TheScoreboard.Options.ShowScoreBanner.Value);
-
-                ScoreboardOptions TheSaved = new ScoreboardOptions();
-                new OptionStorageRegistry.ParentKeyKeyPathOptions(Registry.CurrentUser, TestProgram.KEY_PATH + "\\Options", TheSaved).Load();
-                Assert.False(TheSaved.VideosEnabled.Value);
-                Assert.False(TheSaved.ShowScoreBanner.Value);
+                TheIntroStarter.Stop();
+                Application.OpenForms.Cast<Form>().Single().Controls.OfType<Button>().Single(b => b.Text == "Start").PerformClick();
+            };
+            Receiver.Start();
+            Task TheAsker = Task.Run(() =>
+            {
+                while (Volatile.Read(ref Asking))
+                {
+                    try
+                    {
+                        using (TcpClient TheClient = new TcpClient("127.0.0.1", WebRemotePort))
+                        using (StreamWriter TheWriter = new StreamWriter(TheClient.GetStream()))
+                        {
+                            TheWriter.Write("GET / HTTP/1.0\r\nHost: 127.0.0.1\r\n\r\n");
+                            TheWriter.Flush();
+                            if ((new StreamReader(TheClient.GetStream()).ReadLine() ?? "").Contains(" 200 "))
+                            {
+                                Interlocked.Increment(ref WebRemoteAnswers);
+                            }
+                        }
+                    }
+                    catch (SocketException)
+                    {
+                    }
+                    catch (IOException)
+                    {
+                    }
+                    Thread.Sleep(2);
+                }
             });
+            TheIntroStarter.Start();
+            try
+            {
+                TestProgram.Run((O, I) =>
+                {
+                    O.ShowIntroScreenAtStartup.Value = true;
+                    O.DataOutput.DataOutputEnabled.Value = true;
+                    O.DataOutput.SportzcastServerAddress.Value = "127.0.0.1";
+                    O.DataOutput.SportzcastServerPort.Value = ((IPEndPoint)Receiver.LocalEndpoint).Port;
+                    I.WebRemoteOptions.Running.Value = true;
+                    I.WebRemoteOptions.PortAuto.Value = false;
+                    I.WebRemoteOptions.Port.Value = WebRemotePort;
+                }, TheScoreboard =>
+                {
+                    Form[] TheScreens = Application.OpenForms.OfType<GALRARIX.Scoreboard.BaseScoreboardForm>().Where(f => f.Visible).ToArray();
+                    Assert.Equal(3, TheScreens.Length);
+                    Assert.All(TheScreens, f => Assert.Equal("www.norrirex.example", f.Controls.Find("lblCreatedBy", true)[0].Text));
+                    Assert.False(Receiver.Pending());
+                    Assert.Equal(0, Volatile.Read(ref WebRemoteAnswers));
+                    Assert.False(Field<GALRARIX.ScoreBanner.ScoreBannerScreen>(TheScoreboard, "_m_oScoreBannerScreen").Form.IsHandleCreated);
+                    Assert.False(TheScoreboard.Options.DataOutput.DataOutputEnabled.Value);
+                    Assert.False(TheScoreboard.InteractiveOptions.WebRemoteOptions.Running.Value);
+                    Assert.False(TheScoreboard.Options.VideosEnabled.Value);
+                    Assert.False(TheScoreboard.Options.ShowScoreBanner.Value);
+
+                    TheScoreboard.ShowOptions(new GALRARIX.Common.FormWrapper(null));
+                    frmOptions TheForm = Application.OpenForms.OfType<frmOptions>().Single();
+                    TheForm.chkVideosEnabled.Checked = true;
+                    TheForm.chkShowScoreBanner.Checked = true;
+                    Assert.False(TheForm.chkVideosEnabled.Checked);
+                    Assert.False(TheForm.vpsVideoPlayer.Enabled);
+                    TheForm.btnOk.PerformClick();
+                    Assert.False(TheScoreboard.Options.VideosEnabled.Value);
+                    Assert.False(TheScoreboard.Options.ShowScoreBanner.Value);
+
+                    ScoreboardOptions TheSaved = new ScoreboardOptions();
+                    new OptionStorageRegistry.ParentKeyKeyPathOptions(Registry.CurrentUser, TestProgram.KEY_PATH + "\\Options", TheSaved).Load();
+                    Assert.False(TheSaved.DataOutput.DataOutputEnabled.Value);
+                    Assert.False(TheSaved.VideosEnabled.Value);
+                    Assert.False(TheSaved.ShowScoreBanner.Value);
+                });
+            }
+            finally
+            {
+                Volatile.Write(ref Asking, false);
+                TheAsker.Wait();
+                TheIntroStarter.Dispose();
+                Receiver.Stop();
+            }
         }
 
         [Fact]

@@ -79,6 +79,38 @@ namespace Basketball_Scoreboard_Pro.Tests
             });
         }
 
+        /// <summary>
+        /// The dialog opened from a screen switches that screen off and stays open; once it
+        /// closes, another screen has the keyboard for the next F2.
+        /// </summary>
+        [Fact]
+        public void SwitchingOffTheScreenTheDialogWasOpenedFromLeavesTheDialogOpen()
+        {
+            TestProgram.RunSteps(null,
+                TheScoreboard =>
+                {
+                    frmShotClockPortrait TheScreen = Application.OpenForms.OfType<frmShotClockPortrait>().Single();
+                    TheScreen.Focus();
+                    return TheScreen.ContainsFocus;
+                },
+                TheScoreboard =>
+                {
+                    frmShotClockPortrait TheScreen = Application.OpenForms.OfType<frmShotClockPortrait>().Single();
+                    TheScoreboard.ShowOptions(new FormWrapper(TheScreen));
+                    frmOptions TheForm = Application.OpenForms.OfType<frmOptions>().Single();
+                    Assert.Empty(TheScreen.OwnedForms);
+                    TheForm.tcTabs.SelectedTab = TheForm.tabScreenConfiguration;
+                    Application.DoEvents();
+                    AllControls(TheForm.pssScreens).OfType<CheckBox>().Single(c => c.Text == "Shot Clock Screen 1").Checked = false;
+                    TheForm.btnApply.PerformClick();
+                    Assert.True(TheScreen.IsDisposed);
+                    Assert.True(TheForm.Visible);
+                    TheForm.btnOk.PerformClick();
+                    return true;
+                },
+                TheScoreboard => Application.OpenForms.OfType<GALRARIX.Scoreboard.BaseScoreboardForm>().Any(TheScreen => TheScreen.ContainsFocus));
+        }
+
         [Fact]
         public void ResetAllKeysTakesADefaultKeyBackFromAVideoQueue()
         {
