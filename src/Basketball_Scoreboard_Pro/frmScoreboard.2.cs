@@ -935,7 +935,7 @@ namespace Basketball_Scoreboard_Pro {
 			My.MyProject.Forms.frmController.btnGameClock.Enabled = CanSwitchGameClock();
 			My.MyProject.Forms.frmController.btnShotClockStartStop.Enabled = CanStartStopShotClock();
 			My.MyProject.Forms.frmController.btnShotClockReset.Enabled = CanResetShotClock();
-			My.MyProject.Forms.frmController.btnShotClock2Reset.Enabled = CanResetPeriodClock();
+			My.MyProject.Forms.frmController.btnShotClock2Reset.Enabled = CanResetShotClock();
 		}
 		/// <summary>
 		/// Possession is shown by colour alone. The inactive arrow is painted in the number
