@@ -37,16 +37,16 @@ namespace GALRARIX.NetworkScoreboardComponents {
 		// Use to execute the same action on this computer as if the DoAction event was execute by an outside scoreboard computer.
 		protected override void TriggerActionInternal(object Payload) {
 			// Stays at the default for the type if the conversion below throws, though in that
-			// case the method returns before using it.
+			// case the exception leaves the method before it is used.
 			PayloadType PayloadCast = default(PayloadType);
 
 			// Cast the payload to the correct type (if it isn't already) to make this more convenient for NetworkActionHandler users.
 			try {
 				PayloadCast = ScoreboardNetworkConnection.ConvertPayloadToType<PayloadType>(this.Name, Payload);
 			} catch (Exception) {
-				// A payload that cannot be converted to PayloadType is dropped without notice:
-				// neither ActionTriggered nor DoAction runs, and no exception reaches the caller.
-				return;
+				// A payload that cannot be converted to PayloadType is rejected: neither
+				// ActionTriggered nor DoAction runs, and the exception reaches the caller.
+				throw;
 			} // Dont' call validity checking ValidatePayloadType or DataItemContainer's DataTypeIsValid - we're casting these (when we needn't)
 			
 			TriggerAction(PayloadCast);
@@ -57,9 +57,8 @@ namespace GALRARIX.NetworkScoreboardComponents {
 
 			// Cancelable event - stop if the event was cancelled
 			bool Cancel = false;
-			// Listeners get a null payload here, so they can veto the action but cannot inspect
-			// its data.
-			OnActionTriggered(this, null, ref Cancel);
+			// Listeners get the payload here, so they can inspect its data and veto the action.
+			OnActionTriggered(this, Payload, ref Cancel);
 			if (Cancel == true) {
 				return;
 			}
