@@ -286,8 +286,9 @@ namespace GALRARIX.OptionsModularUI
             // must be cleared by hand.
             UncheckOtherOptions(rbMessage);
 
-            // Throws if no option is attached, since m_oOptionsShowContentItem is then null.
-            m_oOptionsShowContentItem.Value = GALRARIX.OptionsModular.ContentDisplayOption.ContentItemEnum.Message;
+            // Nothing is stored if no option is attached, since m_oOptionsShowContentItem is then null.
+            if (m_oOptionsShowContentItem is object)
+                m_oOptionsShowContentItem.Value = GALRARIX.OptionsModular.ContentDisplayOption.ContentItemEnum.Message;
         }
 
         private void rbPicture_Click(object sender, EventArgs e)
@@ -297,7 +298,8 @@ namespace GALRARIX.OptionsModularUI
 
             UncheckOtherOptions(rbPicture);
 
-            m_oOptionsShowContentItem.Value = GALRARIX.OptionsModular.ContentDisplayOption.ContentItemEnum.Picture;
+            if (m_oOptionsShowContentItem is object)
+                m_oOptionsShowContentItem.Value = GALRARIX.OptionsModular.ContentDisplayOption.ContentItemEnum.Picture;
         }
 
         /// <summary>
