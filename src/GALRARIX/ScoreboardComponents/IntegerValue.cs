@@ -40,8 +40,8 @@ namespace GALRARIX.ScoreboardComponents
 		protected override BaseOptionValue<int> CreateOption(int DefaultValue)
 		{
 			// IntegerOption is the concrete BaseOptionValue<int> returned for this item. It is
-			// always constructed with 0, whatever DefaultValue is passed in.
-			return new IntegerOption(0);
+			// constructed with the DefaultValue passed in.
+			return new IntegerOption(DefaultValue);
 		}
 	}
 }
