@@ -8,14 +8,14 @@ namespace Basketball_Scoreboard_Pro {
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                System.EventHandler _Handler1 = btnPossessionRight_Click;
+                System.EventHandler handler = btnPossessionRight_Click;
                 if (_btnPossessionRight is not null) {
-                    _btnPossessionRight.Click -= _Handler1;
+                    _btnPossessionRight.Click -= handler;
                 }
 
                 _btnPossessionRight = value;
                 if (_btnPossessionRight is not null) {
-                    _btnPossessionRight.Click += _Handler1;
+                    _btnPossessionRight.Click += handler;
                 }
             }
         }
@@ -27,14 +27,14 @@ namespace Basketball_Scoreboard_Pro {
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                GALRARIX.Common.VideoPlayerControl.ConfigureClickedEventHandler _Handler1 = vpcVideoPlayerControl_ConfigureClicked;
+                GALRARIX.Common.VideoPlayerControl.ConfigureClickedEventHandler handler = vpcVideoPlayerControl_ConfigureClicked;
                 if (_vpcVideoPlayerControl is not null) {
-                    _vpcVideoPlayerControl.ConfigureClicked -= _Handler1;
+                    _vpcVideoPlayerControl.ConfigureClicked -= handler;
                 }
 
                 _vpcVideoPlayerControl = value;
                 if (_vpcVideoPlayerControl is not null) {
-                    _vpcVideoPlayerControl.ConfigureClicked += _Handler1;
+                    _vpcVideoPlayerControl.ConfigureClicked += handler;
                 }
             }
         }
@@ -46,14 +46,14 @@ namespace Basketball_Scoreboard_Pro {
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                System.EventHandler _Handler1 = btnShowScoreboard_Click;
+                System.EventHandler handler = btnShowScoreboard_Click;
                 if (_btnShowScoreboard is not null) {
-                    _btnShowScoreboard.Click -= _Handler1;
+                    _btnShowScoreboard.Click -= handler;
                 }
 
                 _btnShowScoreboard = value;
                 if (_btnShowScoreboard is not null) {
-                    _btnShowScoreboard.Click += _Handler1;
+                    _btnShowScoreboard.Click += handler;
                 }
             }
         }
@@ -65,14 +65,14 @@ namespace Basketball_Scoreboard_Pro {
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                System.EventHandler _Handler1 = btnChoosePlayersOnCourt_Click;
+                System.EventHandler handler = btnChoosePlayersOnCourt_Click;
                 if (_btnChoosePlayersOnCourt is not null) {
-                    _btnChoosePlayersOnCourt.Click -= _Handler1;
+                    _btnChoosePlayersOnCourt.Click -= handler;
                 }
 
                 _btnChoosePlayersOnCourt = value;
                 if (_btnChoosePlayersOnCourt is not null) {
-                    _btnChoosePlayersOnCourt.Click += _Handler1;
+                    _btnChoosePlayersOnCourt.Click += handler;
                 }
             }
         }
@@ -84,14 +84,14 @@ namespace Basketball_Scoreboard_Pro {
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                System.EventHandler _Handler1 = btnResetTeamFouls_Click;
+                System.EventHandler handler = btnResetTeamFouls_Click;
                 if (_btnResetTeamFouls is not null) {
-                    _btnResetTeamFouls.Click -= _Handler1;
+                    _btnResetTeamFouls.Click -= handler;
                 }
 
                 _btnResetTeamFouls = value;
                 if (_btnResetTeamFouls is not null) {
-                    _btnResetTeamFouls.Click += _Handler1;
+                    _btnResetTeamFouls.Click += handler;
                 }
             }
         }
@@ -136,14 +136,14 @@ namespace Basketball_Scoreboard_Pro {
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                System.EventHandler _Handler1 = btnMainClockStart_Click;
+                System.EventHandler handler = btnMainClockStart_Click;
                 if (_btnMainClockStart is not null) {
-                    _btnMainClockStart.Click -= _Handler1;
+                    _btnMainClockStart.Click -= handler;
                 }
 
                 _btnMainClockStart = value;
                 if (_btnMainClockStart is not null) {
-                    _btnMainClockStart.Click += _Handler1;
+                    _btnMainClockStart.Click += handler;
                 }
             }
         }
@@ -155,14 +155,14 @@ namespace Basketball_Scoreboard_Pro {
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                System.EventHandler _Handler1 = btnMainClockStop_Click;
+                System.EventHandler handler = btnMainClockStop_Click;
                 if (_btnMainClockStop is not null) {
-                    _btnMainClockStop.Click -= _Handler1;
+                    _btnMainClockStop.Click -= handler;
                 }
 
                 _btnMainClockStop = value;
                 if (_btnMainClockStop is not null) {
-                    _btnMainClockStop.Click += _Handler1;
+                    _btnMainClockStop.Click += handler;
                 }
             }
         }
@@ -174,14 +174,14 @@ namespace Basketball_Scoreboard_Pro {
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                System.EventHandler _Handler1 = btnShotClockStop_Click;
+                System.EventHandler handler = btnShotClockStop_Click;
                 if (_btnShotClockStop is not null) {
-                    _btnShotClockStop.Click -= _Handler1;
+                    _btnShotClockStop.Click -= handler;
                 }
 
                 _btnShotClockStop = value;
                 if (_btnShotClockStop is not null) {
-                    _btnShotClockStop.Click += _Handler1;
+                    _btnShotClockStop.Click += handler;
                 }
             }
         }
@@ -193,14 +193,14 @@ namespace Basketball_Scoreboard_Pro {
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                System.EventHandler _Handler1 = btnShotClockStart_Click;
+                System.EventHandler handler = btnShotClockStart_Click;
                 if (_btnShotClockStart is not null) {
-                    _btnShotClockStart.Click -= _Handler1;
+                    _btnShotClockStart.Click -= handler;
                 }
 
                 _btnShotClockStart = value;
                 if (_btnShotClockStart is not null) {
-                    _btnShotClockStart.Click += _Handler1;
+                    _btnShotClockStart.Click += handler;
                 }
             }
         }
@@ -223,17 +223,17 @@ namespace Basketball_Scoreboard_Pro {
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                System.EventHandler _Handler1 = HighlightElement_Leave;
-                System.EventHandler _Handler2 = HighlightElement_Enter;
+                System.EventHandler leaveHandler = HighlightElement_Leave;
+                System.EventHandler enterHandler = HighlightElement_Enter;
                 if (_lednPlayerFouls is not null) {
-                    _lednPlayerFouls.Leave -= _Handler1;
-                    _lednPlayerFouls.Enter -= _Handler2;
+                    _lednPlayerFouls.Leave -= leaveHandler;
+                    _lednPlayerFouls.Enter -= enterHandler;
                 }
 
                 _lednPlayerFouls = value;
                 if (_lednPlayerFouls is not null) {
-                    _lednPlayerFouls.Leave += _Handler1;
-                    _lednPlayerFouls.Enter += _Handler2;
+                    _lednPlayerFouls.Leave += leaveHandler;
+                    _lednPlayerFouls.Enter += enterHandler;
                 }
             }
         }
@@ -267,17 +267,17 @@ namespace Basketball_Scoreboard_Pro {
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                System.EventHandler _Handler1 = HighlightElement_Leave;
-                System.EventHandler _Handler2 = HighlightElement_Enter;
+                System.EventHandler leaveHandler = HighlightElement_Leave;
+                System.EventHandler enterHandler = HighlightElement_Enter;
                 if (_lednPlayerNumber is not null) {
-                    _lednPlayerNumber.Leave -= _Handler1;
-                    _lednPlayerNumber.Enter -= _Handler2;
+                    _lednPlayerNumber.Leave -= leaveHandler;
+                    _lednPlayerNumber.Enter -= enterHandler;
                 }
 
                 _lednPlayerNumber = value;
                 if (_lednPlayerNumber is not null) {
-                    _lednPlayerNumber.Leave += _Handler1;
-                    _lednPlayerNumber.Enter += _Handler2;
+                    _lednPlayerNumber.Leave += leaveHandler;
+                    _lednPlayerNumber.Enter += enterHandler;
                 }
             }
         }
@@ -289,14 +289,14 @@ namespace Basketball_Scoreboard_Pro {
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                System.EventHandler _Handler1 = btnEnterPlayerFouls_Click;
+                System.EventHandler handler = btnEnterPlayerFouls_Click;
                 if (_btnEnterPlayerFouls is not null) {
-                    _btnEnterPlayerFouls.Click -= _Handler1;
+                    _btnEnterPlayerFouls.Click -= handler;
                 }
 
                 _btnEnterPlayerFouls = value;
                 if (_btnEnterPlayerFouls is not null) {
-                    _btnEnterPlayerFouls.Click += _Handler1;
+                    _btnEnterPlayerFouls.Click += handler;
                 }
             }
         }
@@ -308,14 +308,14 @@ namespace Basketball_Scoreboard_Pro {
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                BasketballScoreboardPro.OptionsChangedEventHandler _Handler1 = m_oScoreboard_OptionsChanged;
+                BasketballScoreboardPro.OptionsChangedEventHandler handler = m_oScoreboard_OptionsChanged;
                 if (_m_oScoreboard is not null) {
-                    _m_oScoreboard.OptionsChanged -= _Handler1;
+                    _m_oScoreboard.OptionsChanged -= handler;
                 }
 
                 _m_oScoreboard = value;
                 if (_m_oScoreboard is not null) {
-                    _m_oScoreboard.OptionsChanged += _Handler1;
+                    _m_oScoreboard.OptionsChanged += handler;
                 }
             }
         }
@@ -327,14 +327,14 @@ namespace Basketball_Scoreboard_Pro {
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                GALRARIX.TimeComponents.IClockSource.RunningChangedEventHandler _Handler1 = m_oMainClockRunningStateClock_RunningChanged;
+                GALRARIX.TimeComponents.IClockSource.RunningChangedEventHandler handler = m_oMainClockRunningStateClock_RunningChanged;
                 if (_m_oMainClockRunningStateClock is not null) {
-                    _m_oMainClockRunningStateClock.RunningChanged -= _Handler1;
+                    _m_oMainClockRunningStateClock.RunningChanged -= handler;
                 }
 
                 _m_oMainClockRunningStateClock = value;
                 if (_m_oMainClockRunningStateClock is not null) {
-                    _m_oMainClockRunningStateClock.RunningChanged += _Handler1;
+                    _m_oMainClockRunningStateClock.RunningChanged += handler;
                 }
             }
         }
@@ -368,14 +368,14 @@ namespace Basketball_Scoreboard_Pro {
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                GALRARIX.TimeComponents.IClockSource.RunningChangedEventHandler _Handler1 = m_oShotClockTime_RunningChanged;
+                GALRARIX.TimeComponents.IClockSource.RunningChangedEventHandler handler = m_oShotClockTime_RunningChanged;
                 if (_m_oShotClockTime is not null) {
-                    _m_oShotClockTime.RunningChanged -= _Handler1;
+                    _m_oShotClockTime.RunningChanged -= handler;
                 }
 
                 _m_oShotClockTime = value;
                 if (_m_oShotClockTime is not null) {
-                    _m_oShotClockTime.RunningChanged += _Handler1;
+                    _m_oShotClockTime.RunningChanged += handler;
                 }
             }
         }
@@ -398,20 +398,20 @@ namespace Basketball_Scoreboard_Pro {
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                GALRARIX.NumberComponents.NumberHandler.ValueSetEventHandler _Handler1 = m_oLeftFoulsHandler_ValueSet;
-                GALRARIX.NumberComponents.NumberHandler.ValueClearedEventHandler _Handler2 = m_oLeftFoulsHandler_ValueCleared;
-                GALRARIX.NumberComponents.NumberHandler.ValueChangeEventHandler _Handler3 = m_oLeftFoulsHandler_ValueChange;
+                GALRARIX.NumberComponents.NumberHandler.ValueSetEventHandler valueSetHandler = m_oLeftFoulsHandler_ValueSet;
+                GALRARIX.NumberComponents.NumberHandler.ValueClearedEventHandler valueClearedHandler = m_oLeftFoulsHandler_ValueCleared;
+                GALRARIX.NumberComponents.NumberHandler.ValueChangeEventHandler valueChangeHandler = m_oLeftFoulsHandler_ValueChange;
                 if (_m_oLeftFoulsHandler is not null) {
-                    _m_oLeftFoulsHandler.ValueSet -= _Handler1;
-                    _m_oLeftFoulsHandler.ValueCleared -= _Handler2;
-                    _m_oLeftFoulsHandler.ValueChange -= _Handler3;
+                    _m_oLeftFoulsHandler.ValueSet -= valueSetHandler;
+                    _m_oLeftFoulsHandler.ValueCleared -= valueClearedHandler;
+                    _m_oLeftFoulsHandler.ValueChange -= valueChangeHandler;
                 }
 
                 _m_oLeftFoulsHandler = value;
                 if (_m_oLeftFoulsHandler is not null) {
-                    _m_oLeftFoulsHandler.ValueSet += _Handler1;
-                    _m_oLeftFoulsHandler.ValueCleared += _Handler2;
-                    _m_oLeftFoulsHandler.ValueChange += _Handler3;
+                    _m_oLeftFoulsHandler.ValueSet += valueSetHandler;
+                    _m_oLeftFoulsHandler.ValueCleared += valueClearedHandler;
+                    _m_oLeftFoulsHandler.ValueChange += valueChangeHandler;
                 }
             }
         }
@@ -445,20 +445,20 @@ namespace Basketball_Scoreboard_Pro {
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                GALRARIX.NumberComponents.NumberHandler.ValueSetEventHandler _Handler1 = m_oRightFoulsHandler_ValueSet;
-                GALRARIX.NumberComponents.NumberHandler.ValueClearedEventHandler _Handler2 = m_oRightFoulsHandler_ValueCleared;
-                GALRARIX.NumberComponents.NumberHandler.ValueChangeEventHandler _Handler3 = m_oRightFoulsHandler_ValueChange;
+                GALRARIX.NumberComponents.NumberHandler.ValueSetEventHandler valueSetHandler = m_oRightFoulsHandler_ValueSet;
+                GALRARIX.NumberComponents.NumberHandler.ValueClearedEventHandler valueClearedHandler = m_oRightFoulsHandler_ValueCleared;
+                GALRARIX.NumberComponents.NumberHandler.ValueChangeEventHandler valueChangeHandler = m_oRightFoulsHandler_ValueChange;
                 if (_m_oRightFoulsHandler is not null) {
-                    _m_oRightFoulsHandler.ValueSet -= _Handler1;
-                    _m_oRightFoulsHandler.ValueCleared -= _Handler2;
-                    _m_oRightFoulsHandler.ValueChange -= _Handler3;
+                    _m_oRightFoulsHandler.ValueSet -= valueSetHandler;
+                    _m_oRightFoulsHandler.ValueCleared -= valueClearedHandler;
+                    _m_oRightFoulsHandler.ValueChange -= valueChangeHandler;
                 }
 
                 _m_oRightFoulsHandler = value;
                 if (_m_oRightFoulsHandler is not null) {
-                    _m_oRightFoulsHandler.ValueSet += _Handler1;
-                    _m_oRightFoulsHandler.ValueCleared += _Handler2;
-                    _m_oRightFoulsHandler.ValueChange += _Handler3;
+                    _m_oRightFoulsHandler.ValueSet += valueSetHandler;
+                    _m_oRightFoulsHandler.ValueCleared += valueClearedHandler;
+                    _m_oRightFoulsHandler.ValueChange += valueChangeHandler;
                 }
             }
         }
@@ -514,17 +514,17 @@ namespace Basketball_Scoreboard_Pro {
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                MD.PossessionComponents.PossessionHandler.UpdateDisplayEventHandler _Handler1 = m_oGamePossessionHandler_UpdateDisplay;
-                MD.PossessionComponents.PossessionHandler.ValueChangedEventHandler _Handler2 = m_oGamePossessionHandler_ValueChanged;
+                MD.PossessionComponents.PossessionHandler.UpdateDisplayEventHandler updateDisplayHandler = m_oGamePossessionHandler_UpdateDisplay;
+                MD.PossessionComponents.PossessionHandler.ValueChangedEventHandler valueChangedHandler = m_oGamePossessionHandler_ValueChanged;
                 if (_m_oGamePossessionHandler is not null) {
-                    _m_oGamePossessionHandler.UpdateDisplay -= _Handler1;
-                    _m_oGamePossessionHandler.ValueChanged -= _Handler2;
+                    _m_oGamePossessionHandler.UpdateDisplay -= updateDisplayHandler;
+                    _m_oGamePossessionHandler.ValueChanged -= valueChangedHandler;
                 }
 
                 _m_oGamePossessionHandler = value;
                 if (_m_oGamePossessionHandler is not null) {
-                    _m_oGamePossessionHandler.UpdateDisplay += _Handler1;
-                    _m_oGamePossessionHandler.ValueChanged += _Handler2;
+                    _m_oGamePossessionHandler.UpdateDisplay += updateDisplayHandler;
+                    _m_oGamePossessionHandler.ValueChanged += valueChangedHandler;
                 }
             }
         }
@@ -558,14 +558,14 @@ namespace Basketball_Scoreboard_Pro {
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler _Handler1 = m_oTeam1SingleBonusWatcher_DataChanged;
+                GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler handler = m_oTeam1SingleBonusWatcher_DataChanged;
                 if (_m_oTeam1SingleBonusWatcher is not null) {
-                    _m_oTeam1SingleBonusWatcher.DataChanged -= _Handler1;
+                    _m_oTeam1SingleBonusWatcher.DataChanged -= handler;
                 }
 
                 _m_oTeam1SingleBonusWatcher = value;
                 if (_m_oTeam1SingleBonusWatcher is not null) {
-                    _m_oTeam1SingleBonusWatcher.DataChanged += _Handler1;
+                    _m_oTeam1SingleBonusWatcher.DataChanged += handler;
                 }
             }
         }
@@ -577,14 +577,14 @@ namespace Basketball_Scoreboard_Pro {
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler _Handler1 = m_oTeam1DoubleBonusWatcher_DataChanged;
+                GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler handler = m_oTeam1DoubleBonusWatcher_DataChanged;
                 if (_m_oTeam1DoubleBonusWatcher is not null) {
-                    _m_oTeam1DoubleBonusWatcher.DataChanged -= _Handler1;
+                    _m_oTeam1DoubleBonusWatcher.DataChanged -= handler;
                 }
 
                 _m_oTeam1DoubleBonusWatcher = value;
                 if (_m_oTeam1DoubleBonusWatcher is not null) {
-                    _m_oTeam1DoubleBonusWatcher.DataChanged += _Handler1;
+                    _m_oTeam1DoubleBonusWatcher.DataChanged += handler;
                 }
             }
         }
@@ -596,14 +596,14 @@ namespace Basketball_Scoreboard_Pro {
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler _Handler1 = m_oTeam2SingleBonusWatcher_DataChanged;
+                GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler handler = m_oTeam2SingleBonusWatcher_DataChanged;
                 if (_m_oTeam2SingleBonusWatcher is not null) {
-                    _m_oTeam2SingleBonusWatcher.DataChanged -= _Handler1;
+                    _m_oTeam2SingleBonusWatcher.DataChanged -= handler;
                 }
 
                 _m_oTeam2SingleBonusWatcher = value;
                 if (_m_oTeam2SingleBonusWatcher is not null) {
-                    _m_oTeam2SingleBonusWatcher.DataChanged += _Handler1;
+                    _m_oTeam2SingleBonusWatcher.DataChanged += handler;
                 }
             }
         }
@@ -615,14 +615,14 @@ namespace Basketball_Scoreboard_Pro {
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler _Handler1 = m_oTeam2DoubleBonusWatcher_DataChanged;
+                GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler handler = m_oTeam2DoubleBonusWatcher_DataChanged;
                 if (_m_oTeam2DoubleBonusWatcher is not null) {
-                    _m_oTeam2DoubleBonusWatcher.DataChanged -= _Handler1;
+                    _m_oTeam2DoubleBonusWatcher.DataChanged -= handler;
                 }
 
                 _m_oTeam2DoubleBonusWatcher = value;
                 if (_m_oTeam2DoubleBonusWatcher is not null) {
-                    _m_oTeam2DoubleBonusWatcher.DataChanged += _Handler1;
+                    _m_oTeam2DoubleBonusWatcher.DataChanged += handler;
                 }
             }
         }
@@ -634,14 +634,14 @@ namespace Basketball_Scoreboard_Pro {
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<string>.DataChangedEventHandler _Handler1 = m_oCreatedByWatcher_DataChanged;
+                GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<string>.DataChangedEventHandler handler = m_oCreatedByWatcher_DataChanged;
                 if (_m_oCreatedByWatcher is not null) {
-                    _m_oCreatedByWatcher.DataChanged -= _Handler1;
+                    _m_oCreatedByWatcher.DataChanged -= handler;
                 }
 
                 _m_oCreatedByWatcher = value;
                 if (_m_oCreatedByWatcher is not null) {
-                    _m_oCreatedByWatcher.DataChanged += _Handler1;
+                    _m_oCreatedByWatcher.DataChanged += handler;
                 }
             }
         }
@@ -653,14 +653,14 @@ namespace Basketball_Scoreboard_Pro {
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                GALRARIX.Common.KeyDebounce.DebouncedKeyDownEventHandler _Handler1 = m_oKeyDebounce_DebouncedKeyDown;
+                GALRARIX.Common.KeyDebounce.DebouncedKeyDownEventHandler handler = m_oKeyDebounce_DebouncedKeyDown;
                 if (_m_oKeyDebounce is not null) {
-                    _m_oKeyDebounce.DebouncedKeyDown -= _Handler1;
+                    _m_oKeyDebounce.DebouncedKeyDown -= handler;
                 }
 
                 _m_oKeyDebounce = value;
                 if (_m_oKeyDebounce is not null) {
-                    _m_oKeyDebounce.DebouncedKeyDown += _Handler1;
+                    _m_oKeyDebounce.DebouncedKeyDown += handler;
                 }
             }
         }
@@ -672,14 +672,14 @@ namespace Basketball_Scoreboard_Pro {
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler _Handler1 = m_oCanStartMainClockWatcher_DataChanged;
+                GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler handler = m_oCanStartMainClockWatcher_DataChanged;
                 if (_m_oCanStartMainClockWatcher is not null) {
-                    _m_oCanStartMainClockWatcher.DataChanged -= _Handler1;
+                    _m_oCanStartMainClockWatcher.DataChanged -= handler;
                 }
 
                 _m_oCanStartMainClockWatcher = value;
                 if (_m_oCanStartMainClockWatcher is not null) {
-                    _m_oCanStartMainClockWatcher.DataChanged += _Handler1;
+                    _m_oCanStartMainClockWatcher.DataChanged += handler;
                 }
             }
         }
@@ -691,14 +691,14 @@ namespace Basketball_Scoreboard_Pro {
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler _Handler1 = m_oCanStopMainClockWatcher_DataChanged;
+                GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler handler = m_oCanStopMainClockWatcher_DataChanged;
                 if (_m_oCanStopMainClockWatcher is not null) {
-                    _m_oCanStopMainClockWatcher.DataChanged -= _Handler1;
+                    _m_oCanStopMainClockWatcher.DataChanged -= handler;
                 }
 
                 _m_oCanStopMainClockWatcher = value;
                 if (_m_oCanStopMainClockWatcher is not null) {
-                    _m_oCanStopMainClockWatcher.DataChanged += _Handler1;
+                    _m_oCanStopMainClockWatcher.DataChanged += handler;
                 }
             }
         }
@@ -710,14 +710,14 @@ namespace Basketball_Scoreboard_Pro {
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler _Handler1 = m_oCanResetMainClockWatcher_DataChanged;
+                GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler handler = m_oCanResetMainClockWatcher_DataChanged;
                 if (_m_oCanResetMainClockWatcher is not null) {
-                    _m_oCanResetMainClockWatcher.DataChanged -= _Handler1;
+                    _m_oCanResetMainClockWatcher.DataChanged -= handler;
                 }
 
                 _m_oCanResetMainClockWatcher = value;
                 if (_m_oCanResetMainClockWatcher is not null) {
-                    _m_oCanResetMainClockWatcher.DataChanged += _Handler1;
+                    _m_oCanResetMainClockWatcher.DataChanged += handler;
                 }
             }
         }
@@ -729,14 +729,14 @@ namespace Basketball_Scoreboard_Pro {
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<BasketballScoreboardPro.TimeoutTypeEnum>.DataChangedEventHandler _Handler1 = m_oTimeoutTypeWatcher_DataChanged;
+                GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<BasketballScoreboardPro.TimeoutTypeEnum>.DataChangedEventHandler handler = m_oTimeoutTypeWatcher_DataChanged;
                 if (_m_oTimeoutTypeWatcher is not null) {
-                    _m_oTimeoutTypeWatcher.DataChanged -= _Handler1;
+                    _m_oTimeoutTypeWatcher.DataChanged -= handler;
                 }
 
                 _m_oTimeoutTypeWatcher = value;
                 if (_m_oTimeoutTypeWatcher is not null) {
-                    _m_oTimeoutTypeWatcher.DataChanged += _Handler1;
+                    _m_oTimeoutTypeWatcher.DataChanged += handler;
                 }
             }
         }
@@ -748,14 +748,14 @@ namespace Basketball_Scoreboard_Pro {
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler _Handler1 = m_oCanToggleTimeOfDayWatcher_DataChanged;
+                GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>.DataChangedEventHandler handler = m_oCanToggleTimeOfDayWatcher_DataChanged;
                 if (_m_oCanToggleTimeOfDayWatcher is not null) {
-                    _m_oCanToggleTimeOfDayWatcher.DataChanged -= _Handler1;
+                    _m_oCanToggleTimeOfDayWatcher.DataChanged -= handler;
                 }
 
                 _m_oCanToggleTimeOfDayWatcher = value;
                 if (_m_oCanToggleTimeOfDayWatcher is not null) {
-                    _m_oCanToggleTimeOfDayWatcher.DataChanged += _Handler1;
+                    _m_oCanToggleTimeOfDayWatcher.DataChanged += handler;
                 }
             }
         }

@@ -849,16 +849,16 @@ namespace Basketball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(pspMainScoreboard_SizeChanged);
+                EventHandler handler = new EventHandler(pspMainScoreboard_SizeChanged);
                 if (_pspMainScoreboard != null)
                 {
-                    _pspMainScoreboard.SizeChanged -= value2;
+                    _pspMainScoreboard.SizeChanged -= handler;
                 }
 
                 _pspMainScoreboard = value;
                 if (_pspMainScoreboard != null)
                 {
-                    _pspMainScoreboard.SizeChanged += value2;
+                    _pspMainScoreboard.SizeChanged += handler;
                 }
             }
         }
@@ -957,16 +957,16 @@ namespace Basketball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(tsPossessionRight_Click);
+                EventHandler handler = new EventHandler(tsPossessionRight_Click);
                 if (_tsPossessionRight != null)
                 {
-                    _tsPossessionRight.Click -= value2;
+                    _tsPossessionRight.Click -= handler;
                 }
 
                 _tsPossessionRight = value;
                 if (_tsPossessionRight != null)
                 {
-                    _tsPossessionRight.Click += value2;
+                    _tsPossessionRight.Click += handler;
                 }
             }
         }
@@ -1023,16 +1023,16 @@ namespace Basketball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(tsPossessionLeft_Click);
+                EventHandler handler = new EventHandler(tsPossessionLeft_Click);
                 if (_tsPossessionLeft != null)
                 {
-                    _tsPossessionLeft.Click -= value2;
+                    _tsPossessionLeft.Click -= handler;
                 }
 
                 _tsPossessionLeft = value;
                 if (_tsPossessionLeft != null)
                 {
-                    _tsPossessionLeft.Click += value2;
+                    _tsPossessionLeft.Click += handler;
                 }
             }
         }
@@ -1173,19 +1173,19 @@ namespace Basketball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(HighlightElement_Leave);
-                EventHandler value3 = new EventHandler(HighlightElement_Enter);
+                EventHandler leaveHandler = new EventHandler(HighlightElement_Leave);
+                EventHandler enterHandler = new EventHandler(HighlightElement_Enter);
                 if (_ledtMainClock != null)
                 {
-                    _ledtMainClock.Leave -= value2;
-                    _ledtMainClock.Enter -= value3;
+                    _ledtMainClock.Leave -= leaveHandler;
+                    _ledtMainClock.Enter -= enterHandler;
                 }
 
                 _ledtMainClock = value;
                 if (_ledtMainClock != null)
                 {
-                    _ledtMainClock.Leave += value2;
-                    _ledtMainClock.Enter += value3;
+                    _ledtMainClock.Leave += leaveHandler;
+                    _ledtMainClock.Enter += enterHandler;
                 }
             }
         }
@@ -1200,19 +1200,19 @@ namespace Basketball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(HighlightElement_Leave);
-                EventHandler value3 = new EventHandler(HighlightElement_Enter);
+                EventHandler leaveHandler = new EventHandler(HighlightElement_Leave);
+                EventHandler enterHandler = new EventHandler(HighlightElement_Enter);
                 if (_lednLeftFouls != null)
                 {
-                    _lednLeftFouls.Leave -= value2;
-                    _lednLeftFouls.Enter -= value3;
+                    _lednLeftFouls.Leave -= leaveHandler;
+                    _lednLeftFouls.Enter -= enterHandler;
                 }
 
                 _lednLeftFouls = value;
                 if (_lednLeftFouls != null)
                 {
-                    _lednLeftFouls.Leave += value2;
-                    _lednLeftFouls.Enter += value3;
+                    _lednLeftFouls.Leave += leaveHandler;
+                    _lednLeftFouls.Enter += enterHandler;
                 }
             }
         }
@@ -1227,19 +1227,19 @@ namespace Basketball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(HighlightElement_Leave);
-                EventHandler value3 = new EventHandler(HighlightElement_Enter);
+                EventHandler leaveHandler = new EventHandler(HighlightElement_Leave);
+                EventHandler enterHandler = new EventHandler(HighlightElement_Enter);
                 if (_lednLeftTol != null)
                 {
-                    _lednLeftTol.Leave -= value2;
-                    _lednLeftTol.Enter -= value3;
+                    _lednLeftTol.Leave -= leaveHandler;
+                    _lednLeftTol.Enter -= enterHandler;
                 }
 
                 _lednLeftTol = value;
                 if (_lednLeftTol != null)
                 {
-                    _lednLeftTol.Leave += value2;
-                    _lednLeftTol.Enter += value3;
+                    _lednLeftTol.Leave += leaveHandler;
+                    _lednLeftTol.Enter += enterHandler;
                 }
             }
         }
@@ -1282,19 +1282,19 @@ namespace Basketball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(HighlightElement_Leave);
-                EventHandler value3 = new EventHandler(HighlightElement_Enter);
+                EventHandler leaveHandler = new EventHandler(HighlightElement_Leave);
+                EventHandler enterHandler = new EventHandler(HighlightElement_Enter);
                 if (_lednLeftScore != null)
                 {
-                    _lednLeftScore.Leave -= value2;
-                    _lednLeftScore.Enter -= value3;
+                    _lednLeftScore.Leave -= leaveHandler;
+                    _lednLeftScore.Enter -= enterHandler;
                 }
 
                 _lednLeftScore = value;
                 if (_lednLeftScore != null)
                 {
-                    _lednLeftScore.Leave += value2;
-                    _lednLeftScore.Enter += value3;
+                    _lednLeftScore.Leave += leaveHandler;
+                    _lednLeftScore.Enter += enterHandler;
                 }
             }
         }
@@ -1309,19 +1309,19 @@ namespace Basketball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(HighlightElement_Leave);
-                EventHandler value3 = new EventHandler(HighlightElement_Enter);
+                EventHandler leaveHandler = new EventHandler(HighlightElement_Leave);
+                EventHandler enterHandler = new EventHandler(HighlightElement_Enter);
                 if (_lednRightFouls != null)
                 {
-                    _lednRightFouls.Leave -= value2;
-                    _lednRightFouls.Enter -= value3;
+                    _lednRightFouls.Leave -= leaveHandler;
+                    _lednRightFouls.Enter -= enterHandler;
                 }
 
                 _lednRightFouls = value;
                 if (_lednRightFouls != null)
                 {
-                    _lednRightFouls.Leave += value2;
-                    _lednRightFouls.Enter += value3;
+                    _lednRightFouls.Leave += leaveHandler;
+                    _lednRightFouls.Enter += enterHandler;
                 }
             }
         }
@@ -1336,19 +1336,19 @@ namespace Basketball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(HighlightElement_Leave);
-                EventHandler value3 = new EventHandler(HighlightElement_Enter);
+                EventHandler leaveHandler = new EventHandler(HighlightElement_Leave);
+                EventHandler enterHandler = new EventHandler(HighlightElement_Enter);
                 if (_lednRightTol != null)
                 {
-                    _lednRightTol.Leave -= value2;
-                    _lednRightTol.Enter -= value3;
+                    _lednRightTol.Leave -= leaveHandler;
+                    _lednRightTol.Enter -= enterHandler;
                 }
 
                 _lednRightTol = value;
                 if (_lednRightTol != null)
                 {
-                    _lednRightTol.Leave += value2;
-                    _lednRightTol.Enter += value3;
+                    _lednRightTol.Leave += leaveHandler;
+                    _lednRightTol.Enter += enterHandler;
                 }
             }
         }
@@ -1391,19 +1391,19 @@ namespace Basketball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(HighlightElement_Leave);
-                EventHandler value3 = new EventHandler(HighlightElement_Enter);
+                EventHandler leaveHandler = new EventHandler(HighlightElement_Leave);
+                EventHandler enterHandler = new EventHandler(HighlightElement_Enter);
                 if (_lednRightScore != null)
                 {
-                    _lednRightScore.Leave -= value2;
-                    _lednRightScore.Enter -= value3;
+                    _lednRightScore.Leave -= leaveHandler;
+                    _lednRightScore.Enter -= enterHandler;
                 }
 
                 _lednRightScore = value;
                 if (_lednRightScore != null)
                 {
-                    _lednRightScore.Leave += value2;
-                    _lednRightScore.Enter += value3;
+                    _lednRightScore.Leave += leaveHandler;
+                    _lednRightScore.Enter += enterHandler;
                 }
             }
         }
@@ -1418,19 +1418,19 @@ namespace Basketball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(HighlightElement_Leave);
-                EventHandler value3 = new EventHandler(HighlightElement_Enter);
+                EventHandler leaveHandler = new EventHandler(HighlightElement_Leave);
+                EventHandler enterHandler = new EventHandler(HighlightElement_Enter);
                 if (_ledtShotClock != null)
                 {
-                    _ledtShotClock.Leave -= value2;
-                    _ledtShotClock.Enter -= value3;
+                    _ledtShotClock.Leave -= leaveHandler;
+                    _ledtShotClock.Enter -= enterHandler;
                 }
 
                 _ledtShotClock = value;
                 if (_ledtShotClock != null)
                 {
-                    _ledtShotClock.Leave += value2;
-                    _ledtShotClock.Enter += value3;
+                    _ledtShotClock.Leave += leaveHandler;
+                    _ledtShotClock.Enter += enterHandler;
                 }
             }
         }
@@ -1473,19 +1473,19 @@ namespace Basketball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(HighlightElement_Leave);
-                EventHandler value3 = new EventHandler(HighlightElement_Enter);
+                EventHandler leaveHandler = new EventHandler(HighlightElement_Leave);
+                EventHandler enterHandler = new EventHandler(HighlightElement_Enter);
                 if (_lednPeriod != null)
                 {
-                    _lednPeriod.Leave -= value2;
-                    _lednPeriod.Enter -= value3;
+                    _lednPeriod.Leave -= leaveHandler;
+                    _lednPeriod.Enter -= enterHandler;
                 }
 
                 _lednPeriod = value;
                 if (_lednPeriod != null)
                 {
-                    _lednPeriod.Leave += value2;
-                    _lednPeriod.Enter += value3;
+                    _lednPeriod.Leave += leaveHandler;
+                    _lednPeriod.Enter += enterHandler;
                 }
             }
         }
@@ -1555,19 +1555,19 @@ namespace Basketball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(HighlightElement_Leave);
-                EventHandler value3 = new EventHandler(HighlightElement_Enter);
+                EventHandler leaveHandler = new EventHandler(HighlightElement_Leave);
+                EventHandler enterHandler = new EventHandler(HighlightElement_Enter);
                 if (_lednPlayerFouls != null)
                 {
-                    _lednPlayerFouls.Leave -= value2;
-                    _lednPlayerFouls.Enter -= value3;
+                    _lednPlayerFouls.Leave -= leaveHandler;
+                    _lednPlayerFouls.Enter -= enterHandler;
                 }
 
                 _lednPlayerFouls = value;
                 if (_lednPlayerFouls != null)
                 {
-                    _lednPlayerFouls.Leave += value2;
-                    _lednPlayerFouls.Enter += value3;
+                    _lednPlayerFouls.Leave += leaveHandler;
+                    _lednPlayerFouls.Enter += enterHandler;
                 }
             }
         }
@@ -1582,19 +1582,19 @@ namespace Basketball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(HighlightElement_Leave);
-                EventHandler value3 = new EventHandler(HighlightElement_Enter);
+                EventHandler leaveHandler = new EventHandler(HighlightElement_Leave);
+                EventHandler enterHandler = new EventHandler(HighlightElement_Enter);
                 if (_lednPlayerNumber != null)
                 {
-                    _lednPlayerNumber.Leave -= value2;
-                    _lednPlayerNumber.Enter -= value3;
+                    _lednPlayerNumber.Leave -= leaveHandler;
+                    _lednPlayerNumber.Enter -= enterHandler;
                 }
 
                 _lednPlayerNumber = value;
                 if (_lednPlayerNumber != null)
                 {
-                    _lednPlayerNumber.Leave += value2;
-                    _lednPlayerNumber.Enter += value3;
+                    _lednPlayerNumber.Leave += leaveHandler;
+                    _lednPlayerNumber.Enter += enterHandler;
                 }
             }
         }

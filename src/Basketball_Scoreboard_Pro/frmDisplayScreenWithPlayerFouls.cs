@@ -34,16 +34,16 @@ namespace Basketball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                BasketballScoreboardPro.OptionsChangedEventHandler value2 = new BasketballScoreboardPro.OptionsChangedEventHandler(m_oScoreboard_OptionsChanged);
+                BasketballScoreboardPro.OptionsChangedEventHandler handler = new BasketballScoreboardPro.OptionsChangedEventHandler(m_oScoreboard_OptionsChanged);
                 if (_m_oScoreboard != null)
                 {
-                    _m_oScoreboard.OptionsChanged -= value2;
+                    _m_oScoreboard.OptionsChanged -= handler;
                 }
 
                 _m_oScoreboard = value;
                 if (_m_oScoreboard != null)
                 {
-                    _m_oScoreboard.OptionsChanged += value2;
+                    _m_oScoreboard.OptionsChanged += handler;
                 }
             }
         }
@@ -114,22 +114,22 @@ namespace Basketball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                NumberHandler.ValueSetEventHandler value2 = new NumberHandler.ValueSetEventHandler(m_oLeftFoulsHandler_ValueSet);
-                NumberHandler.ValueClearedEventHandler value3 = new NumberHandler.ValueClearedEventHandler(m_oLeftFoulsHandler_ValueCleared);
-                NumberHandler.ValueChangeEventHandler value4 = new NumberHandler.ValueChangeEventHandler(m_oLeftFoulsHandler_ValueChange);
+                NumberHandler.ValueSetEventHandler valueSetHandler = new NumberHandler.ValueSetEventHandler(m_oLeftFoulsHandler_ValueSet);
+                NumberHandler.ValueClearedEventHandler valueClearedHandler = new NumberHandler.ValueClearedEventHandler(m_oLeftFoulsHandler_ValueCleared);
+                NumberHandler.ValueChangeEventHandler valueChangeHandler = new NumberHandler.ValueChangeEventHandler(m_oLeftFoulsHandler_ValueChange);
                 if (_m_oLeftFoulsHandler != null)
                 {
-                    _m_oLeftFoulsHandler.ValueSet -= value2;
-                    _m_oLeftFoulsHandler.ValueCleared -= value3;
-                    _m_oLeftFoulsHandler.ValueChange -= value4;
+                    _m_oLeftFoulsHandler.ValueSet -= valueSetHandler;
+                    _m_oLeftFoulsHandler.ValueCleared -= valueClearedHandler;
+                    _m_oLeftFoulsHandler.ValueChange -= valueChangeHandler;
                 }
 
                 _m_oLeftFoulsHandler = value;
                 if (_m_oLeftFoulsHandler != null)
                 {
-                    _m_oLeftFoulsHandler.ValueSet += value2;
-                    _m_oLeftFoulsHandler.ValueCleared += value3;
-                    _m_oLeftFoulsHandler.ValueChange += value4;
+                    _m_oLeftFoulsHandler.ValueSet += valueSetHandler;
+                    _m_oLeftFoulsHandler.ValueCleared += valueClearedHandler;
+                    _m_oLeftFoulsHandler.ValueChange += valueChangeHandler;
                 }
             }
         }
@@ -178,22 +178,22 @@ namespace Basketball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                NumberHandler.ValueSetEventHandler value2 = new NumberHandler.ValueSetEventHandler(m_oRightFoulsHandler_ValueSet);
-                NumberHandler.ValueClearedEventHandler value3 = new NumberHandler.ValueClearedEventHandler(m_oRightFoulsHandler_ValueCleared);
-                NumberHandler.ValueChangeEventHandler value4 = new NumberHandler.ValueChangeEventHandler(m_oRightFoulsHandler_ValueChange);
+                NumberHandler.ValueSetEventHandler valueSetHandler = new NumberHandler.ValueSetEventHandler(m_oRightFoulsHandler_ValueSet);
+                NumberHandler.ValueClearedEventHandler valueClearedHandler = new NumberHandler.ValueClearedEventHandler(m_oRightFoulsHandler_ValueCleared);
+                NumberHandler.ValueChangeEventHandler valueChangeHandler = new NumberHandler.ValueChangeEventHandler(m_oRightFoulsHandler_ValueChange);
                 if (_m_oRightFoulsHandler != null)
                 {
-                    _m_oRightFoulsHandler.ValueSet -= value2;
-                    _m_oRightFoulsHandler.ValueCleared -= value3;
-                    _m_oRightFoulsHandler.ValueChange -= value4;
+                    _m_oRightFoulsHandler.ValueSet -= valueSetHandler;
+                    _m_oRightFoulsHandler.ValueCleared -= valueClearedHandler;
+                    _m_oRightFoulsHandler.ValueChange -= valueChangeHandler;
                 }
 
                 _m_oRightFoulsHandler = value;
                 if (_m_oRightFoulsHandler != null)
                 {
-                    _m_oRightFoulsHandler.ValueSet += value2;
-                    _m_oRightFoulsHandler.ValueCleared += value3;
-                    _m_oRightFoulsHandler.ValueChange += value4;
+                    _m_oRightFoulsHandler.ValueSet += valueSetHandler;
+                    _m_oRightFoulsHandler.ValueCleared += valueClearedHandler;
+                    _m_oRightFoulsHandler.ValueChange += valueChangeHandler;
                 }
             }
         }
@@ -274,19 +274,19 @@ namespace Basketball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                MD.PossessionComponents.PossessionHandler.UpdateDisplayEventHandler value2 = new MD.PossessionComponents.PossessionHandler.UpdateDisplayEventHandler(m_oGamePossessionHandler_UpdateDisplay);
-                MD.PossessionComponents.PossessionHandler.ValueChangedEventHandler value3 = new MD.PossessionComponents.PossessionHandler.ValueChangedEventHandler(m_oGamePossessionHandler_ValueChanged);
+                MD.PossessionComponents.PossessionHandler.UpdateDisplayEventHandler updateDisplayHandler = new MD.PossessionComponents.PossessionHandler.UpdateDisplayEventHandler(m_oGamePossessionHandler_UpdateDisplay);
+                MD.PossessionComponents.PossessionHandler.ValueChangedEventHandler valueChangedHandler = new MD.PossessionComponents.PossessionHandler.ValueChangedEventHandler(m_oGamePossessionHandler_ValueChanged);
                 if (_m_oGamePossessionHandler != null)
                 {
-                    _m_oGamePossessionHandler.UpdateDisplay -= value2;
-                    _m_oGamePossessionHandler.ValueChanged -= value3;
+                    _m_oGamePossessionHandler.UpdateDisplay -= updateDisplayHandler;
+                    _m_oGamePossessionHandler.ValueChanged -= valueChangedHandler;
                 }
 
                 _m_oGamePossessionHandler = value;
                 if (_m_oGamePossessionHandler != null)
                 {
-                    _m_oGamePossessionHandler.UpdateDisplay += value2;
-                    _m_oGamePossessionHandler.ValueChanged += value3;
+                    _m_oGamePossessionHandler.UpdateDisplay += updateDisplayHandler;
+                    _m_oGamePossessionHandler.ValueChanged += valueChangedHandler;
                 }
             }
         }
@@ -303,16 +303,16 @@ namespace Basketball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                SourceGenericWatcher<bool>.DataChangedEventHandler value2 = new SourceGenericWatcher<bool>.DataChangedEventHandler(m_oTeam1SingleBonusWatcher_DataChanged);
+                SourceGenericWatcher<bool>.DataChangedEventHandler handler = new SourceGenericWatcher<bool>.DataChangedEventHandler(m_oTeam1SingleBonusWatcher_DataChanged);
                 if (_m_oTeam1SingleBonusWatcher != null)
                 {
-                    _m_oTeam1SingleBonusWatcher.DataChanged -= value2;
+                    _m_oTeam1SingleBonusWatcher.DataChanged -= handler;
                 }
 
                 _m_oTeam1SingleBonusWatcher = value;
                 if (_m_oTeam1SingleBonusWatcher != null)
                 {
-                    _m_oTeam1SingleBonusWatcher.DataChanged += value2;
+                    _m_oTeam1SingleBonusWatcher.DataChanged += handler;
                 }
             }
         }
@@ -329,16 +329,16 @@ namespace Basketball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                SourceGenericWatcher<bool>.DataChangedEventHandler value2 = new SourceGenericWatcher<bool>.DataChangedEventHandler(m_oTeam1DoubleBonusWatcher_DataChanged);
+                SourceGenericWatcher<bool>.DataChangedEventHandler handler = new SourceGenericWatcher<bool>.DataChangedEventHandler(m_oTeam1DoubleBonusWatcher_DataChanged);
                 if (_m_oTeam1DoubleBonusWatcher != null)
                 {
-                    _m_oTeam1DoubleBonusWatcher.DataChanged -= value2;
+                    _m_oTeam1DoubleBonusWatcher.DataChanged -= handler;
                 }
 
                 _m_oTeam1DoubleBonusWatcher = value;
                 if (_m_oTeam1DoubleBonusWatcher != null)
                 {
-                    _m_oTeam1DoubleBonusWatcher.DataChanged += value2;
+                    _m_oTeam1DoubleBonusWatcher.DataChanged += handler;
                 }
             }
         }
@@ -355,16 +355,16 @@ namespace Basketball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                SourceGenericWatcher<bool>.DataChangedEventHandler value2 = new SourceGenericWatcher<bool>.DataChangedEventHandler(m_oTeam2SingleBonusWatcher_DataChanged);
+                SourceGenericWatcher<bool>.DataChangedEventHandler handler = new SourceGenericWatcher<bool>.DataChangedEventHandler(m_oTeam2SingleBonusWatcher_DataChanged);
                 if (_m_oTeam2SingleBonusWatcher != null)
                 {
-                    _m_oTeam2SingleBonusWatcher.DataChanged -= value2;
+                    _m_oTeam2SingleBonusWatcher.DataChanged -= handler;
                 }
 
                 _m_oTeam2SingleBonusWatcher = value;
                 if (_m_oTeam2SingleBonusWatcher != null)
                 {
-                    _m_oTeam2SingleBonusWatcher.DataChanged += value2;
+                    _m_oTeam2SingleBonusWatcher.DataChanged += handler;
                 }
             }
         }
@@ -381,16 +381,16 @@ namespace Basketball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                SourceGenericWatcher<bool>.DataChangedEventHandler value2 = new SourceGenericWatcher<bool>.DataChangedEventHandler(m_oTeam2DoubleBonusWatcher_DataChanged);
+                SourceGenericWatcher<bool>.DataChangedEventHandler handler = new SourceGenericWatcher<bool>.DataChangedEventHandler(m_oTeam2DoubleBonusWatcher_DataChanged);
                 if (_m_oTeam2DoubleBonusWatcher != null)
                 {
-                    _m_oTeam2DoubleBonusWatcher.DataChanged -= value2;
+                    _m_oTeam2DoubleBonusWatcher.DataChanged -= handler;
                 }
 
                 _m_oTeam2DoubleBonusWatcher = value;
                 if (_m_oTeam2DoubleBonusWatcher != null)
                 {
-                    _m_oTeam2DoubleBonusWatcher.DataChanged += value2;
+                    _m_oTeam2DoubleBonusWatcher.DataChanged += handler;
                 }
             }
         }
@@ -407,16 +407,16 @@ namespace Basketball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                SourceGenericWatcher<bool>.DataChangedEventHandler value2 = new SourceGenericWatcher<bool>.DataChangedEventHandler(m_oPlayerFouledOutWatcher_DataChanged);
+                SourceGenericWatcher<bool>.DataChangedEventHandler handler = new SourceGenericWatcher<bool>.DataChangedEventHandler(m_oPlayerFouledOutWatcher_DataChanged);
                 if (_m_oPlayerFouledOutWatcher != null)
                 {
-                    _m_oPlayerFouledOutWatcher.DataChanged -= value2;
+                    _m_oPlayerFouledOutWatcher.DataChanged -= handler;
                 }
 
                 _m_oPlayerFouledOutWatcher = value;
                 if (_m_oPlayerFouledOutWatcher != null)
                 {
-                    _m_oPlayerFouledOutWatcher.DataChanged += value2;
+                    _m_oPlayerFouledOutWatcher.DataChanged += handler;
                 }
             }
         }
@@ -433,16 +433,16 @@ namespace Basketball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                SourceGenericWatcher<string>.DataChangedEventHandler value2 = new SourceGenericWatcher<string>.DataChangedEventHandler(m_oCreatedByWatcher_DataChanged);
+                SourceGenericWatcher<string>.DataChangedEventHandler handler = new SourceGenericWatcher<string>.DataChangedEventHandler(m_oCreatedByWatcher_DataChanged);
                 if (_m_oCreatedByWatcher != null)
                 {
-                    _m_oCreatedByWatcher.DataChanged -= value2;
+                    _m_oCreatedByWatcher.DataChanged -= handler;
                 }
 
                 _m_oCreatedByWatcher = value;
                 if (_m_oCreatedByWatcher != null)
                 {
-                    _m_oCreatedByWatcher.DataChanged += value2;
+                    _m_oCreatedByWatcher.DataChanged += handler;
                 }
             }
         }
@@ -459,19 +459,19 @@ namespace Basketball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                ExternalController.PlaybackStartedEventHandler value2 = new ExternalController.PlaybackStartedEventHandler(m_oVideoPlayerController_PlaybackStarted);
-                ExternalController.PlaybackEndedEventHandler value3 = new ExternalController.PlaybackEndedEventHandler(m_oVideoPlayerController_PlaybackEnded);
+                ExternalController.PlaybackStartedEventHandler playbackStartedHandler = new ExternalController.PlaybackStartedEventHandler(m_oVideoPlayerController_PlaybackStarted);
+                ExternalController.PlaybackEndedEventHandler playbackEndedHandler = new ExternalController.PlaybackEndedEventHandler(m_oVideoPlayerController_PlaybackEnded);
                 if (_m_oVideoPlayerController != null)
                 {
-                    _m_oVideoPlayerController.PlaybackStarted -= value2;
-                    _m_oVideoPlayerController.PlaybackEnded -= value3;
+                    _m_oVideoPlayerController.PlaybackStarted -= playbackStartedHandler;
+                    _m_oVideoPlayerController.PlaybackEnded -= playbackEndedHandler;
                 }
 
                 _m_oVideoPlayerController = value;
                 if (_m_oVideoPlayerController != null)
                 {
-                    _m_oVideoPlayerController.PlaybackStarted += value2;
-                    _m_oVideoPlayerController.PlaybackEnded += value3;
+                    _m_oVideoPlayerController.PlaybackStarted += playbackStartedHandler;
+                    _m_oVideoPlayerController.PlaybackEnded += playbackEndedHandler;
                 }
             }
         }
@@ -795,16 +795,16 @@ namespace Basketball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                KeyDebounce.DebouncedKeyDownEventHandler value2 = new KeyDebounce.DebouncedKeyDownEventHandler(m_oKeyDebounce_DebouncedKeyDown);
+                KeyDebounce.DebouncedKeyDownEventHandler handler = new KeyDebounce.DebouncedKeyDownEventHandler(m_oKeyDebounce_DebouncedKeyDown);
                 if (_m_oKeyDebounce != null)
                 {
-                    _m_oKeyDebounce.DebouncedKeyDown -= value2;
+                    _m_oKeyDebounce.DebouncedKeyDown -= handler;
                 }
 
                 _m_oKeyDebounce = value;
                 if (_m_oKeyDebounce != null)
                 {
-                    _m_oKeyDebounce.DebouncedKeyDown += value2;
+                    _m_oKeyDebounce.DebouncedKeyDown += handler;
                 }
             }
         }
