@@ -45,15 +45,15 @@ namespace GALRARIX.OptionsModularUI
                 // The handler is detached from the old option before the new one is stored, so a
                 // replaced option no longer pushes values into this component and only one
                 // subscription exists at a time.
-                BaseOptionValue<TheValueType>.ValueChangedEventHandler v_a = m_oOption_ValueChanged;
+                BaseOptionValue<TheValueType>.ValueChangedEventHandler valueChangedHandler = m_oOption_ValueChanged;
                 if (_m_oOption != null)
                 {
-                    _m_oOption.ValueChanged -= v_a;
+                    _m_oOption.ValueChanged -= valueChangedHandler;
                 }
                 _m_oOption = value;
                 if (_m_oOption != null)
                 {
-                    _m_oOption.ValueChanged += v_a;
+                    _m_oOption.ValueChanged += valueChangedHandler;
                 }
             }
         }

@@ -36,18 +36,18 @@ namespace GALRARIX.OptionsModularUI
             {
                 // Both events are detached from the old option before the new one is stored, so a
                 // replaced option no longer drives this component.
-                BaseOptionValue<string>.ValueChangedEventHandler v_a = m_oOption_ValueChanged;
-                FileOption.LocalFilePathChangedEventHandler v_b = m_oOption_LocalFilePathChanged;
+                BaseOptionValue<string>.ValueChangedEventHandler valueChangedHandler = m_oOption_ValueChanged;
+                FileOption.LocalFilePathChangedEventHandler localFilePathChangedHandler = m_oOption_LocalFilePathChanged;
                 if (_m_oOption != null)
                 {
-                    _m_oOption.ValueChanged -= v_a;
-                    _m_oOption.LocalFilePathChanged -= v_b;
+                    _m_oOption.ValueChanged -= valueChangedHandler;
+                    _m_oOption.LocalFilePathChanged -= localFilePathChangedHandler;
                 }
                 _m_oOption = value;
                 if (_m_oOption != null)
                 {
-                    _m_oOption.ValueChanged += v_a;
-                    _m_oOption.LocalFilePathChanged += v_b;
+                    _m_oOption.ValueChanged += valueChangedHandler;
+                    _m_oOption.LocalFilePathChanged += localFilePathChangedHandler;
                 }
             }
         }

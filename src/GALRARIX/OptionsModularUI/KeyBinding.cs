@@ -37,15 +37,15 @@ namespace GALRARIX.OptionsModularUI
             {
                 // Detaching from the old option first leaves at most one subscription, so a
                 // replaced option stops moving this control.
-                BaseOptionValue<Keys>.ValueChangedEventHandler v_a = m_oKeyOption_ValueChanged;
+                BaseOptionValue<Keys>.ValueChangedEventHandler valueChangedHandler = m_oKeyOption_ValueChanged;
                 if (_m_oKeyOption != null)
                 {
-                    _m_oKeyOption.ValueChanged -= v_a;
+                    _m_oKeyOption.ValueChanged -= valueChangedHandler;
                 }
                 _m_oKeyOption = value;
                 if (_m_oKeyOption != null)
                 {
-                    _m_oKeyOption.ValueChanged += v_a;
+                    _m_oKeyOption.ValueChanged += valueChangedHandler;
                 }
             }
         }
@@ -60,18 +60,18 @@ namespace GALRARIX.OptionsModularUI
             {
                 // Both control events move together with the control so a replaced KeySelect no
                 // longer writes into the option.
-                KeySelect.KeyChangingEventHandler v_a = m_oKeySelect_KeyChanging;
-                KeySelect.KeyChangedEventHandler v_b = m_oKeySelect_KeyChanged;
+                KeySelect.KeyChangingEventHandler keyChangingHandler = m_oKeySelect_KeyChanging;
+                KeySelect.KeyChangedEventHandler keyChangedHandler = m_oKeySelect_KeyChanged;
                 if (_m_oKeySelect != null)
                 {
-                    _m_oKeySelect.KeyChanging -= v_a;
-                    _m_oKeySelect.KeyChanged -= v_b;
+                    _m_oKeySelect.KeyChanging -= keyChangingHandler;
+                    _m_oKeySelect.KeyChanged -= keyChangedHandler;
                 }
                 _m_oKeySelect = value;
                 if (_m_oKeySelect != null)
                 {
-                    _m_oKeySelect.KeyChanging += v_a;
-                    _m_oKeySelect.KeyChanged += v_b;
+                    _m_oKeySelect.KeyChanging += keyChangingHandler;
+                    _m_oKeySelect.KeyChanged += keyChangedHandler;
                 }
             }
         }

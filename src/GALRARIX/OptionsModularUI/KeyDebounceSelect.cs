@@ -39,15 +39,15 @@ namespace GALRARIX.OptionsModularUI
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                BaseOptionValue<bool>.ValueChangedEventHandler v_a = m_oOptionsEnabled_ValueChanged;
+                BaseOptionValue<bool>.ValueChangedEventHandler valueChangedHandler = m_oOptionsEnabled_ValueChanged;
                 if (_m_oOptionsEnabled != null)
                 {
-                    _m_oOptionsEnabled.ValueChanged -= v_a;
+                    _m_oOptionsEnabled.ValueChanged -= valueChangedHandler;
                 }
                 _m_oOptionsEnabled = value;
                 if (_m_oOptionsEnabled != null)
                 {
-                    _m_oOptionsEnabled.ValueChanged += v_a;
+                    _m_oOptionsEnabled.ValueChanged += valueChangedHandler;
                 }
             }
         }
@@ -60,15 +60,15 @@ namespace GALRARIX.OptionsModularUI
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                BaseOptionValue<TimeSpan>.ValueChangedEventHandler v_a = m_oOptionsDuplicateKeyDelay_ValueChanged;
+                BaseOptionValue<TimeSpan>.ValueChangedEventHandler valueChangedHandler = m_oOptionsDuplicateKeyDelay_ValueChanged;
                 if (_m_oOptionsDuplicateKeyDelay != null)
                 {
-                    _m_oOptionsDuplicateKeyDelay.ValueChanged -= v_a;
+                    _m_oOptionsDuplicateKeyDelay.ValueChanged -= valueChangedHandler;
                 }
                 _m_oOptionsDuplicateKeyDelay = value;
                 if (_m_oOptionsDuplicateKeyDelay != null)
                 {
-                    _m_oOptionsDuplicateKeyDelay.ValueChanged += v_a;
+                    _m_oOptionsDuplicateKeyDelay.ValueChanged += valueChangedHandler;
                 }
             }
         }

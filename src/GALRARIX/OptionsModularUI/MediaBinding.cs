@@ -31,18 +31,18 @@ namespace GALRARIX.OptionsModularUI
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                MediaSelect.MediaChangedEventHandler v_a = m_oMediaSelect_MediaChanged;
-                MediaSelect.DefaultClickedEventHandler v_b = m_oMediaSelect_DefaultClicked;
+                MediaSelect.MediaChangedEventHandler mediaChangedHandler = m_oMediaSelect_MediaChanged;
+                MediaSelect.DefaultClickedEventHandler defaultClickedHandler = m_oMediaSelect_DefaultClicked;
                 if (_m_oMediaSelect != null)
                 {
-                    _m_oMediaSelect.MediaChanged -= v_a;
-                    _m_oMediaSelect.DefaultClicked -= v_b;
+                    _m_oMediaSelect.MediaChanged -= mediaChangedHandler;
+                    _m_oMediaSelect.DefaultClicked -= defaultClickedHandler;
                 }
                 _m_oMediaSelect = value;
                 if (_m_oMediaSelect != null)
                 {
-                    _m_oMediaSelect.MediaChanged += v_a;
-                    _m_oMediaSelect.DefaultClicked += v_b;
+                    _m_oMediaSelect.MediaChanged += mediaChangedHandler;
+                    _m_oMediaSelect.DefaultClicked += defaultClickedHandler;
                 }
             }
         }
