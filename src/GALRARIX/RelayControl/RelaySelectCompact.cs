@@ -418,25 +418,25 @@ namespace GALRARIX.RelayControl
 		/// </summary>
 		private void UpdateSize()
 		{
-			Label Temp = lblRelayInfo;
+			Label RelayInfoLabel = lblRelayInfo;
 			
 			// The checked casts throw OverflowException if a width does not fit in an int.
-			Temp.Left = checked((int)m_lLabelWidth);
+			RelayInfoLabel.Left = checked((int)m_lLabelWidth);
 			
-			Temp.Padding = new Padding(0);
+			RelayInfoLabel.Padding = new Padding(0);
 			// The text height is measured with AutoSize on, then 25% of it is added as padding
 			// above and below. For example, a height of 13 gives padding of 3 on each side, so the
 			// measured height grows by 6.
-			Temp.AutoSize = true;
-			int TextHeight = Temp.Height;
-			Temp.Padding = new Padding(0, (int)Math.Round(TextHeight * 0.25), 0, (int)Math.Round(TextHeight * 0.25));
-			TextHeight = Temp.Height;
+			RelayInfoLabel.AutoSize = true;
+			int TextHeight = RelayInfoLabel.Height;
+			RelayInfoLabel.Padding = new Padding(0, (int)Math.Round(TextHeight * 0.25), 0, (int)Math.Round(TextHeight * 0.25));
+			TextHeight = RelayInfoLabel.Height;
 			// AutoSize is turned off again so the fixed preview width applies; longer text is cut
 			// off with an ellipsis.
-			Temp.AutoSize = false;
-			Temp.Size = new Size(checked((int)m_lPreviewWidth), TextHeight);
+			RelayInfoLabel.AutoSize = false;
+			RelayInfoLabel.Size = new Size(checked((int)m_lPreviewWidth), TextHeight);
 			
-			Temp = null;
+			RelayInfoLabel = null;
 			
 			btnEdit.Left = checked((int)(m_lLabelWidth + m_lPreviewWidth));
 			
@@ -456,11 +456,11 @@ namespace GALRARIX.RelayControl
 			
 			//Center the label and button vertically based on the height of the preview
 			//text box
-			int RelayInfoTop = checked((int)(Math.Round(Math.Max((lblRelayInfo.Height - lblHeading.Height) / 2d, 0d))));
-			int RelayInfoTop2 = checked((int)(Math.Round(Math.Max((lblHeading.Height - lblRelayInfo.Height) / 2d, 0d))));
-			lblHeading.Top = RelayInfoTop;
-			lblRelayInfo.Location = new Point(checked((int)m_lLabelWidth), RelayInfoTop2);
-			btnEdit.Location = new Point(checked((int)(m_lLabelWidth + m_lPreviewWidth)), RelayInfoTop2);
+			int HeadingTop = checked((int)(Math.Round(Math.Max((lblRelayInfo.Height - lblHeading.Height) / 2d, 0d))));
+			int RelayInfoTop = checked((int)(Math.Round(Math.Max((lblHeading.Height - lblRelayInfo.Height) / 2d, 0d))));
+			lblHeading.Top = HeadingTop;
+			lblRelayInfo.Location = new Point(checked((int)m_lLabelWidth), RelayInfoTop);
+			btnEdit.Location = new Point(checked((int)(m_lLabelWidth + m_lPreviewWidth)), RelayInfoTop);
 			
 			UpdateControlSize();
 		}
