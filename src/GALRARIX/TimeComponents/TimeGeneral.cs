@@ -6,20 +6,17 @@ namespace GALRARIX.TimeComponents
     {
         public static TimeSpan GetTimeSpanHour()
         {
-            TimeSpan output = new TimeSpan(1, 0, 0);
-            return output;
+            return new TimeSpan(1, 0, 0);
         }
 
         public static TimeSpan GetTimeSpanMinute()
         {
-            TimeSpan output = new TimeSpan(0, 1, 0);
-            return output;
+            return new TimeSpan(0, 1, 0);
         }
 
         public static TimeSpan GetTimeSpanSecond()
         {
-            TimeSpan output = new TimeSpan(0, 0, 1);
-            return output;
+            return new TimeSpan(0, 0, 1);
         }
 
         /// <summary>
@@ -40,9 +37,7 @@ namespace GALRARIX.TimeComponents
 
             // Math.Round guards against Math.Pow returning a value just below the power of ten,
             // which the cast to long would otherwise truncate.
-            long l = 10000000L / (long)Math.Round(Math.Pow(10, Decimals));
-            TimeSpan output = new TimeSpan(l);
-            return output;
+            return new TimeSpan(10000000L / (long)Math.Round(Math.Pow(10, Decimals)));
         }
     }
 }

@@ -63,8 +63,7 @@ namespace GALRARIX.TimeComponents
         private static TimeSpan GetClockRemainder(ClockDetails TheClockDetails, SynchronizeOptions Options)
         {
 
-            long Duplicate = TheClockDetails.CurrentTime.Ticks % Options.SynchronizePrecision.Ticks;
-            long Remainder = Duplicate;
+            long Remainder = TheClockDetails.CurrentTime.Ticks % Options.SynchronizePrecision.Ticks;
 
             // Counting up at 5.3s with a one second step, 1.0 - 0.3 = 0.7s is left until 6s.
             if (TheClockDetails.CountDirection == TimeKeeper.CountDirectionEnum.Up)
