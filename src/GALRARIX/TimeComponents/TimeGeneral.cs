@@ -37,7 +37,7 @@ namespace GALRARIX.TimeComponents
 
             // Math.Round guards against Math.Pow returning a value just below the power of ten,
             // which the cast to long would otherwise truncate.
-            return new TimeSpan(10000000L / (long)Math.Round(Math.Pow(10, Decimals)));
+            return new TimeSpan(TimeSpan.TicksPerSecond / (long)Math.Round(Math.Pow(10, Decimals)));
         }
     }
 }
