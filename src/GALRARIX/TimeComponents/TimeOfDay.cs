@@ -108,9 +108,9 @@ namespace GALRARIX.TimeComponents
 				//  Send the event that the data has changed
 				{
 					GALRARIX.ScoreboardComponentsGeneric.ISourceGeneric< String >.DataChangedEventHandler
-						argsender = this.DataChanged;
-					if ( argsender != null ) {
-						argsender( this, m_sFormattedTime );
+						TheEvent = this.DataChanged;
+					if ( TheEvent != null ) {
+						TheEvent( this, m_sFormattedTime );
 					}
 				}
 
@@ -119,9 +119,9 @@ namespace GALRARIX.TimeComponents
 
 				{
 					IScoreboardDataOutputItem.StateChangedEventHandler
-						argsender = this.IScoreboardDataOutputItem_StateChangedEvent;
-					if ( argsender != null ) {
-						argsender( this );
+						TheEvent = this.IScoreboardDataOutputItem_StateChangedEvent;
+					if ( TheEvent != null ) {
+						TheEvent( this );
 					}
 				}
 			}
@@ -190,11 +190,11 @@ namespace GALRARIX.TimeComponents
 		{
 			get
 			{
-				DataOutputState oG = new DataOutputState();
+				DataOutputState TheState = new DataOutputState();
 				// The output value is trimmed with VisualBasic Trim, which removes only spaces, so
 				// padding in the LED text does not reach the outputs.
-				oG.Value.Value = Microsoft.VisualBasic.Strings.Trim( this.Data );
-				return oG;
+				TheState.Value.Value = Microsoft.VisualBasic.Strings.Trim( this.Data );
+				return TheState;
 			}
 		}
 		private class DataOutputState
