@@ -698,8 +698,7 @@ namespace Basketball_Scoreboard_Pro
 			}
 			else if (ExternalController is FoulsExternalController)
 			{
-				frmChoosePlayer oXForm = new frmChoosePlayer();
-				frmChoosePlayer oXFormInstance = oXForm;
+				frmChoosePlayer oXFormInstance = new frmChoosePlayer();
 				oXFormInstance.TeamAndPlayerController = ExternalController;
 				oXFormInstance.ChangeAmount = lChangeAmount;
 				oXFormInstance.PromptReason = UIHelper.ChoosePlayerChecksSubjectEnum.Fouls;

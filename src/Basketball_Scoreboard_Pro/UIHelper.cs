@@ -387,10 +387,9 @@ namespace Basketball_Scoreboard_Pro
                 CommonFunctions.ShowDialogCenteredInOptionalOwner(TheFrmEnterRosterPrompt, Owner);
 
                 {
-                    var TheFrmEnterRosterPrompt1 = (frmEnterRosterPrompt)TheFrmEnterRosterPrompt;
                     // Yes leads to team roster entry in the options, and Later leads to choosing
                     // players on court. Any other response does nothing.
-                    switch (TheFrmEnterRosterPrompt1.UserResponse)
+                    switch (TheFrmEnterRosterPrompt.UserResponse)
                     {
                         case frmEnterRosterPrompt.UserResponseEnum.Yes:
                             {
@@ -1039,8 +1038,7 @@ namespace Basketball_Scoreboard_Pro
                 }
             }
 
-            var ThePushIntoSelectedLimitsResult = new PushChangeAmountIntoSelectedLimitsResult(ThePushIntoLimitsResult, TheSubject, TheSubjectType);
-            return ThePushIntoSelectedLimitsResult;
+            return new PushChangeAmountIntoSelectedLimitsResult(ThePushIntoLimitsResult, TheSubject, TheSubjectType);
         }
 
         /// <summary>
