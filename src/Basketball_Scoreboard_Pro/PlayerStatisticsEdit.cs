@@ -177,21 +177,21 @@ namespace Basketball_Scoreboard_Pro
 			{
 				// The handlers are detached from the old grid before the new one is attached, so
 				// replacing the grid never leaves two grids wired to this control.
-				var inlineAssignHelper = new DataGridViewCellParsingEventHandler(dgvRoster_CellParsing);
-				var inlineAssignHelper1 = new DataGridViewCellEventHandler(dgvRoster_CellValueChanged);
-				var inlineAssignHelper2 = new DataGridViewCellValidatingEventHandler(dgvRoster_CellValidating);
+				var cellParsingHandler = new DataGridViewCellParsingEventHandler(dgvRoster_CellParsing);
+				var cellValueChangedHandler = new DataGridViewCellEventHandler(dgvRoster_CellValueChanged);
+				var cellValidatingHandler = new DataGridViewCellValidatingEventHandler(dgvRoster_CellValidating);
 				if (_dgvRoster != null)
 				{
-					_dgvRoster.CellParsing -= inlineAssignHelper;
-					_dgvRoster.CellValueChanged -= inlineAssignHelper1;
-					_dgvRoster.CellValidating -= inlineAssignHelper2;
+					_dgvRoster.CellParsing -= cellParsingHandler;
+					_dgvRoster.CellValueChanged -= cellValueChangedHandler;
+					_dgvRoster.CellValidating -= cellValidatingHandler;
 				}
 				_dgvRoster = value;
 				if (_dgvRoster != null)
 				{
-					_dgvRoster.CellParsing += inlineAssignHelper;
-					_dgvRoster.CellValueChanged += inlineAssignHelper1;
-					_dgvRoster.CellValidating += inlineAssignHelper2;
+					_dgvRoster.CellParsing += cellParsingHandler;
+					_dgvRoster.CellValueChanged += cellValueChangedHandler;
+					_dgvRoster.CellValidating += cellValidatingHandler;
 				}
 			}
 		}
@@ -698,22 +698,22 @@ namespace Basketball_Scoreboard_Pro
 			}
 			else if (ExternalController is FoulsExternalController)
 			{
-				frmChoosePlayer oXFormInstance = new frmChoosePlayer();
-				oXFormInstance.TeamAndPlayerController = ExternalController;
-				oXFormInstance.ChangeAmount = lChangeAmount;
-				oXFormInstance.PromptReason = UIHelper.ChoosePlayerChecksSubjectEnum.Fouls;
-				oXFormInstance.PromptForPlayer = false;
-				oXFormInstance.PlayerId = PlayerWithStatistics.Player.Id.Value;
-				oXFormInstance.Scoreboard = m_oScoreboard;
-				oXFormInstance.Initialize();
-				DialogResult result = oXFormInstance.ShowDialog(ParentForm);
+				frmChoosePlayer oChoosePlayerForm = new frmChoosePlayer();
+				oChoosePlayerForm.TeamAndPlayerController = ExternalController;
+				oChoosePlayerForm.ChangeAmount = lChangeAmount;
+				oChoosePlayerForm.PromptReason = UIHelper.ChoosePlayerChecksSubjectEnum.Fouls;
+				oChoosePlayerForm.PromptForPlayer = false;
+				oChoosePlayerForm.PlayerId = PlayerWithStatistics.Player.Id.Value;
+				oChoosePlayerForm.Scoreboard = m_oScoreboard;
+				oChoosePlayerForm.Initialize();
+				DialogResult result = oChoosePlayerForm.ShowDialog(ParentForm);
 				// If the dialog is cancelled, the change is zero with no effects, so the cell
 				// keeps its current value.
 				if (result != DialogResult.OK)
 				{
 					return new PlayerStatisticChangedResult(0L, false, false);
 				}
-				return new PlayerStatisticChangedResult(oXFormInstance.PushedChangeAmount, oXFormInstance.IsTeam, oXFormInstance.IsPersonal);
+				return new PlayerStatisticChangedResult(oChoosePlayerForm.PushedChangeAmount, oChoosePlayerForm.IsTeam, oChoosePlayerForm.IsPersonal);
 			}
 			else
 			{

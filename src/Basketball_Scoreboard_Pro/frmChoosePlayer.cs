@@ -680,19 +680,19 @@ namespace Basketball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var eventHandlerValue = new EventHandler(txtPlayerNumber_TextChanged);
-                var eventHandlerValue1 = new KeyEventHandler(txtPlayerNumber_KeyDown);
+                var textChangedHandler = new EventHandler(txtPlayerNumber_TextChanged);
+                var keyDownHandler = new KeyEventHandler(txtPlayerNumber_KeyDown);
                 if (_txtPlayerNumber != null)
                 {
-                    _txtPlayerNumber.TextChanged -= eventHandlerValue;
-                    _txtPlayerNumber.KeyDown -= eventHandlerValue1;
+                    _txtPlayerNumber.TextChanged -= textChangedHandler;
+                    _txtPlayerNumber.KeyDown -= keyDownHandler;
                 }
 
                 _txtPlayerNumber = value;
                 if (_txtPlayerNumber != null)
                 {
-                    _txtPlayerNumber.TextChanged += eventHandlerValue;
-                    _txtPlayerNumber.KeyDown += eventHandlerValue1;
+                    _txtPlayerNumber.TextChanged += textChangedHandler;
+                    _txtPlayerNumber.KeyDown += keyDownHandler;
                 }
             }
         }

@@ -185,18 +185,18 @@ namespace Basketball_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler eventHandler = HighlightElement_Leave;
-				System.EventHandler eventHandler1 = HighlightElement_Enter;
+				System.EventHandler leaveHandler = HighlightElement_Leave;
+				System.EventHandler enterHandler = HighlightElement_Enter;
 				if (_ledtShotClock != null)
 				{
-					_ledtShotClock.Leave -= eventHandler;
-					_ledtShotClock.Enter -= eventHandler1;
+					_ledtShotClock.Leave -= leaveHandler;
+					_ledtShotClock.Enter -= enterHandler;
 				}
 				this._ledtShotClock = value;
 				if (_ledtShotClock != null)
 				{
-					_ledtShotClock.Leave += eventHandler;
-					_ledtShotClock.Enter += eventHandler1;
+					_ledtShotClock.Leave += leaveHandler;
+					_ledtShotClock.Enter += enterHandler;
 				}
 			}
 		}
