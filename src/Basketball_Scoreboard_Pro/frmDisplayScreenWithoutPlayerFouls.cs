@@ -519,77 +519,77 @@ namespace Basketball_Scoreboard_Pro
             }
             {
                 var withBlock = lblTeamNameRight;
-                Font argTheFont1 = withBlock.Font;
-                UIHelper.AdjustFont(ref argTheFont1, Options.FontTeam2.Value);
-                withBlock.Font = argTheFont1;
+                Font argTheFont = withBlock.Font;
+                UIHelper.AdjustFont(ref argTheFont, Options.FontTeam2.Value);
+                withBlock.Font = argTheFont;
             }
             {
                 var withBlock = cdTopDisplayContent;
-                Font argTheFont2 = withBlock.MessageFont;
-                UIHelper.AdjustFont(ref argTheFont2, Options.FontScoreboardTitle.Value);
-                withBlock.MessageFont = argTheFont2;
+                Font argTheFont = withBlock.MessageFont;
+                UIHelper.AdjustFont(ref argTheFont, Options.FontScoreboardTitle.Value);
+                withBlock.MessageFont = argTheFont;
             }
             {
                 var withBlock = lblLeftSingleBonus;
-                Font argTheFont3 = withBlock.Font;
-                UIHelper.AdjustFont(ref argTheFont3, Options.FontBonusIndicators.Value);
-                withBlock.Font = argTheFont3;
+                Font argTheFont = withBlock.Font;
+                UIHelper.AdjustFont(ref argTheFont, Options.FontBonusIndicators.Value);
+                withBlock.Font = argTheFont;
             }
             {
                 var withBlock = lblLeftDoubleBonus;
-                Font argTheFont4 = withBlock.Font;
-                UIHelper.AdjustFont(ref argTheFont4, Options.FontBonusIndicators.Value);
-                withBlock.Font = argTheFont4;
+                Font argTheFont = withBlock.Font;
+                UIHelper.AdjustFont(ref argTheFont, Options.FontBonusIndicators.Value);
+                withBlock.Font = argTheFont;
             }
             {
                 var withBlock = lblRightSingleBonus;
-                Font argTheFont5 = withBlock.Font;
-                UIHelper.AdjustFont(ref argTheFont5, Options.FontBonusIndicators.Value);
-                withBlock.Font = argTheFont5;
+                Font argTheFont = withBlock.Font;
+                UIHelper.AdjustFont(ref argTheFont, Options.FontBonusIndicators.Value);
+                withBlock.Font = argTheFont;
             }
             {
                 var withBlock = lblRightDoubleBonus;
-                Font argTheFont6 = withBlock.Font;
-                UIHelper.AdjustFont(ref argTheFont6, Options.FontBonusIndicators.Value);
-                withBlock.Font = argTheFont6;
+                Font argTheFont = withBlock.Font;
+                UIHelper.AdjustFont(ref argTheFont, Options.FontBonusIndicators.Value);
+                withBlock.Font = argTheFont;
             }
             {
                 var withBlock = lblShotClock;
-                Font argTheFont7 = withBlock.Font;
-                UIHelper.AdjustFont(ref argTheFont7, Options.FontOtherFieldHeaders.Value);
-                withBlock.Font = argTheFont7;
+                Font argTheFont = withBlock.Font;
+                UIHelper.AdjustFont(ref argTheFont, Options.FontOtherFieldHeaders.Value);
+                withBlock.Font = argTheFont;
             }
             {
                 var withBlock = lblPeriod;
-                Font argTheFont8 = withBlock.Font;
-                UIHelper.AdjustFont(ref argTheFont8, Options.FontOtherFieldHeaders.Value);
-                withBlock.Font = argTheFont8;
+                Font argTheFont = withBlock.Font;
+                UIHelper.AdjustFont(ref argTheFont, Options.FontOtherFieldHeaders.Value);
+                withBlock.Font = argTheFont;
             }
             {
                 var withBlock = lblLeftFouls;
-                Font argTheFont9 = withBlock.Font;
-                UIHelper.AdjustFont(ref argTheFont9, Options.FontOtherFieldHeaders.Value);
-                withBlock.Font = argTheFont9;
+                Font argTheFont = withBlock.Font;
+                UIHelper.AdjustFont(ref argTheFont, Options.FontOtherFieldHeaders.Value);
+                withBlock.Font = argTheFont;
             }
             {
                 var withBlock = lblLeftTimeoutsLeft;
-                Font argTheFont10 = withBlock.Font;
-                UIHelper.AdjustFont(ref argTheFont10, Options.FontOtherFieldHeaders.Value);
-                withBlock.Font = argTheFont10;
+                Font argTheFont = withBlock.Font;
+                UIHelper.AdjustFont(ref argTheFont, Options.FontOtherFieldHeaders.Value);
+                withBlock.Font = argTheFont;
             }
 
             {
                 var withBlock = lblRightTimeoutsLeft;
-                Font argTheFont11 = withBlock.Font;
-                UIHelper.AdjustFont(ref argTheFont11, Options.FontOtherFieldHeaders.Value);
-                withBlock.Font = argTheFont11;
+                Font argTheFont = withBlock.Font;
+                UIHelper.AdjustFont(ref argTheFont, Options.FontOtherFieldHeaders.Value);
+                withBlock.Font = argTheFont;
             }
 
             {
                 var withBlock = lblRightFouls;
-                Font argTheFont12 = withBlock.Font;
-                UIHelper.AdjustFont(ref argTheFont12, Options.FontOtherFieldHeaders.Value);
-                withBlock.Font = argTheFont12;
+                Font argTheFont = withBlock.Font;
+                UIHelper.AdjustFont(ref argTheFont, Options.FontOtherFieldHeaders.Value);
+                withBlock.Font = argTheFont;
             }
             #endregion
             // Text auto-sizing runs after all the fonts above are adjusted, so it starts from the
