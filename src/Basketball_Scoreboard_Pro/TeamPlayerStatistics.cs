@@ -394,14 +394,14 @@ namespace Basketball_Scoreboard_Pro {
                 TheEvent(this);
             }
 
-            IScoreboardDataOutputItem.StateChangedEventHandler TheEvent2 = IScoreboardDataOutputItem_StateChangedEvent;
-            if (TheEvent2 != null) {
-                TheEvent2(this);
+            IScoreboardDataOutputItem.StateChangedEventHandler TheDataOutputEvent = IScoreboardDataOutputItem_StateChangedEvent;
+            if (TheDataOutputEvent != null) {
+                TheDataOutputEvent(this);
             }
 
-            IScoreboardStateSaveItem.StateChangedEventHandler TheEvent3 = IScoreboardStateSaveItem_StateChangedEvent;
-            if (TheEvent3 != null) {
-                TheEvent3(this);
+            IScoreboardStateSaveItem.StateChangedEventHandler TheStateSaveEvent = IScoreboardStateSaveItem_StateChangedEvent;
+            if (TheStateSaveEvent != null) {
+                TheStateSaveEvent(this);
             }
         }
 
