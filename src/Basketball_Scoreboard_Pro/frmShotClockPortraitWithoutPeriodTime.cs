@@ -436,11 +436,11 @@ namespace Basketball_Scoreboard_Pro
 			else
 			{
 				// Intercept this to check if the scoreboard file has been saved
-				bool Cancel_Checked = e.Cancel;
+				bool Cancel = e.Cancel;
 				// FormClosing may set Cancel to keep the form open, for example when the user
 				// backs out of closing an unsaved scoreboard file.
-				m_oScoreboard.FormClosing(ref Cancel_Checked, m_oScoreboard.Options.ConfirmCloseScoreboard.Value);
-				e.Cancel = Cancel_Checked;
+				m_oScoreboard.FormClosing(ref Cancel, m_oScoreboard.Options.ConfirmCloseScoreboard.Value);
+				e.Cancel = Cancel;
 			}
 		}
 
