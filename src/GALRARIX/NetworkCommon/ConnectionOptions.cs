@@ -257,7 +257,7 @@ internal partial class ConnectionOptions
 			{
 				SelectionRules ResizeableRules = default;
 				ResizeableRules |= SelectionRules.AllSizeable;
-				return (SelectionRules)(base.SelectionRules & (SelectionRules)(~(int)ResizeableRules));
+				return base.SelectionRules & (SelectionRules)(~(int)ResizeableRules);
 			}
 		}
 	}
