@@ -109,16 +109,16 @@ internal partial class ConnectionOptions
 
 	private void UpdateStatusLabel()
 	{
-		Label withBlock = lblStatus;
+		Label TheStatusLabel = lblStatus;
 		if (m_Running)
 		{
-			withBlock.Text = "Running";
-			withBlock.ForeColor = System.Drawing.Color.Green;
+			TheStatusLabel.Text = "Running";
+			TheStatusLabel.ForeColor = System.Drawing.Color.Green;
 		}
 		else
 		{
-			withBlock.Text = "Stopped";
-			withBlock.ForeColor = System.Drawing.Color.Red;
+			TheStatusLabel.Text = "Stopped";
+			TheStatusLabel.ForeColor = System.Drawing.Color.Red;
 		}
 	}
 
