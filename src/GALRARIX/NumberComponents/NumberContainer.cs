@@ -252,11 +252,11 @@ namespace GALRARIX.NumberComponents
             // and the state saver all read the new state.
             m_lCurVal = NewValue;
             m_IsEmpty = IsEmpty;
-            ValueChangedEventArgs e2 = new ValueChangedEventArgs((new EventArgsState(NewValue, IsEmpty)));
+            ValueChangedEventArgs TheChangedArgs = new ValueChangedEventArgs((new EventArgsState(NewValue, IsEmpty)));
             INumberSource.ValueChangedEventHandler ValueChangedEvent_Temp = ValueChangedEvent;
             if ((ValueChangedEvent_Temp != null))
             {
-                ValueChangedEvent_Temp(this, e2);
+                ValueChangedEvent_Temp(this, TheChangedArgs);
             }
             NetSendStateToRemote();
             IScoreboardStateSaveItem.StateChangedEventHandler StateSaveEvent_Temp = IScoreboardStateSaveItem_StateChangedEvent;
@@ -625,15 +625,15 @@ namespace GALRARIX.NumberComponents
                 {
                     // Delegate removal matches on target and method, so this new delegate instance
                     // still unsubscribes the one added earlier.
-                    INumberSource.ValueChangedEventHandler m_oNumberContainer_ValueChanged__Temp = new INumberSource.ValueChangedEventHandler(m_oNumberContainer_ValueChanged);
+                    INumberSource.ValueChangedEventHandler TheHandler = new INumberSource.ValueChangedEventHandler(m_oNumberContainer_ValueChanged);
                     if (_m_oNumberContainer != null)
                     {
-                        _m_oNumberContainer.ValueChanged -= m_oNumberContainer_ValueChanged__Temp;
+                        _m_oNumberContainer.ValueChanged -= TheHandler;
                     }
                     _m_oNumberContainer = value;
                     if (_m_oNumberContainer != null)
                     {
-                        _m_oNumberContainer.ValueChanged += m_oNumberContainer_ValueChanged__Temp;
+                        _m_oNumberContainer.ValueChanged += TheHandler;
                     }
                 }
             }
