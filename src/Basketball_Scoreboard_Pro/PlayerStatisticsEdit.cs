@@ -833,15 +833,15 @@ namespace Basketball_Scoreboard_Pro
 			{
 				// The handler is moved from the old option to the new one, so only the current
 				// option can trigger reloads.
-				var inlineAssignHelper = new BaseOptionValue<bool>.ValueChangedEventHandler(m_oShowOnlyOnCourtPlayers_ValueChanged);
+				var valueChangedHandler = new BaseOptionValue<bool>.ValueChangedEventHandler(m_oShowOnlyOnCourtPlayers_ValueChanged);
 				if (_m_oShowOnlyOnCourtPlayers != null)
 				{
-					_m_oShowOnlyOnCourtPlayers.ValueChanged -= inlineAssignHelper;
+					_m_oShowOnlyOnCourtPlayers.ValueChanged -= valueChangedHandler;
 				}
 				_m_oShowOnlyOnCourtPlayers = value;
 				if (_m_oShowOnlyOnCourtPlayers != null)
 				{
-					_m_oShowOnlyOnCourtPlayers.ValueChanged += inlineAssignHelper;
+					_m_oShowOnlyOnCourtPlayers.ValueChanged += valueChangedHandler;
 				}
 			}
 		}

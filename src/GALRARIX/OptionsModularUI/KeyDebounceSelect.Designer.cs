@@ -120,15 +120,15 @@ namespace GALRARIX.OptionsModularUI
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler v_EventHandler = chkKeyDebounceEnabled_Click;
+                EventHandler clickHandler = chkKeyDebounceEnabled_Click;
                 if (_chkKeyDebounceEnabled != null)
                 {
-                    _chkKeyDebounceEnabled.Click -= v_EventHandler;
+                    _chkKeyDebounceEnabled.Click -= clickHandler;
                 }
                 _chkKeyDebounceEnabled = value;
                 if (_chkKeyDebounceEnabled != null)
                 {
-                    _chkKeyDebounceEnabled.Click += v_EventHandler;
+                    _chkKeyDebounceEnabled.Click += clickHandler;
                 }
             }
         }
